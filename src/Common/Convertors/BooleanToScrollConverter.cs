@@ -1,0 +1,10 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Jalsarex.Common.Convertors
+{
+    /// <summary>
+    /// Concrete ScrollMode form of the generic converter so XAML can create it.
+    /// </summary>
+    public class BooleanToScrollConverter : BooleanGenericConverter<ScrollMode> { }
+}

@@ -1,0 +1,43 @@
+using Jalsarex.ViewModels.Color;
+using Jalsarex.ViewModels.Dialogs;
+using System;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+
+namespace Jalsarex.Common.Convertors
+{
+    public class ColorPickerColorTypeConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            // Null shows as "Hex", the same label as any unlisted value.
+            if (value == null)
+                return "Hex";
+            switch ((ColorPickerColorType)value)
+            {
+                case ColorPickerColorType.RGB:
+                    return "RGB";
+                case ColorPickerColorType.HSV:
+                    return "HSV";
+                // Every member other than RGB and HSV is labelled "Hex".
+                default:
+                    return "Hex";
+            }
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            // Any text other than "RGB" or "HSV", including null, maps back to Hex.
+            switch ((string)value)
+            {
+                case "RGB":
+                    return ColorPickerColorType.RGB;
+                case "HSV":
+                    return ColorPickerColorType.HSV;
+                default:
+                    return ColorPickerColorType.Hex;
+            }
+        }
+    }
+}

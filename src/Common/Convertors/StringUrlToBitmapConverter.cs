@@ -1,0 +1,24 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Imaging;
+using System;
+
+namespace Jalsarex.Common.Convertors
+{
+    public class StringUrlToBitmapConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            // Value must be non-null and form an absolute URI, otherwise this throws.
+            return new BitmapImage(new Uri((value).ToString()));
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            // Anything but a BitmapImage gives null.
+            return (value as BitmapImage)?.UriSource;
+        }
+    }
+}

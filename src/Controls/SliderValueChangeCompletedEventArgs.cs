@@ -1,0 +1,22 @@
+using System.Runtime.CompilerServices;
+using Windows.Foundation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+
+namespace Jalsarex.Controls
+{
+	/// <summary>
+	/// Carries the final slider value; IsUiAction separates user input from values set in code.
+	/// </summary>
+	public class SliderValueChangeCompletedEventArgs:RoutedEventArgs
+	{
+		public SliderValueChangeCompletedEventArgs(double value, bool changedFromUi)
+		{
+			Value = value;
+			IsUiAction = changedFromUi;
+		}
+		public double Value { get; }
+		public bool IsUiAction { get; }
+	}
+}

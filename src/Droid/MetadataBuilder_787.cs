@@ -1,0 +1,34 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+using Jalsarex.Droid.Activities;
+using Jalsarex.Extensions;
+using Uno.Extensions;
+using Windows.Foundation;
+using Windows.UI;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using Debug = System.Diagnostics.Debug;
+namespace Jalsarex.Droid
+{
+	internal static class MetadataBuilder_787
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			// Capacity six covers the five base easing entries plus Amplitude.
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(6, typeof (global::Windows.UI.Xaml.Media.Animation.BackEase));
+			
+			// Base easing entries are added first.
+			MetadataBuilder_788.Build(builder);
+			if (parent == null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+			// Amplitude is the one property this easing adds.
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.BackEase.AmplitudeProperty);
+			return builder;
+		}
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Media.Animation.BackEase();
+	}
+}

@@ -1,0 +1,58 @@
+using Uno.UI.DataBinding;
+using Uno.UI;
+using Windows.UI;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Controls;
+using Windows.Devices.Input;
+using Windows.Foundation.Collections;
+using Windows.Foundation;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Text;
+using Windows.UI.Xaml.Documents;
+using Microsoft.Toolkit.Uwp;
+using INotifyCollectionChanged=System.Collections.Specialized.INotifyCollectionChanged;
+using NotifyCollectionChangedEventArgs=System.Collections.Specialized.NotifyCollectionChangedEventArgs;
+using NotifyCollectionChangedAction=System.Collections.Specialized.NotifyCollectionChangedAction;
+
+
+
+
+namespace Jalsarex.Droid
+{
+	/// <summary>
+	/// Binding metadata for PathIconSource. It adds only Data to the IconSource members.
+	/// </summary>
+	static class MetadataBuilder_245
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		/// <summary>
+		/// A non-null parent receives members but no factory.
+		/// </summary>
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			// Set the base, or start the definitions
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(6, typeof(global::Microsoft.UI.Xaml.Controls.PathIconSource));
+
+			// IconSource members come first, and the base adds no factory to this instance.
+			MetadataBuilder_243.Build(bindableType);
+
+			// The factory is added only when this type is built on its own.
+			if(parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.PathIconSource.DataProperty);
+			return bindableType;
+		}
+
+		/// <summary>
+		/// Each call creates a new PathIconSource.
+		/// </summary>
+		private static object CreateInstance() => new global::Microsoft.UI.Xaml.Controls.PathIconSource();
+	}
+}

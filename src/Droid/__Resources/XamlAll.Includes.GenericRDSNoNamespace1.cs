@@ -1,0 +1,499 @@
+namespace Jalsarex.Droid.__Resources {
+    using System;
+    using Windows.Foundation;
+    using Windows.UI.Xaml;
+    using Windows.UI.Xaml.Controls;
+    using Windows.UI.Xaml.Controls.Primitives;
+    using Windows.UI.Xaml.Data;
+    using Windows.UI.Xaml.Input;
+    using Windows.UI.Xaml.Markup;
+    using Windows.UI.Xaml.Media;
+    using Windows.UI.Xaml.Media.Animation;
+    
+    
+    /// <summary>
+    /// _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1
+    /// </summary>
+    internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1 {
+        
+        private sealed partial class ky {
+            
+            /// <summary>
+            /// Names the state Disabled and gives it a storyboard that sets ContentBorder opacity
+            /// from the theme; the VisualState in c98 must already exist before this runs.
+            /// </summary>
+            internal void dwk() {
+                c98.Name = "Disabled";
+                Windows.UI.Xaml.VisualState b = c98;
+                Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
+                Windows.UI.Xaml.Media.Animation.DoubleAnimation e = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
+                ((Windows.UI.Xaml.Media.Animation.Timeline)(e)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwj.dqb;
+                if ((o == null)) {
+                    // The handler is built once and cached on the shared kq instance, so every
+                    // item that uses this template reuses the same delegate instead of allocating
+                    // a new lambda each time.
+                    o = dwj.dqb = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c99) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), "ContentBorder");
+                        // The target is set both by name and by the subject object, so the
+                        // animation can find ContentBorder whether or not the name lookup succeeds
+                        // inside the template.
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), dwj.doe._ContentBorderSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), "Opacity");
+                        // The To value comes from the theme resource instead of a constant, so
+                        // changing ListViewItemDisabledThemeOpacity in the dictionary changes how
+                        // faded a disabled item looks.
+                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c99)), Windows.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemDisabledThemeOpacity", true, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
+                    }
+                    );
+                }
+                d.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(e, o))));
+                b.Storyboard = c;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the Focused visual state; the template instance supplies the named parts through
+        /// the shared kq object in dwl.
+        /// </summary>
+        private sealed class kz {
+            
+            public Windows.UI.Xaml.VisualState c102;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwl;
+            
+            public kz() {
+            }
+            
+            /// <summary>
+            /// c102 and dwl must be set before this is called, since both are dereferenced without
+            /// a null check.
+            /// </summary>
+            internal void dwm() {
+                c102.Name = "Focused";
+                Windows.UI.Xaml.VisualState b = c102;
+                Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
+                Windows.UI.Xaml.Media.Animation.DoubleAnimation e = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
+                ((Windows.UI.Xaml.Media.Animation.Timeline)(e)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
+                // Opacity 1 makes the white focus outline fully visible; it is paired with the
+                // black outline below so the focus ring shows against both light and dark content.
+                e.To = 1D;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwl.dqf;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 a;
+                if ((o == null)) {
+                    // The new delegate is stored in the cache and in a before it is assigned to o,
+                    // so later items reuse it through dwl.dqf.
+                    dwl.dqf = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c103) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "FocusVisualWhite");
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), dwl.doe._FocusVisualWhiteSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "Opacity");
+                    }
+                    );
+                    o = a;
+                }
+                d.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(e, o))));
+                Windows.UI.Xaml.Media.Animation.TimelineCollection p = c.Children;
+                Windows.UI.Xaml.Media.Animation.DoubleAnimation s = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
+                ((Windows.UI.Xaml.Media.Animation.Timeline)(s)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
+                // The black outline gets the same instant full opacity, so both focus outlines
+                // always appear together.
+                s.To = 1D;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 @as = dwl.dqg;
+                if ((@as == null)) {
+                    // The variable a is reused here for the second handler, so after this block it
+                    // holds the FocusVisualBlack handler, not the white one.
+                    dwl.dqg = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c104) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "FocusVisualBlack");
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), dwl.doe._FocusVisualBlackSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "Opacity");
+                    }
+                    );
+                    @as = a;
+                }
+                p.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(s, @as))));
+                b.Storyboard = c;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the MultiSelectDisabled state, which fades the selection square out and then
+        /// collapses it.
+        /// </summary>
+        private sealed class la {
+            
+            public Windows.UI.Xaml.VisualState c106;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwn;
+            
+            public la() {
+            }
+            
+            /// <summary>
+            /// c106 and dwn must be set first; the storyboard is attached to the state only after
+            /// all its children are added.
+            /// </summary>
+            internal void dwo() {
+                c106.Name = "MultiSelectDisabled";
+                Windows.UI.Xaml.VisualState c = c106;
+                Windows.UI.Xaml.Media.Animation.Storyboard d = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
+                Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames h = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+                // The square is forced Visible at time zero so the fade-out below is seen even if
+                // the square was already collapsed when this state began.
+                h.KeyFrames.Add(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {
+                    KeyTime = System.TimeSpan.FromTicks(0L), 
+                    Value = "Visible",
+                });
+                // The second key frame collapses the square 3,330,000 ticks (0.333 s) after the
+                // state starts, so the FadeOutThemeAnimation added below has that long to play
+                // before the square leaves layout; removing it would leave the faded square still
+                // taking space.
+                h.KeyFrames.Add(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {
+                    KeyTime = System.TimeSpan.FromTicks(3330000L), 
+                    Value = "Collapsed",
+                });
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @as = dwn.dqj;
+                if ((@as == null)) {
+                    @as = dwn.dqj = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c109) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "MultiSelectSquare");
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), dwn.doe._MultiSelectSquareSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "Visibility");
+                    }
+                    );
+                }
+                e.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(h, @as))));
+                Windows.UI.Xaml.Media.Animation.TimelineCollection by = d.Children;
+                Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation dh = new Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
+                // Theme animations target by name only, so the handler below gives them the
+                // template's name scope; without it MultiSelectSquare could not be resolved.
+                dh.TargetName = "MultiSelectSquare";
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 dw = dwn.dqk;
+                if ((dw == null)) {
+                    dw = dwn.dqk = ((Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c110) => {
+                        // The name scope comes from the shared kq object, so the lookup runs in
+                        // the template instance's scope.
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c110)), dwn.nameScope);
+                    }
+                    );
+                }
+                by.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(dh, dw))));
+                c.Storyboard = d;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the MultiSelectEnabled state, which shows the selection square and fades it in.
+        /// </summary>
+        private sealed class lb {
+            
+            public Windows.UI.Xaml.VisualState c111;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwp;
+            
+            public lb() {
+            }
+            
+            internal void dwq() {
+                c111.Name = "MultiSelectEnabled";
+                Windows.UI.Xaml.VisualState c = c111;
+                Windows.UI.Xaml.Media.Animation.Storyboard d = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
+                Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames h = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+                // Only one key frame is set, so the square stays Visible for as long as this state
+                // is active, with no later collapse as in MultiSelectDisabled.
+                h.KeyFrames.Add(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {
+                    KeyTime = System.TimeSpan.FromTicks(0L), 
+                    Value = "Visible",
+                });
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 w = dwp.dqm;
+                if ((w == null)) {
+                    w = dwp.dqm = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c113) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "MultiSelectSquare");
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), dwp.doe._MultiSelectSquareSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "Visibility");
+                    }
+                    );
+                }
+                e.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(h, w))));
+                Windows.UI.Xaml.Media.Animation.TimelineCollection x = d.Children;
+                // The fade-in runs alongside the Visible key frame added above; without that key
+                // frame a collapsed square would fade in without ever showing.
+                Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation @as = new Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation();
+                @as.TargetName = "MultiSelectSquare";
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 @do = dwp.dqn;
+                if ((@do == null)) {
+                    @do = dwp.dqn = ((Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c114) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c114)), dwp.nameScope);
+                    }
+                    );
+                }
+                x.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(@as, @do))));
+                c.Storyboard = d;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the DataPlaceholder state, which shows the placeholder text and rectangle while
+        /// item data is not yet available.
+        /// </summary>
+        private sealed class lc {
+            
+            public Windows.UI.Xaml.VisualState c117;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwr;
+            
+            public lc() {
+            }
+            
+            /// <summary>
+            /// c117 and dwr must be set first; both placeholder parts are added before the
+            /// storyboard is attached.
+            /// </summary>
+            internal void dws() {
+                c117.Name = "DataPlaceholder";
+                Windows.UI.Xaml.VisualState b = c117;
+                Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
+                Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames e = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+                // The placeholder text is shown at time zero and stays visible for the whole
+                // state.
+                e.KeyFrames.Add(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {
+                    KeyTime = System.TimeSpan.FromTicks(0L), 
+                    Value = "Visible",
+                });
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 s = dwr.dqr;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 a;
+                if ((s == null)) {
+                    dwr.dqr = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "PlaceholderTextBlock");
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), dwr.doe._PlaceholderTextBlockSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "Visibility");
+                    }
+                    );
+                    s = a;
+                }
+                d.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(e, s))));
+                Windows.UI.Xaml.Media.Animation.TimelineCollection w = c.Children;
+                Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames x = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+                // The placeholder rectangle is shown in the same frame as the text, so the two
+                // placeholder parts always appear together.
+                x.KeyFrames.Add(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {
+                    KeyTime = System.TimeSpan.FromTicks(0L), 
+                    Value = "Visible",
+                });
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 dp = dwr.dqs;
+                if ((dp == null)) {
+                    // The shared variable a is overwritten here; s has already been taken from it
+                    // above, so the earlier handler is not lost.
+                    dwr.dqs = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c121) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "PlaceholderRect");
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), dwr.doe._PlaceholderRectSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "Visibility");
+                    }
+                    );
+                    dp = a;
+                }
+                w.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(x, dp))));
+                b.Storyboard = c;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the BottomReorderHint state; the following three classes build the Top, Right and
+        /// Left hints the same way.
+        /// </summary>
+        private sealed class ld {
+            
+            public Windows.UI.Xaml.VisualState c125;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwt;
+            
+            public ld() {
+            }
+            
+            internal void dwu() {
+                c125.Name = "BottomReorderHint";
+                Windows.UI.Xaml.VisualState b = c125;
+                Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
+                // A drag-over theme animation moves ContentBorder to hint where a dragged item
+                // would drop; Direction picks which way it shifts.
+                Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
+                e.TargetName = "ContentBorder";
+                // Only Direction differs between the four reorder-hint states; target, offset
+                // resource and cache pattern are the same in each.
+                e.Direction = AnimationDirection.Bottom;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwt.dqw;
+                if ((o == null)) {
+                    o = dwt.dqw = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c126) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c126)), dwt.nameScope);
+                        // The offset is resolved from GridViewItemReorderHintThemeOffset, so all
+                        // four reorder hints move the same distance and change together when that
+                        // resource changes.
+                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c126)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
+                    }
+                    );
+                }
+                d.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(e, o))));
+                b.Storyboard = c;
+            }
+        }
+        
+        private sealed class le {
+            
+            public Windows.UI.Xaml.VisualState c127;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwv;
+            
+            public le() {
+            }
+            
+            internal void dww() {
+                c127.Name = "TopReorderHint";
+                Windows.UI.Xaml.VisualState b = c127;
+                Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
+                Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
+                e.TargetName = "ContentBorder";
+                e.Direction = AnimationDirection.Top;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwv.dqy;
+                if ((o == null)) {
+                    o = dwv.dqy = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c128) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c128)), dwv.nameScope);
+                        // Same offset resource as the bottom hint; only the direction is Top.
+                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c128)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
+                    }
+                    );
+                }
+                d.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(e, o))));
+                b.Storyboard = c;
+            }
+        }
+        
+        private sealed class lf {
+            
+            public Windows.UI.Xaml.VisualState c129;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwx;
+            
+            public lf() {
+            }
+            
+            internal void dwy() {
+                c129.Name = "RightReorderHint";
+                Windows.UI.Xaml.VisualState b = c129;
+                Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
+                Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
+                e.TargetName = "ContentBorder";
+                e.Direction = AnimationDirection.Right;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwx.dra;
+                if ((o == null)) {
+                    o = dwx.dra = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c130) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c130)), dwx.nameScope);
+                        // Same offset resource as the other hints; only the direction is Right.
+                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c130)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
+                    }
+                    );
+                }
+                d.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(e, o))));
+                b.Storyboard = c;
+            }
+        }
+        
+        private sealed class lg {
+            
+            public Windows.UI.Xaml.VisualState c131;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwz;
+            
+            public lg() {
+            }
+            
+            internal void dxa() {
+                c131.Name = "LeftReorderHint";
+                Windows.UI.Xaml.VisualState b = c131;
+                Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
+                Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
+                e.TargetName = "ContentBorder";
+                e.Direction = AnimationDirection.Left;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwz.drc;
+                if ((o == null)) {
+                    o = dwz.drc = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c132) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c132)), dwz.nameScope);
+                        // Same offset resource as the other hints; only the direction is Left.
+                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c132)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
+                    }
+                    );
+                }
+                d.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(e, o))));
+                b.Storyboard = c;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the Dragging state, combining an instant opacity change with the drag theme
+        /// animation on ContentBorder.
+        /// </summary>
+        private sealed class lh {
+            
+            public Windows.UI.Xaml.VisualState c136;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dxb;
+            
+            public lh() {
+            }
+            
+            internal void dxc() {
+                c136.Name = "Dragging";
+                Windows.UI.Xaml.VisualState c = c136;
+                Windows.UI.Xaml.Media.Animation.Storyboard d = new Windows.UI.Xaml.Media.Animation.Storyboard();
+                Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
+                Windows.UI.Xaml.Media.Animation.DoubleAnimation h = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
+                ((Windows.UI.Xaml.Media.Animation.Timeline)(h)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 p = dxb.drg;
+                if ((p == null)) {
+                    p = dxb.drg = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c137) => {
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "ContentBorder");
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), dxb.doe._ContentBorderSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "Opacity");
+                        // The drag opacity is read from ListViewItemDragThemeOpacity, so the faded
+                        // look of a dragged item is set in the theme, not here.
+                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c137)), Windows.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemDragThemeOpacity", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
+                    }
+                    );
+                }
+                e.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(h, p))));
+                Windows.UI.Xaml.Media.Animation.TimelineCollection s = d.Children;
+                // This theme animation runs together with the opacity change above on the same
+                // ContentBorder, so both effects apply while dragging.
+                Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation w = new Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation();
+                w.TargetName = "ContentBorder";
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 by = dxb.drh;
+                if ((by == null)) {
+                    by = dxb.drh = ((Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c138) => {
+                        // The drag animation targets ContentBorder by name, so it needs the
+                        // template's name scope to resolve it.
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c138)), dxb.nameScope);
+                    }
+                    );
+                }
+                s.Add(((Windows.UI.Xaml.Media.Animation.Timeline)(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(w, by))));
+                c.Storyboard = d;
+            }
+        }
+        
+        private sealed partial class li {
+            
+            public Windows.UI.Xaml.VisualState c139;
+            
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dxd;
+            
+            public li() {
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Jalsarex.Shared.Views.Layers
+{
+	public sealed partial class LayerItemView : Windows.UI.Xaml.Controls.UserControl
+	{
+		/// <summary>
+		/// Null whenever the DataContext is not a LayerViewModel, including before binding.
+		/// </summary>
+		public Jalsarex.ViewModels.Layers.LayerViewModel ViewModel => this.DataContext as Jalsarex.ViewModels.Layers.LayerViewModel;
+
+		public LayerItemView()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+#pragma warning disable 108 // new keyword hiding
+
+namespace Jalsarex.Shared.Views.MainMenu;
+
+public sealed partial class SettingsView : Windows.UI.Xaml.Controls.UserControl
+{
+	/// <summary>
+	/// Placeholder page; all content comes from the XAML, which shows only a centred caption.
+	/// </summary>
+	public SettingsView()
+	{
+		this.InitializeComponent();
+	}
+}

@@ -1,0 +1,17 @@
+using Windows.UI.Xaml.Controls;
+
+namespace Jalsarex.Shared.Views.Preview
+{
+	public sealed partial class ArtworkPreviewView : UserControl
+	{
+		public global::Jalsarex.ViewModels.Preview.ArtworkPreviewViewModel ViewModel => this.DataContext as global::Jalsarex.ViewModels.Preview.ArtworkPreviewViewModel;
+
+		public ArtworkPreviewView()
+		{
+			this.InitializeComponent();
+			// ViewModel reads DataContext, so x:Bind to ViewModel.Preview and the scale ComboBox
+			// bindings both depend on this assignment after InitializeComponent.
+			this.DataContext = global::Jalsarex.ViewModelLocator.GetViewModel<global::Jalsarex.ViewModels.Preview.ArtworkPreviewViewModel>(returnLastInstance: true);
+		}
+	}
+}

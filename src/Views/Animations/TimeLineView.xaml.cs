@@ -1,0 +1,41 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Navigation;
+using Jalsarex.Common.Convertors;
+using Jalsarex.Plugins.Sprite.ViewModels;
+using Jalsarex.Shared.Controls;
+using Uno.Extensions;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Shapes;
+
+namespace Jalsarex.Views.Animations
+{
+    public sealed partial class TimeLineView : UserControl
+    {
+        public TimeLineView()
+        {
+            this.InitializeComponent();
+            // The view model comes from the locator rather than from a parent, so the flyout's
+            // ViewHost can bind to the same SpriteAnimationTimelineViewModel type.
+            DataContext = ViewModelLocator.GetViewModel<SpriteAnimationTimelineViewModel>(true);
+            Loaded += TimeLineView_Loaded;
+        }
+
+        private void TimeLineView_Loaded(object sender, RoutedEventArgs e)
+        {
+        }
+
+        private void Selector_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // Keeps the newly selected frame visible in the horizontal strip, for example after
+            // stepping frames during playback. SelectedItem is null when nothing is selected.
+            FramesListView.ScrollIntoView(FramesListView.SelectedItem);
+        }
+    }
+}

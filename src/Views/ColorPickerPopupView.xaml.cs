@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using Windows.Foundation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Navigation;
+using MvvmBase;
+
+namespace Jalsarex.Views
+{
+    public sealed partial class ColorPickerPopupView : UserControl
+    {
+        public static readonly DependencyProperty HideCustomPaletteProperty = DependencyProperty.Register(
+	        "HideCustomPalette", typeof(bool), typeof(ColorPickerPopupView), new PropertyMetadata(default(bool)));
+
+        public bool HideCustomPalette
+        {
+	        get => (bool) GetValue(HideCustomPaletteProperty);
+	        set => SetValue(HideCustomPaletteProperty, value);
+        }
+
+        public ColorPickerPopupView()
+        {
+            this.InitializeComponent();
+            Loaded += ColorPickerPopupView_Loaded;
+        }
+
+        private void ColorPickerPopupView_Loaded(object sender, RoutedEventArgs e)
+        {
+            ((FrameworkElement)Parent).FindName("SideBarContainer");
+            // Sets the starting offset, clamped to the window bounds.
+            UpdatePosition(new Point(30, 50));
+        }
+
+        public void AddLastColor()
+        {
+        }
+
+        private void RgbColorEditor_OnColorChanged(object sender, EventArgs e)
+        {
+        }
+
+        void MoveThumb_OnDragDelta(object sender, DragDeltaEventArgs e)
+        {
+            // Canvas offsets only take effect when the parent is a Canvas. Each drag step adds the
+            // change to the current offset and then clamps it.
+            var top = Windows.UI.Xaml.Controls.Canvas.GetTop(this) + e.VerticalChange;
+            var left = Windows.UI.Xaml.Controls.Canvas.GetLeft(this) + e.HorizontalChange;
+
+            UpdatePosition(new Point(left, top));
+        }
+
+        public void UpdatePosition(Point pos)
+        {
+            double top = Math.Max(0, pos.Y);
+            double left = Math.Max(0, pos.X);
+
+            var visible = Window.Current.Bounds;
+
+            // Clamp the far edges after the near ones, so the far edge wins when the panel is
+            // wider or taller than the window. Example: window 240 wide, ActualWidth 250 gives
+            // left = min(-10, x) = -10.
+            left = Math.Min(visible.Width - ActualWidth, left);
+            top = Math.Min(visible.Height - ActualHeight, top);
+
+            Windows.UI.Xaml.Controls.Canvas.SetTop(this, top);
+            Windows.UI.Xaml.Controls.Canvas.SetLeft(this, left);
+        }
+
+        /// <summary>
+        /// Re-applies the clamp to the current offset, for example after the window or the panel
+        /// changes size.
+        /// </summary>
+        public void ValidatePos()
+        {
+            var top = Windows.UI.Xaml.Controls.Canvas.GetTop(this);
+            var left = Windows.UI.Xaml.Controls.Canvas.GetLeft(this);
+
+            UpdatePosition(new Point(left, top));
+        }
+
+        private void UserControl_PointerReleased(object sender, PointerRoutedEventArgs e)
+        {
+            // Marks the release as handled so it does not bubble past the panel.
+            e.Handled = true;
+        }
+    }
+}

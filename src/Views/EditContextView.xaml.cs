@@ -1,0 +1,13 @@
+using Windows.UI.Xaml.Controls;
+
+namespace Jalsarex.Views
+{
+	public partial class EditContextView : UserControl
+	{
+		public EditContextView()
+		{
+			// Builds the XAML tree; bindings resolve against the inherited DataContext.
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,66 @@
+using Jalsarex.Controls;
+using Windows.Foundation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Jalsarex.ViewModels.Layers;
+using Windows.UI.Xaml.Media.Imaging;
+
+namespace Jalsarex.Views.Layers
+{
+	public sealed partial class LayerOptionsView : UserControl
+	{
+		/// <summary>
+		/// Same view model instance is also the DataContext; the XAML binds the panel body to its
+		/// SelectedLayer and the effects pop-up to AvailableEffects.
+		/// </summary>
+		private LayersListViewModel _vm;
+		public LayerOptionsView()
+		{
+			this.InitializeComponent();
+			_vm = ViewModelLocator.GetViewModel<LayersListViewModel>(true);
+			DataContext = _vm;
+			PointerPressed += OnPointerPressed;
+		}
+
+		private void OnPointerPressed(object sender, PointerRoutedEventArgs e)
+		{
+			// Marks presses inside the panel handled so they do not bubble to parent handlers.
+			e.Handled = true;
+		}
+
+		private void EffectsListView_ItemClick(object sender, ItemClickEventArgs e)
+		{
+		}
+
+		private void Button_Click(object sender, RoutedEventArgs e)
+		{
+			// Bounds are relative to this view, so the pop-up opens just below and left-aligned
+			// with the add button; a second click closes it.
+			var  rect = this.AddEffectButton.GetElementBounds(this);
+			this.LayerOptionsPopup.VerticalOffset = rect.Bottom;
+			this.LayerOptionsPopup.HorizontalOffset = rect.Left;
+			LayerOptionsPopup.IsOpen = !LayerOptionsPopup.IsOpen;
+		}
+
+		private void ListViewBase_OnItemClick(object sender, ItemClickEventArgs e)
+		{
+			var p = e.ClickedItem as EffectViewModel;
+			var vm = ((LayersListViewModel) DataContext);
+			vm.SelectedLayer.AddEffect(p);
+			this.LayerOptionsPopup.IsOpen = false;
+		}
+
+		private void OpacitySlider_OnValueChangeCompleted(object sender, SliderValueChangeCompletedEventArgs args)
+		{
+			// Only user drags record an undoable change; programmatic value updates are skipped.
+			if (args.IsUiAction)
+			{
+				ViewModelLocator.GetViewModel<LayersListViewModel>(true).PushPropertyChangedOperation();
+			}
+		}
+	}
+}

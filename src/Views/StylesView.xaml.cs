@@ -1,0 +1,14 @@
+using Windows.UI.Xaml.Controls;
+
+namespace Jalsarex.Views
+{
+	public partial class StylesView : Windows.UI.Xaml.Controls.UserControl
+	{
+		public StylesView()
+		{
+			// InitializeComponent must run first; it builds the padded border and colour picker
+			// declared in XAML.
+			this.InitializeComponent();
+		}
+	}
+}

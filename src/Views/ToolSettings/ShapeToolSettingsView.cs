@@ -1,0 +1,13 @@
+using Windows.UI.Xaml.Controls;
+
+namespace Jalsarex.Views.ToolSettings
+{
+    public sealed partial class ShapeToolSettingsView : UserControl
+    {
+        public ShapeToolSettingsView()
+        {
+            // Builds the shape list; each item's DataContext string becomes ShapeTypeKey.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Jalsarex.Views
+{
+	public partial class ZoomPanelView
+	{
+		public ZoomPanelView()
+		{
+			this.InitializeComponent();
+			// The zoom buttons bind their commands and percentage label to this view model.
+			this.DataContext = ViewModelLocator.GetViewModel<ViewModels.ZoomBarViewModel>(true);
+		}
+	}
+}
