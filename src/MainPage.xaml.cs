@@ -7,7 +7,7 @@ using Jalsarex.Views;
 using Uno.UI.Toolkit;
 using Windows.UI;
 using Windows.UI.Popups;
-using Windows.UI.Xaml;
+using Microsoft.UI.Xaml;
 using CommonServiceLocator;
 using Jalsarex.Abstract.Platform;
 using Jalsarex.Common;
@@ -133,8 +133,8 @@ namespace Jalsarex
         {
             // Alpha 200 of 255 leaves the workspace faintly visible under the overlay.
             var backColor = Color.FromArgb(200, 45, 45, 47);
-            BusyOverlay.Background = new Windows.UI.Xaml.Media.SolidColorBrush(backColor);
-            LoadingText.Foreground = new Windows.UI.Xaml.Media.SolidColorBrush(Colors.White);
+            BusyOverlay.Background = new Microsoft.UI.Xaml.Media.SolidColorBrush(backColor);
+            LoadingText.Foreground = new Microsoft.UI.Xaml.Media.SolidColorBrush(Colors.White);
             LoadingText.Text = "Working...";
             UpdateBusyIndicator(mainVm.IsBusy);
         }

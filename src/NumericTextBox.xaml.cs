@@ -1,10 +1,10 @@
 using System;
 using System.Globalization;
 using Windows.System;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Input;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Input;
 
 namespace Jalsarex
 {
@@ -136,7 +136,7 @@ namespace Jalsarex
             tbValue.TextChanged += TbValue_TextChanged;
         }
 
-        private void TbValue_TextChanged(object sender, Windows.UI.Xaml.Controls.TextChangedEventArgs e)
+        private void TbValue_TextChanged(object sender, Microsoft.UI.Xaml.Controls.TextChangedEventArgs e)
         {
             try
             {

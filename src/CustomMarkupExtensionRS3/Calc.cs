@@ -1,4 +1,4 @@
-using Windows.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Markup;
 
 namespace CustomMarkupExtensionRS3
 {

@@ -5,7 +5,7 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Windows.UI.Xaml;
+using Microsoft.UI.Xaml;
 using Android.Net;
 using Android.Provider;
 using CommonServiceLocator;
@@ -30,7 +30,7 @@ namespace Jalsarex.Droid
 		DataPathPatterns = new[] {@".*\.jalsarex", @".*\.png", @".*\.gif", @".*\.jpeg", @".*\.jpg"},
 		AutoVerify = true,
 		Icon = "@drawable/Icon")]
-	public class MainActivity : Windows.UI.Xaml.ApplicationActivity
+	public class MainActivity : Microsoft.UI.Xaml.ApplicationActivity
 	{
 		internal static MainActivity Instance { get; private set; }
 
@@ -101,7 +101,9 @@ namespace Jalsarex.Droid
 			var config = new Com.Nostra13.Universalimageloader.Core.ImageLoaderConfiguration.Builder(Android.App.Application.Context).Build();
 			Com.Nostra13.Universalimageloader.Core.ImageLoader.Instance.Init(config);
 			// Uno image sources are then loaded through this loader.
-			Windows.UI.Xaml.Media.ImageSource.DefaultImageLoader = Com.Nostra13.Universalimageloader.Core.ImageLoader.Instance.LoadImageAsync;
+#if __ANDROID__
+			Microsoft.UI.Xaml.Media.ImageSource.DefaultImageLoader = Com.Nostra13.Universalimageloader.Core.ImageLoader.Instance.LoadImageAsync;
+#endif
 		}
 	}
 }

@@ -2,9 +2,9 @@ using Android.Views;
 using Android.Widget;
 using Jalsarex.Core.Drawing.Services;
 using Jalsarex.Services;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Navigation;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Navigation;
 using Jalsarex.Primitives.Drawing;
 using Microsoft.Toolkit.Uwp.UI.Controls;
 

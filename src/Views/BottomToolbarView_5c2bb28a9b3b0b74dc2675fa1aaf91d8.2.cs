@@ -1,6 +1,6 @@
 namespace Jalsarex.Views
 {
-	public sealed partial class BottomToolbarView : global::Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class BottomToolbarView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public BottomToolbarView()
 		{

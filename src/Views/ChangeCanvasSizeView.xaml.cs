@@ -1,8 +1,8 @@
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Views
 {
-	public sealed partial class ChangeCanvasSizeView : global::Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class ChangeCanvasSizeView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public ChangeCanvasSizeView()
 		{

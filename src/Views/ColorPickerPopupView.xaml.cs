@@ -1,13 +1,13 @@
 using System;
 using System.Linq;
 using Windows.Foundation;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Navigation;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Navigation;
 using MvvmBase;
 
 namespace Jalsarex.Views
@@ -48,8 +48,8 @@ namespace Jalsarex.Views
         {
             // Canvas offsets only take effect when the parent is a Canvas. Each drag step adds the
             // change to the current offset and then clamps it.
-            var top = Windows.UI.Xaml.Controls.Canvas.GetTop(this) + e.VerticalChange;
-            var left = Windows.UI.Xaml.Controls.Canvas.GetLeft(this) + e.HorizontalChange;
+            var top = Microsoft.UI.Xaml.Controls.Canvas.GetTop(this) + e.VerticalChange;
+            var left = Microsoft.UI.Xaml.Controls.Canvas.GetLeft(this) + e.HorizontalChange;
 
             UpdatePosition(new Point(left, top));
         }
@@ -67,8 +67,8 @@ namespace Jalsarex.Views
             left = Math.Min(visible.Width - ActualWidth, left);
             top = Math.Min(visible.Height - ActualHeight, top);
 
-            Windows.UI.Xaml.Controls.Canvas.SetTop(this, top);
-            Windows.UI.Xaml.Controls.Canvas.SetLeft(this, left);
+            Microsoft.UI.Xaml.Controls.Canvas.SetTop(this, top);
+            Microsoft.UI.Xaml.Controls.Canvas.SetLeft(this, left);
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace Jalsarex.Views
         /// </summary>
         public void ValidatePos()
         {
-            var top = Windows.UI.Xaml.Controls.Canvas.GetTop(this);
-            var left = Windows.UI.Xaml.Controls.Canvas.GetLeft(this);
+            var top = Microsoft.UI.Xaml.Controls.Canvas.GetTop(this);
+            var left = Microsoft.UI.Xaml.Controls.Canvas.GetLeft(this);
 
             UpdatePosition(new Point(left, top));
         }

@@ -1,5 +1,5 @@
 using System;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls;
 using Jalsarex.ViewModels.Color;
 using Jalsarex.Common.Convertors;
 using Jalsarex.Shared.Controls;

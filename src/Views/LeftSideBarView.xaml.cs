@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Microsoft.Toolkit.Uwp.UI.Controls;
 using Jalsarex.ViewModels.Color;
 using BindableAttribute = System.ComponentModel.BindableAttribute;

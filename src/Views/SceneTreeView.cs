@@ -1,6 +1,6 @@
 namespace Jalsarex.Views
 {
-	public sealed partial class SceneTreeView : global::Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class SceneTreeView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 		/// <summary>
 		/// Backed by a dependency property so the XAML's x:Bind to ViewModel.Nodes can follow it;
@@ -16,12 +16,12 @@ namespace Jalsarex.Views
 		/// Registered against SceneTreeView with a null default, so the tree shows no nodes until a
 		/// view model is assigned.
 		/// </summary>
-		public static readonly global::Windows.UI.Xaml.DependencyProperty ViewModelProperty =
-			global::Windows.UI.Xaml.DependencyProperty.Register(
+		public static readonly global::Microsoft.UI.Xaml.DependencyProperty ViewModelProperty =
+			global::Microsoft.UI.Xaml.DependencyProperty.Register(
 				name: "ViewModel",
 				propertyType: typeof(global::Jalsarex.ViewModels.SceneTree.SceneTreeViewModel),
 				ownerType: typeof(global::Jalsarex.Views.SceneTreeView),
-				typeMetadata: new global::Windows.UI.Xaml.PropertyMetadata(defaultValue: default(global::Jalsarex.ViewModels.SceneTree.SceneTreeViewModel)
+				typeMetadata: new global::Microsoft.UI.Xaml.PropertyMetadata(defaultValue: default(global::Jalsarex.ViewModels.SceneTree.SceneTreeViewModel)
 																																																																																																																																																																																				)
 			);
 

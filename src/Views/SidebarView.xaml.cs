@@ -1,8 +1,8 @@
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Views
 {
-	public partial class SidebarView : Windows.UI.Xaml.Controls.UserControl
+	public partial class SidebarView : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		/// <summary>
 		/// Code-behind for the sidebar; its fixed 230 width and tool and asset layout come from the

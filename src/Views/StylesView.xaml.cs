@@ -1,8 +1,8 @@
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Views
 {
-	public partial class StylesView : Windows.UI.Xaml.Controls.UserControl
+	public partial class StylesView : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public StylesView()
 		{

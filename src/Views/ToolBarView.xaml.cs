@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
 using Uno.UI.Xaml;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
 using Jalsarex.ViewModels.ToolBar;
 using Jalsarex.Views.Dialogs;
 

@@ -1,5 +1,5 @@
 using System;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Views
 {
@@ -16,7 +16,7 @@ namespace Jalsarex.Views
         /// <summary>
         /// Drag deltas are relative, so they are added to the panel's current Canvas offsets.
         /// </summary>
-        private void MoveThumb_OnDragDelta(object sender, Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs e)
+        private void MoveThumb_OnDragDelta(object sender, Microsoft.UI.Xaml.Controls.Primitives.DragDeltaEventArgs e)
         {
             var topPos = Canvas.GetTop(this) + e.VerticalChange;
             var leftPos = Canvas.GetLeft(this) + e.HorizontalChange;
@@ -28,7 +28,7 @@ namespace Jalsarex.Views
             var newTopPos = Math.Max(0, pos.Y);
             var newLeftPos = Math.Max(0, pos.X);
             
-            var screenW = Windows.UI.Xaml.Window.Current.Bounds;
+            var screenW = Microsoft.UI.Xaml.Window.Current.Bounds;
             newLeftPos = Math.Min(screenW.Width - ActualWidth, newLeftPos);
             // Clamps to the window's bottom and right edges after the zero floor, so when the
             // panel is larger than the window the negative limit wins and the panel is pinned at

@@ -1,6 +1,6 @@
  using System;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Android.Runtime;
 
 namespace Jalsarex.Views

@@ -1,5 +1,5 @@
 using System;
-using Windows.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Data;
 
 namespace Jalsarex.Common.Convertors
 {

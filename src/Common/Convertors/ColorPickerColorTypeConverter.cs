@@ -1,9 +1,9 @@
 using Jalsarex.ViewModels.Color;
 using Jalsarex.ViewModels.Dialogs;
 using System;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Media;
 
 namespace Jalsarex.Common.Convertors
 {

@@ -4,11 +4,11 @@ using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Storage;
 using System.IO;
 using Windows.Storage.Streams;
-using Windows.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml.Media.Imaging;
 
 namespace Jalsarex.Common.Convertors
 {
-    public class SkBitmapToBitmapImageConverter : Windows.UI.Xaml.Data.IValueConverter
+    public class SkBitmapToBitmapImageConverter : Microsoft.UI.Xaml.Data.IValueConverter
     {
         public static BitmapSource ToWriteableBitmap(SKBitmap skBitmap)
         {

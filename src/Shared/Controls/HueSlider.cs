@@ -25,44 +25,44 @@ using Windows.UI;
 using Windows.UI.Core;
 using Windows.UI.Input;
 using Windows.UI.Text;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Automation;
-using Windows.UI.Xaml.Automation.Peers;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Documents;
-using Windows.UI.Xaml.Hosting;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Interop;
-using Windows.UI.Xaml.Markup;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Media.Imaging;
-using Windows.UI.Xaml.Navigation;
-using Windows.UI.Xaml.Resources;
-using Windows.UI.Xaml.Shapes;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Documents;
+using Microsoft.UI.Xaml.Hosting;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Interop;
+using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml.Navigation;
+using Microsoft.UI.Xaml.Resources;
+using Microsoft.UI.Xaml.Shapes;
 
 namespace Jalsarex.Shared.Controls
 {
-	public sealed partial class HueSlider : global::Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class HueSlider : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 		// Using a DependencyProperty as the backing store for HueBrush.  This enables animation, styling, binding, etc...
-		public static readonly global::Windows.UI.Xaml.DependencyProperty HueBrushProperty =
-			global::Windows.UI.Xaml.DependencyProperty.Register(
+		public static readonly global::Microsoft.UI.Xaml.DependencyProperty HueBrushProperty =
+			global::Microsoft.UI.Xaml.DependencyProperty.Register(
 				name: "HueBrush",
-				propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
+				propertyType: typeof(global::Microsoft.UI.Xaml.Media.SolidColorBrush),
 				ownerType: typeof(global::Jalsarex.Shared.Controls.HueSlider),
-				typeMetadata: new global::Windows.UI.Xaml.PropertyMetadata(
-					defaultValue: default(global::Windows.UI.Xaml.Media.SolidColorBrush)
+				typeMetadata: new global::Microsoft.UI.Xaml.PropertyMetadata(
+					defaultValue: default(global::Microsoft.UI.Xaml.Media.SolidColorBrush)
 				)
 			);
 
-		public global::Windows.UI.Xaml.Media.SolidColorBrush HueBrush
+		public global::Microsoft.UI.Xaml.Media.SolidColorBrush HueBrush
 		{
 			get
 			{
-				return (global::Windows.UI.Xaml.Media.SolidColorBrush)this.GetValue(HueBrushProperty);
+				return (global::Microsoft.UI.Xaml.Media.SolidColorBrush)this.GetValue(HueBrushProperty);
 			}
 			set
 			{
@@ -71,18 +71,18 @@ namespace Jalsarex.Shared.Controls
 		}
 
 		// Using a DependencyProperty as the backing store for Hue.  This enables animation, styling, binding, etc...
-		public static readonly global::Windows.UI.Xaml.DependencyProperty HueProperty =
-			global::Windows.UI.Xaml.DependencyProperty.Register(
+		public static readonly global::Microsoft.UI.Xaml.DependencyProperty HueProperty =
+			global::Microsoft.UI.Xaml.DependencyProperty.Register(
 				name: "Hue",
 				propertyType: typeof(double),
 				ownerType: typeof(global::Jalsarex.Shared.Controls.HueSlider),
-				typeMetadata: new global::Windows.UI.Xaml.PropertyMetadata(
+				typeMetadata: new global::Microsoft.UI.Xaml.PropertyMetadata(
 					defaultValue: (double)0,
 					propertyChangedCallback: PropertyChangedCallback
 				)
 			);
 
-		private static void PropertyChangedCallback(global::Windows.UI.Xaml.DependencyObject o, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e)
+		private static void PropertyChangedCallback(global::Microsoft.UI.Xaml.DependencyObject o, global::Microsoft.UI.Xaml.DependencyPropertyChangedEventArgs e)
 		{
 			((HueSlider)o).OnHueChanged((double)e.NewValue);
 		}
@@ -133,19 +133,19 @@ namespace Jalsarex.Shared.Controls
 		}
 
 		#region EventHandlers
-		private void HueGradient_PointerReleased(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void HueGradient_PointerReleased(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			this.HueGradient.ReleasePointerCaptures();
 		}
 
-		private void HueCanvas_PointerMoved(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void HueCanvas_PointerMoved(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			// Only contact moves change the hue, so a mouse hovering without a pressed button does
 			// nothing.
 			if (e.Pointer.IsInContact) SetHueByUi(e.GetCurrentPoint(this.LayoutRoot).Position.Y / this.LayoutRoot.ActualHeight);
 		}
 
-		private void HueCanvas_PointerPressed(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void HueCanvas_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			// Capture keeps move events coming while the drag leaves the strip.
 			this.HueGradient.CapturePointer(e.Pointer);

@@ -3,13 +3,13 @@ using System;
 using Windows.UI.Composition;
 using Windows.UI.Core;
 using Windows.UI.ViewManagement;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Media;
 
 
-using Windows.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Markup;
 
 namespace Jalsarex.Shared.Controls
 {
@@ -72,12 +72,12 @@ namespace Jalsarex.Shared.Controls
 			OnOpacityChanged();
 		}
 
-		private void OpacityGradient_PointerReleased(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void OpacityGradient_PointerReleased(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			OpacityGradient.ReleasePointerCaptures();
 		}
 
-		private void OpacityCanvas_PointerMoved(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void OpacityCanvas_PointerMoved(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			if (e.Pointer.IsInContact)
 			{
@@ -85,7 +85,7 @@ namespace Jalsarex.Shared.Controls
 			}
 		}
 
-		private void OpacityCanvas_PointerPressed(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void OpacityCanvas_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			// Capture keeps move events coming while the drag leaves the strip; the clamp in
 			// SetOpacityByUi pins the value to the ends.

@@ -3,24 +3,24 @@ using System.Linq;
 using SkiaSharp;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Media.Imaging;
-using Windows.UI.Xaml.Navigation;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml.Navigation;
 using Jalsarex.Shared;
 using Jalsarex.Shared.Common;
 
 namespace Jalsarex.Shared.Controls
 {
-    public sealed partial class ColorPicker : Windows.UI.Xaml.Controls.UserControl
+    public sealed partial class ColorPicker : Microsoft.UI.Xaml.Controls.UserControl
     {
         private double _sat;
         private double _val;
         private float _hue;
         private bool _isPrivateUpdate;
         private Windows.UI.Color _alphaSliderColor;
-        private Windows.UI.Xaml.Media.TranslateTransform _thumbRenderTransform;
+        private Microsoft.UI.Xaml.Media.TranslateTransform _thumbRenderTransform;
         private Windows.Foundation.Size _squareSize;
         private SKBitmapContainer _skBitmapContainer;
         private SkiaSharp.SKBitmap _gradientBitmap;
@@ -32,13 +32,13 @@ namespace Jalsarex.Shared.Controls
             set { SetValue(ShowAlphaSliderProperty, value); }
         }
 
-        public static readonly Windows.UI.Xaml.DependencyProperty ShowAlphaSliderProperty =
-            Windows.UI.Xaml.DependencyProperty.Register("ShowAlphaSlider",
+        public static readonly Microsoft.UI.Xaml.DependencyProperty ShowAlphaSliderProperty =
+            Microsoft.UI.Xaml.DependencyProperty.Register("ShowAlphaSlider",
                                                         typeof(bool),
                                                         typeof(ColorPicker),
-                                                        new Windows.UI.Xaml.PropertyMetadata(false));
+                                                        new Microsoft.UI.Xaml.PropertyMetadata(false));
 
-        private static void ColorPropertyChangedCallback(DependencyObject o, Windows.UI.Xaml.DependencyPropertyChangedEventArgs e)
+        private static void ColorPropertyChangedCallback(DependencyObject o, Microsoft.UI.Xaml.DependencyPropertyChangedEventArgs e)
         {
             if (e.OldValue != e.NewValue)
             {
@@ -54,11 +54,11 @@ namespace Jalsarex.Shared.Controls
             set { SetValue(ColorProperty, value); }
         }
 
-        public static readonly Windows.UI.Xaml.DependencyProperty ColorProperty =
-            Windows.UI.Xaml.DependencyProperty.Register("Color",
+        public static readonly Microsoft.UI.Xaml.DependencyProperty ColorProperty =
+            Microsoft.UI.Xaml.DependencyProperty.Register("Color",
                 typeof(SKColor),
                 typeof(ColorPicker),
-                new Windows.UI.Xaml.PropertyMetadata(default(SKColor), new PropertyChangedCallback(ColorPropertyChangedCallback)));
+                new Microsoft.UI.Xaml.PropertyMetadata(default(SKColor), new PropertyChangedCallback(ColorPropertyChangedCallback)));
 
 
         public float SystemScaleFactor { get; } = (float)Windows.Graphics.Display.DisplayInformation.GetForCurrentView().RawPixelsPerViewPixel;
@@ -76,7 +76,7 @@ namespace Jalsarex.Shared.Controls
 
             ColorSquare.SizeChanged += ColorSquare_SizeChanged;
 
-            _thumbRenderTransform = new Windows.UI.Xaml.Media.TranslateTransform();
+            _thumbRenderTransform = new Microsoft.UI.Xaml.Media.TranslateTransform();
             ColorThumb.RenderTransform = _thumbRenderTransform;
 
             _skBitmapContainer = new SKBitmapContainer();
@@ -173,7 +173,7 @@ namespace Jalsarex.Shared.Controls
             // are applied again straight after a hue change.
             _isPrivateUpdate = false;
         }
-        private void ColorSquare_PointerMoved(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+        private void ColorSquare_PointerMoved(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
             if (e.Pointer.IsInContact)
             {
@@ -182,7 +182,7 @@ namespace Jalsarex.Shared.Controls
             }
         }
 
-        private void ColorSquare_PointerReleased(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+        private void ColorSquare_PointerReleased(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
             // Outside colors stay ignored from press to release, so they cannot move the thumb
             // while a drag is in progress.
@@ -190,7 +190,7 @@ namespace Jalsarex.Shared.Controls
             _isPrivateUpdate = false;
         }
 
-        private void ColorSquare_PointerPressed(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+        private void ColorSquare_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
             _isPrivateUpdate = true;
             // Capture keeps moves arriving once the finger leaves the square. UpdateColor clamps

@@ -1,9 +1,9 @@
 using System;
 using Windows.Foundation;
 using Windows.UI.Input;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Uno.Extensions;
 
 namespace Jalsarex.Shared.Controls
@@ -228,7 +228,7 @@ namespace Jalsarex.Shared.Controls
 
 			// The window bounds are used rather than the parent canvas, so this assumes the canvas
 			// starts at the window origin.
-			var bounds = Windows.UI.Xaml.Window.Current.Bounds;
+			var bounds = Microsoft.UI.Xaml.Window.Current.Bounds;
 			// For example, with a bounds width of 800, ActualWidth 300 and x 650, the left edge is
 			// set to 500.
 			x = Math.Min(bounds.Width - ActualWidth, x);

@@ -1,7 +1,7 @@
 using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.ToolBar;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Shared.SideBar
 {

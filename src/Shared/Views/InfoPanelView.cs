@@ -1,4 +1,4 @@
-using Windows.UI.Xaml;
+using Microsoft.UI.Xaml;
 
 namespace Jalsarex.Shared.Views
 {

@@ -1,16 +1,16 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Windows.Devices.Input;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Jalsarex.Extensions;
 using Jalsarex.UndoRedo;
 using Jalsarex.ViewModels.Layers;
 
 namespace Jalsarex.Shared.Views
 {
-    [Windows.UI.Xaml.Data.Bindable]
-    public sealed partial class MainView : global::Windows.UI.Xaml.Controls.UserControl, INotifyPropertyChanged
+    [Microsoft.UI.Xaml.Data.Bindable]
+    public sealed partial class MainView : global::Microsoft.UI.Xaml.Controls.UserControl, INotifyPropertyChanged
 
     {
         public MainView()

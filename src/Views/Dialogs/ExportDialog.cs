@@ -1,5 +1,5 @@
 using System;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls;
 using Jalsarex.Abstract.UI;
 namespace Jalsarex.Views.Dialogs
 {

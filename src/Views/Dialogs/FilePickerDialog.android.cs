@@ -5,10 +5,10 @@ using Android.Content;
 using Jalsarex.Abstract.Platform.FileSystem;
 using Jalsarex.Abstract.UI;
 using SkiaSharp;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Media.Imaging;
 
 namespace Jalsarex.Views.Dialogs
 {

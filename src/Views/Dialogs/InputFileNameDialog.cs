@@ -6,12 +6,12 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Jalsarex.Abstract.UI;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Views.Dialogs
 {
-    public sealed partial class InputFileNameDialog : Windows.UI.Xaml.Controls.UserControl, IDialogView
+    public sealed partial class InputFileNameDialog : Microsoft.UI.Xaml.Controls.UserControl, IDialogView
     {
         /// <summary>
         /// Called with true from Save and false from Cancel; the dialog only reports the choice and

@@ -1,9 +1,9 @@
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Views.MainMenu
 {
-	public sealed partial class MainMenuView : Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class MainMenuView : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public MainMenuView()
 		{
@@ -16,7 +16,7 @@ namespace Jalsarex.Views.MainMenu
 
 			this.DataContext = ViewModel;
 
-			Windows.UI.Xaml.Window.Current.SizeChanged += Current_SizeChanged;
+			Microsoft.UI.Xaml.Window.Current.SizeChanged += Current_SizeChanged;
 
 			UpdateSizes();
 
@@ -51,7 +51,7 @@ namespace Jalsarex.Views.MainMenu
 
 		private void UpdateSizes()
 		{
-			var bounds = Windows.UI.Xaml.Window.Current.Bounds;
+			var bounds = Microsoft.UI.Xaml.Window.Current.Bounds;
 			_windowWidth = bounds.Width;
 
 			var wide = WideMode;

@@ -1,4 +1,4 @@
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Jalsarex.Shared.Views.AssetLibrary
 {

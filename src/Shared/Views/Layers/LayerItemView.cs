@@ -1,6 +1,6 @@
 namespace Jalsarex.Shared.Views.Layers
 {
-	public sealed partial class LayerItemView : Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class LayerItemView : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		/// <summary>
 		/// Null whenever the DataContext is not a LayerViewModel, including before binding.

@@ -2,7 +2,7 @@
 
 namespace Jalsarex.Shared.Views.MainMenu
 {
-    public sealed partial class LicenseView : global::Windows.UI.Xaml.Controls.UserControl
+    public sealed partial class LicenseView : global::Microsoft.UI.Xaml.Controls.UserControl
     {
         /// <summary>
         /// Markup is in LicenseView.xaml; bindings resolve against an inherited DataContext.

@@ -1,10 +1,10 @@
 using Uno.Extensions;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Media;
 
 namespace Jalsarex.Shared.Views.MainMenu
 {
-    public sealed class SaveFileView : global::Windows.UI.Xaml.Controls.UserControl
+    public sealed class SaveFileView : global::Microsoft.UI.Xaml.Controls.UserControl
     {
         public SaveFileView()
         {
@@ -25,70 +25,70 @@ namespace Jalsarex.Shared.Views.MainMenu
         /// </summary>
         private void InitializeComponent()
         {
-            global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
-            global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
+            global::Microsoft.UI.Xaml.NameScope nameScope = new global::Microsoft.UI.Xaml.NameScope();
+            global::Microsoft.UI.Xaml.NameScope.SetNameScope(this, nameScope);
             IsParsing = true;
             this.Apply((_this) =>
             {
-                _this.Content = new global::Windows.UI.Xaml.Controls.Border
+                _this.Content = new global::Microsoft.UI.Xaml.Controls.Border
                 {
                     IsParsing = true,
-                    VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top
+                    VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Top
                 }.Apply((_this) =>
                 {
-                    _this.Child = new global::Windows.UI.Xaml.Controls.StackPanel
+                    _this.Child = new global::Microsoft.UI.Xaml.Controls.StackPanel
                     {
                         IsParsing = true,
-                        Orientation = global::Windows.UI.Xaml.Controls.Orientation.Vertical
+                        Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Vertical
                     }.Apply((_this) =>
                     {
-                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.TextBlock
                         {
                             IsParsing = true,
-                            Margin = new global::Windows.UI.Xaml.Thickness(32,26,0,0),
+                            Margin = new global::Microsoft.UI.Xaml.Thickness(32,26,0,0),
                             Text = "Save as",
                             FontSize = 24
                         }.Apply((_this) =>
                         {
-                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                         }));
-                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.TextBlock
                         {
                             IsParsing = true,
-                            Margin = new global::Windows.UI.Xaml.Thickness(32,8,0,0),
+                            Margin = new global::Microsoft.UI.Xaml.Thickness(32,8,0,0),
                             Text = "Save as jalsarex project",
                             Opacity = 0.6,
-                            TextWrapping = Windows.UI.Xaml.TextWrapping.NoWrap,
+                            TextWrapping = Microsoft.UI.Xaml.TextWrapping.NoWrap,
                             FontSize = 14
                         }.Apply((_this) =>
                         {
-                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                         }));
-                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.StackPanel
+                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.StackPanel
                         {
                             IsParsing = true,
-                            Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal,
-                            Margin = new global::Windows.UI.Xaml.Thickness(32,18,0,0)
+                            Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal,
+                            Margin = new global::Microsoft.UI.Xaml.Thickness(32,18,0,0)
                         }.Apply((_this) =>
                         {
-                            _this.Children.Add(new global::Windows.UI.Xaml.Controls.Button
+                            _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.Button
                             {
                                 IsParsing = true
                             }.Apply((_this) =>
                             {
-                                _this.Content = new global::Windows.UI.Xaml.Controls.Grid
+                                _this.Content = new global::Microsoft.UI.Xaml.Controls.Grid
                                 {
                                     IsParsing = true,
-                                    Margin = new global::Windows.UI.Xaml.Thickness(8),
+                                    Margin = new global::Microsoft.UI.Xaml.Thickness(8),
                                     RowDefinitions = 
 										{
-											new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Star) }, 
-											new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, 
+											new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Star) }, 
+											new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, 
 										}
                                 }.Apply((_this) =>
                                 {
                                     _this.Children.Add(
-											new global::Windows.UI.Xaml.Shapes.Path
+											new global::Microsoft.UI.Xaml.Shapes.Path
 											{
 												IsParsing = true,
 												Data = global::Uno.Media.GeometryHelper.Build(c => {
@@ -223,89 +223,89 @@ c.BezierTo(new global::Windows.Foundation.Point(16.152344, 16.382813), new globa
 c.SetClosedState(true);
 })
 													,
-												Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.White,
+												Fill = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
 												Width = 48,
 												Height = 48,
 												Stretch = Stretch.Uniform
 											}.Apply((_this) =>
 											{
-												((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+												((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
 											}));
-                                    _this.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+                                    _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.TextBlock
                                     {
                                         IsParsing = true,
                                         Text = "Jalsarex",
-                                        Foreground = global::Windows.UI.Xaml.SolidColorBrushHelper.White,
-                                        HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center
+                                        Foreground = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+                                        HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
                                     }.Apply((_this) =>
                                     {
-                                        global::Windows.UI.Xaml.Controls.Grid.SetRow(_this, 1);
-                                        ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                        global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_this, 1);
+                                        ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                     }));
                                 }).Apply((_this) =>
                                 {
-                                    ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                    ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                 });
-                                _this.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = (global::Windows.UI.Xaml.PropertyPath)@"SaveAsCommand" });
-                                ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                _this.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)@"SaveAsCommand" });
+                                ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                             }));
-                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                         }));
-                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.TextBlock
                         {
                             IsParsing = true,
-                            Margin = new global::Windows.UI.Xaml.Thickness(32,18,0,0),
+                            Margin = new global::Microsoft.UI.Xaml.Thickness(32,18,0,0),
                             Text = "Save as copy",
-                            TextWrapping = Windows.UI.Xaml.TextWrapping.NoWrap,
+                            TextWrapping = Microsoft.UI.Xaml.TextWrapping.NoWrap,
                             FontSize = 22
                         }.Apply((_this) =>
                         {
-                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                         }));
-                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.TextBlock
                         {
                             IsParsing = true,
-                            Margin = new global::Windows.UI.Xaml.Thickness(32,8,0,0),
+                            Margin = new global::Microsoft.UI.Xaml.Thickness(32,8,0,0),
                             Text = "Export to other formats",
                             Opacity = 0.6,
-                            TextWrapping = Windows.UI.Xaml.TextWrapping.NoWrap,
+                            TextWrapping = Microsoft.UI.Xaml.TextWrapping.NoWrap,
                             FontSize = 14
                         }.Apply((_this) =>
                         {
-                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                         }));
-                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.StackPanel
+                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.StackPanel
                         {
                             IsParsing = true,
-                            Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal,
-                            Margin = new global::Windows.UI.Xaml.Thickness(32,18,0,0)
+                            Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal,
+                            Margin = new global::Microsoft.UI.Xaml.Thickness(32,18,0,0)
                         }.Apply((_this) =>
                         {
-                            _this.Children.Add(new global::Windows.UI.Xaml.Controls.Border
+                            _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.Border
                             {
                                 IsParsing = true,
-                                Margin = new global::Windows.UI.Xaml.Thickness(0,0,0,0),
-                                BorderThickness = new global::Windows.UI.Xaml.Thickness(0)
+                                Margin = new global::Microsoft.UI.Xaml.Thickness(0,0,0,0),
+                                BorderThickness = new global::Microsoft.UI.Xaml.Thickness(0)
                             }.Apply((_this) =>
                             {
-                                _this.Child = new global::Windows.UI.Xaml.Controls.Button
+                                _this.Child = new global::Microsoft.UI.Xaml.Controls.Button
                                 {
                                     IsParsing = true
                                 }.Apply((_this) =>
                                 {
-                                    _this.Content = new global::Windows.UI.Xaml.Controls.Grid
+                                    _this.Content = new global::Microsoft.UI.Xaml.Controls.Grid
                                     {
                                         IsParsing = true,
-                                        Margin = new global::Windows.UI.Xaml.Thickness(8),
+                                        Margin = new global::Microsoft.UI.Xaml.Thickness(8),
                                         RowDefinitions = 
 											{
-												new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Star) }, 
-												new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, 
+												new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Star) }, 
+												new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, 
 											}
                                     }.Apply((_this) =>
                                     {
                                         _this.Children.Add(
-												new global::Windows.UI.Xaml.Shapes.Path
+												new global::Microsoft.UI.Xaml.Shapes.Path
 												{
 													IsParsing = true,
 													Data = global::Uno.Media.GeometryHelper.Build(c => {
@@ -350,59 +350,59 @@ c.LineTo(new global::Windows.Foundation.Point(0.71875, 10.949219), true, false);
 c.SetClosedState(true);
 })
 														,
-													Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.White,
+													Fill = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
 													Width = 48,
 													Height = 48,
 													Stretch = Stretch.Uniform
 												}.Apply((_this) =>
 												{
-													((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+													((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
 												}));
-                                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+                                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.TextBlock
                                         {
                                             IsParsing = true,
                                             Text = "Png",
-                                            Foreground = global::Windows.UI.Xaml.SolidColorBrushHelper.White,
-                                            HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center
+                                            Foreground = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+                                            HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
                                         }.Apply((_this) =>
                                         {
-                                            global::Windows.UI.Xaml.Controls.Grid.SetRow(_this, 1);
-                                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                            global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_this, 1);
+                                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                         }));
                                     }).Apply((_this) =>
                                     {
-                                        ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                        ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                     });
-                                    _this.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = (global::Windows.UI.Xaml.PropertyPath)@"SaveAsPngCommand" });
-                                    ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                    _this.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)@"SaveAsPngCommand" });
+                                    ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                 });
-                                ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                             }));
-                            _this.Children.Add(new global::Windows.UI.Xaml.Controls.Border
+                            _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.Border
                             {
                                 IsParsing = true,
-                                Margin = new global::Windows.UI.Xaml.Thickness(20,0,0,0),
-                                BorderThickness = new global::Windows.UI.Xaml.Thickness(0)
+                                Margin = new global::Microsoft.UI.Xaml.Thickness(20,0,0,0),
+                                BorderThickness = new global::Microsoft.UI.Xaml.Thickness(0)
                             }.Apply((_this) =>
                             {
-                                _this.Child = new global::Windows.UI.Xaml.Controls.Button
+                                _this.Child = new global::Microsoft.UI.Xaml.Controls.Button
                                 {
                                     IsParsing = true
                                 }.Apply((_this) =>
                                 {
-                                    _this.Content = new global::Windows.UI.Xaml.Controls.Grid
+                                    _this.Content = new global::Microsoft.UI.Xaml.Controls.Grid
                                     {
                                         IsParsing = true,
-                                        Margin = new global::Windows.UI.Xaml.Thickness(8),
+                                        Margin = new global::Microsoft.UI.Xaml.Thickness(8),
                                         RowDefinitions = 
 											{
-												new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Star) }, 
-												new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, 
+												new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Star) }, 
+												new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, 
 											}
                                     }.Apply((_this) =>
                                     {
                                         _this.Children.Add(
-												new global::Windows.UI.Xaml.Shapes.Path
+												new global::Microsoft.UI.Xaml.Shapes.Path
 												{
 													IsParsing = true,
 													Data = global::Uno.Media.GeometryHelper.Build(c => {
@@ -475,46 +475,46 @@ c.LineTo(new global::Windows.Foundation.Point(6.83984, 15.1211), true, false);
 c.SetClosedState(true);
 })
 														,
-													Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.White,
+													Fill = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
 													Width = 48,
 													Height = 48,
 													Stretch = Stretch.Uniform
 												}.Apply((_this) =>
 												{
-													((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+													((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
 												}));
-                                        _this.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+                                        _this.Children.Add(new global::Microsoft.UI.Xaml.Controls.TextBlock
                                         {
                                             IsParsing = true,
                                             Text = "Gif",
-                                            Foreground = global::Windows.UI.Xaml.SolidColorBrushHelper.White,
-                                            HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center
+                                            Foreground = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+                                            HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
                                         }.Apply((_this) =>
                                         {
-                                            global::Windows.UI.Xaml.Controls.Grid.SetRow(_this, 1);
-                                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                            global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_this, 1);
+                                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                         }));
                                     }).Apply((_this) =>
                                     {
-                                        ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                        ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                     });
-                                    _this.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = (global::Windows.UI.Xaml.PropertyPath)@"SaveAsGifAnimationCommand" });
-                                    ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                    _this.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)@"SaveAsGifAnimationCommand" });
+                                    ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                                 });
-                                ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                                ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                             }));
-                            ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                            ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                         }));
-                        ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                        ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                     });
-                    ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
                 });
             }).Apply((_this) =>
             {
-                ((global::Windows.UI.Xaml.FrameworkElement)_this).RequestedTheme = global::Windows.UI.Xaml.ElementTheme.Dark;
+                ((global::Microsoft.UI.Xaml.FrameworkElement)_this).RequestedTheme = global::Microsoft.UI.Xaml.ElementTheme.Dark;
             }).Apply((_this) =>
             {
-                ((global::Windows.UI.Xaml.FrameworkElement)_this).CreationComplete();
+                ((global::Microsoft.UI.Xaml.FrameworkElement)_this).CreationComplete();
             });
         }
     }

@@ -2,7 +2,7 @@
 
 namespace Jalsarex.Shared.Views.MainMenu;
 
-public sealed partial class SettingsView : Windows.UI.Xaml.Controls.UserControl
+public sealed partial class SettingsView : Microsoft.UI.Xaml.Controls.UserControl
 {
 	/// <summary>
 	/// Placeholder page; all content comes from the XAML, which shows only a centred caption.

@@ -2,7 +2,7 @@ using System;
 
 namespace Jalsarex.Shared.Views.MainMenu
 {
-	public sealed partial class SupportView : Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class SupportView : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public SupportView()
 		{
@@ -10,7 +10,7 @@ namespace Jalsarex.Shared.Views.MainMenu
 			this.Loaded += SupportView_Loaded;
 		}
 
-		private void SupportView_Loaded(object sender, Windows.UI.Xaml.RoutedEventArgs e)
+		private void SupportView_Loaded(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
 		{
 			// Tick count changes on every load, so the query string forces a fresh fetch instead
 			// of a cached page.

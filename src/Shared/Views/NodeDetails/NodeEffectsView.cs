@@ -1,9 +1,9 @@
 using Windows.Foundation;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Jalsarex.ViewModels.Layers;
 using Jalsarex.ViewModels.NodeProperties;
-using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media;
 using System.Runtime.CompilerServices;
 using Windows.Graphics.Display;
 using Windows.UI.Core;
@@ -11,7 +11,7 @@ using Windows.UI.Core;
 
 namespace Jalsarex.Shared.Views.NodeDetails
 {
-    public sealed partial class NodeEffectsView : global::Windows.UI.Xaml.Controls.UserControl
+    public sealed partial class NodeEffectsView : global::Microsoft.UI.Xaml.Controls.UserControl
     {
         public NodeEffectsView()
         {

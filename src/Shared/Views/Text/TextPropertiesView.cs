@@ -1,8 +1,8 @@
 namespace Jalsarex.Shared.Views.Text
 {
-    using Windows.UI.Xaml;
+    using Microsoft.UI.Xaml;
     
-    public sealed partial class TextPropertiesView : global::Windows.UI.Xaml.Controls.UserControl
+    public sealed partial class TextPropertiesView : global::Microsoft.UI.Xaml.Controls.UserControl
     {
         /// <summary>
         /// Bindings in the XAML have no source here; DataContext must be set by the host.

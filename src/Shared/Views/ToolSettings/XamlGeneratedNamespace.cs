@@ -1,6 +1,6 @@
 namespace Jalsarex.Shared.Views.ToolSettings
 {
-	public sealed partial class BrushToolSettingsView : global::Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class BrushToolSettingsView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public BrushToolSettingsView()
 		{
@@ -10,7 +10,7 @@ namespace Jalsarex.Shared.Views.ToolSettings
 		}
 	}
 
-	public sealed partial class FillToolSettingsView : global::Windows.UI.Xaml.Controls.UserControl
+	public sealed partial class FillToolSettingsView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public FillToolSettingsView()
 		{

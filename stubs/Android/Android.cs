@@ -1,0 +1,215 @@
+// Stand-in for the Android host (no Android workload is served, see README): the Android.* and Java.*
+// types that the app's Android head calls, called members only. AndroidHost plays the system's part.
+using System;
+using System.IO;
+
+namespace Android.Runtime
+{
+    public enum JniHandleOwnership
+    {
+        DoNotTransfer = 0,
+        TransferLocalRef = 1,
+        TransferGlobalRef = 2,
+    }
+
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class GeneratedEnumAttribute : Attribute
+    {
+    }
+}
+
+namespace Android.OS
+{
+    public class Bundle
+    {
+    }
+}
+
+namespace Android.Net
+{
+    /// <summary>A content or file Uri; both read a file of this machine.</summary>
+    public class Uri
+    {
+        private readonly System.Uri _uri;
+
+        private Uri(System.Uri uri)
+        {
+            _uri = uri;
+        }
+
+        public static Uri Parse(string uriString) => new Uri(new System.Uri(uriString));
+
+        public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(System.IO.Path.GetFullPath(file.Path)));
+
+        public string Scheme => _uri.Scheme;
+
+        public string Path => System.Uri.UnescapeDataString(_uri.AbsolutePath);
+
+        public string LastPathSegment => System.IO.Path.GetFileName(Path);
+
+        public override string ToString() => _uri.ToString();
+    }
+}
+
+namespace Java.IO
+{
+    public class File
+    {
+        public File(string path)
+        {
+            Path = path;
+        }
+
+        public string Path { get; }
+
+        public string Name => System.IO.Path.GetFileName(Path);
+
+        public bool Exists() => System.IO.File.Exists(Path);
+    }
+}
+
+namespace Android.Content
+{
+    public class Context
+    {
+        /// <summary>The content resolver reads content and file Uris from this machine's files.</summary>
+        public ContentResolver ContentResolver { get; } = new ContentResolver();
+    }
+
+    public class ContentResolver
+    {
+        public Stream OpenInputStream(Android.Net.Uri uri) => System.IO.File.OpenRead(uri.Path);
+
+        public Stream OpenOutputStream(Android.Net.Uri uri) => System.IO.File.Open(uri.Path, FileMode.Create);
+    }
+
+    public class Intent
+    {
+        public const string ActionView = "android.intent.action.VIEW";
+        public const string ActionCreateDocument = "android.intent.action.CREATE_DOCUMENT";
+        public const string ActionMain = "android.intent.action.MAIN";
+        public const string CategoryDefault = "android.intent.category.DEFAULT";
+        public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+
+        public Intent(string action = ActionMain, Android.Net.Uri data = null)
+        {
+            Action = action;
+            Data = data;
+        }
+
+        public string Action { get; set; }
+
+        public Android.Net.Uri Data { get; set; }
+
+        public string DataString => Data?.ToString();
+    }
+}
+
+namespace Android.Content.PM
+{
+    public enum LaunchMode
+    {
+        Multiple = 0,
+        SingleTop = 1,
+        SingleTask = 2,
+        SingleInstance = 3,
+    }
+
+    [Flags]
+    public enum ConfigChanges
+    {
+        Orientation = 0x80,
+        ScreenSize = 0x400,
+    }
+
+    public enum Permission
+    {
+        Denied = -1,
+        Granted = 0,
+    }
+}
+
+namespace Android.Views
+{
+    [Flags]
+    public enum SoftInput
+    {
+        StateHidden = 2,
+        AdjustPan = 0x20,
+    }
+}
+
+namespace Android.App
+{
+    using Android.Content;
+    using Android.Content.PM;
+    using Android.OS;
+    using Android.Views;
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public string Icon { get; set; }
+        public bool MainLauncher { get; set; }
+        public LaunchMode LaunchMode { get; set; }
+        public ConfigChanges ConfigurationChanges { get; set; }
+        public SoftInput WindowSoftInputMode { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class IntentFilterAttribute : Attribute
+    {
+        public IntentFilterAttribute(string[] actions)
+        {
+            Actions = actions;
+        }
+
+        public string[] Actions { get; }
+        public string[] Categories { get; set; }
+        public string[] DataMimeTypes { get; set; }
+        public string[] DataSchemes { get; set; }
+        public string[] DataPathPatterns { get; set; }
+        public bool AutoVerify { get; set; }
+        public string Icon { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ApplicationAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public bool LargeHeap { get; set; }
+        public bool HardwareAccelerated { get; set; }
+        public string Theme { get; set; }
+    }
+
+    public class Application : Context
+    {
+        public static Context Context { get; internal set; }
+
+        public virtual void OnCreate()
+        {
+        }
+    }
+
+    public class Activity : Context
+    {
+        public Intent Intent { get; set; }
+
+        protected virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        protected virtual void OnNewIntent(Intent intent)
+        {
+        }
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+        }
+
+        internal void PerformCreate(Bundle bundle) => OnCreate(bundle);
+
+        internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
+    }
+}
