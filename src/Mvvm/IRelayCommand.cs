@@ -1,0 +1,9 @@
+using System.Windows.Input;
+
+namespace Mvvm
+{
+    public interface IRelayCommand : ICommand
+    {
+        void RaiseCanExecuteChanged();
+    }
+}

@@ -1,0 +1,6 @@
+namespace Mvvm
+{
+    public class ViewModelBase : ObservableObject
+    {
+    }
+}
