@@ -1,0 +1,8 @@
+namespace Jalsarex
+{
+    public enum JalsaRexAppMode
+    {
+        Full,
+        WorkspaceOnly,
+    }
+}

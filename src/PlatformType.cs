@@ -1,0 +1,13 @@
+namespace Jalsarex
+{
+    public enum PlatformType
+    {
+        WinUwp,
+        XamarinAndroid,
+        XamariniOs,
+        WinAppSdk,
+        WinWasm,
+        Wasm,
+        MacOs,
+    }
+}

@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.Plugins.Drawing.ViewModels
+{
+    public class TextBarViewModel : JalsarexViewModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.Plugins.Sprite.ViewModels
+{
+    public class SpriteAnimationTimelineViewModel : JalsarexViewModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.Animations
+{
+    public class AnimationFrameViewModel : JalsarexViewModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Mvvm;
+
+namespace Jalsarex.ViewModels
+{
+    public class BrushPresetViewModel : ViewModelBase
+    {
+    }
+}

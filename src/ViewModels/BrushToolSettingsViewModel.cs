@@ -1,0 +1,8 @@
+using Jalsarex.ViewModels.ToolSettings;
+
+namespace Jalsarex.ViewModels
+{
+    public class BrushToolSettingsViewModel : ToolSettingsBaseViewModel
+    {
+    }
+}

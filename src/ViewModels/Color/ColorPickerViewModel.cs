@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.Color
+{
+    public class ColorPickerViewModel : JalsarexViewModelBase
+    {
+    }
+}

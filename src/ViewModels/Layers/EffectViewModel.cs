@@ -1,0 +1,8 @@
+using Mvvm;
+
+namespace Jalsarex.ViewModels.Layers
+{
+    public class EffectViewModel : ViewModelBase
+    {
+    }
+}

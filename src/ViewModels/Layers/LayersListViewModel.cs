@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.Layers
+{
+    public class LayersListViewModel : JalsarexViewModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.License
+{
+    public class PromoBlockViewModel : JalsarexViewModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.MainMenu
+{
+    public class MenuItemDetailsViewModelBase : JalsarexViewModelBase
+    {
+    }
+}

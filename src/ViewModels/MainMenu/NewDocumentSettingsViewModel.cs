@@ -1,0 +1,6 @@
+namespace Jalsarex.ViewModels.MainMenu
+{
+    public class NewDocumentSettingsViewModel : MenuItemDetailsViewModelBase
+    {
+    }
+}

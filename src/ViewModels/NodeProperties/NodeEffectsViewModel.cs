@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.NodeProperties
+{
+    public class NodeEffectsViewModel : JalsarexViewModelBase
+    {
+    }
+}

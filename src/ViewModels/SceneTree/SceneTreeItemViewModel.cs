@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.SceneTree
+{
+    public class SceneTreeItemViewModel : JalsarexViewModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.ToolBar
+{
+    public class ToolBarViewModel : JalsarexViewModelBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.ToolSettings
+{
+    public class ToolSettingsBaseViewModel : JalsarexViewModelBase
+    {
+    }
+}

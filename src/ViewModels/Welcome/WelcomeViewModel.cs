@@ -1,0 +1,8 @@
+using Jalsarex.Mvvm;
+
+namespace Jalsarex.ViewModels.Welcome
+{
+    public class WelcomeViewModel : JalsarexViewModelBase
+    {
+    }
+}
