@@ -1,8 +1,146 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Input;
+using Jalsarex.Abstract;
 using Jalsarex.Mvvm;
+using Mvvm;
 
 namespace Jalsarex.ViewModels
 {
+    /// <summary>The workspace: which panels show, and whether the app is busy.</summary>
     public class MainViewModel : JalsarexViewModelBase
     {
+        private const string PanelsSettingKey = "MainViewModel.Panels";
+
+        private readonly ISettingsService _settingsService;
+        private bool _isBusy;
+        private bool _showMenu;
+        private bool _showLayers;
+        private bool _showTimeline;
+        private bool _showExtraTools;
+        private bool _showToolProperties;
+        private bool _showBrushSettings;
+        private bool _showColorEditor;
+        private bool _pinColorPicker;
+        private bool _showPreviewPanel;
+        private bool _showCanvasResizePanel;
+        private bool _showExportDialog;
+        private bool _showClipboardBar;
+        private bool _showTextBar;
+        private bool _showRatePrompt;
+
+        public MainViewModel(ISettingsService settingsService)
+        {
+            _settingsService = settingsService;
+            ToggleColorEditorCommand = new RelayCommand(() => ShowColorEditor = !ShowColorEditor);
+            ToggleBrushSettingsCommand = new RelayCommand(() => ShowBrushSettings = !ShowBrushSettings);
+            TogglePreviewPanelCommand = new RelayCommand(() => ShowPreviewPanel = !ShowPreviewPanel);
+            ToggleCanavsSizePanelCommand = new RelayCommand(() => ShowCanvasResizePanel = !ShowCanvasResizePanel);
+        }
+
+        public bool IsBusy
+        {
+            get => _isBusy;
+            set
+            {
+                if (Set(ref _isBusy, value))
+                {
+                    BusyChanged?.Invoke(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        public event EventHandler BusyChanged;
+
+        /// <summary>Raised with true when the layer options should show, false when they should hide.</summary>
+        public event EventHandler<bool> LayerPropertiesVisibilityChanged;
+
+        /// <summary>What opens the workspace from the welcome screen.</summary>
+        public Action OpenWorkSpaceCallback { get; set; }
+
+        public string VisualState { get; private set; }
+
+        public bool ShowMenu { get => _showMenu; set => Set(ref _showMenu, value); }
+
+        public bool ShowLayers { get => _showLayers; set => SetPanel(ref _showLayers, value); }
+
+        public bool ShowTimeline { get => _showTimeline; set => SetPanel(ref _showTimeline, value); }
+
+        public bool ShowExtraTools { get => _showExtraTools; set => Set(ref _showExtraTools, value); }
+
+        public bool ShowToolProperties { get => _showToolProperties; set => Set(ref _showToolProperties, value); }
+
+        public bool ShowBrushSettings { get => _showBrushSettings; set => Set(ref _showBrushSettings, value); }
+
+        public bool ShowColorEditor { get => _showColorEditor; set => Set(ref _showColorEditor, value); }
+
+        public bool PinColorPicker { get => _pinColorPicker; set => SetPanel(ref _pinColorPicker, value); }
+
+        public bool ShowPreviewPanel { get => _showPreviewPanel; set => Set(ref _showPreviewPanel, value); }
+
+        public bool ShowCanvasResizePanel { get => _showCanvasResizePanel; set => Set(ref _showCanvasResizePanel, value); }
+
+        public bool ShowExportDialog { get => _showExportDialog; set => Set(ref _showExportDialog, value); }
+
+        public bool ShowClipboardBar { get => _showClipboardBar; set => Set(ref _showClipboardBar, value); }
+
+        public bool ShowTextBar { get => _showTextBar; set => Set(ref _showTextBar, value); }
+
+        public bool ShowRatePrompt { get => _showRatePrompt; set => Set(ref _showRatePrompt, value); }
+
+        public ICommand ToggleColorEditorCommand { get; }
+
+        public ICommand ToggleBrushSettingsCommand { get; }
+
+        public ICommand TogglePreviewPanelCommand { get; }
+
+        public ICommand ToggleCanavsSizePanelCommand { get; }
+
+        /// <summary>Brings back the panels that were open when the app last ran.</summary>
+        public void LoadData()
+        {
+            if (_settingsService.TryGet<PanelsState>(PanelsSettingKey, out var panels) && panels != null)
+            {
+                ShowLayers = panels.ShowLayers;
+                ShowTimeline = panels.ShowTimeline;
+                PinColorPicker = panels.PinColorPicker;
+            }
+        }
+
+        public void SetVisualState(string state)
+        {
+            VisualState = state;
+        }
+
+        /// <summary>A press on the canvas closes the panels that float over it, except a pinned colour picker.</summary>
+        public void OnCanvasClicked()
+        {
+            ShowMenu = false;
+            ShowBrushSettings = false;
+            ShowToolProperties = false;
+            if (!PinColorPicker)
+            {
+                ShowColorEditor = false;
+            }
+        }
+
+        public void SetLayerPropertiesVisibility(bool isVisible) => LayerPropertiesVisibilityChanged?.Invoke(this, isVisible);
+
+        private void SetPanel(ref bool field, bool value, [CallerMemberName] string propertyName = null)
+        {
+            if (Set(ref field, value, propertyName))
+            {
+                _settingsService.Set(PanelsSettingKey, new PanelsState { ShowLayers = ShowLayers, ShowTimeline = ShowTimeline, PinColorPicker = PinColorPicker });
+            }
+        }
+
+        private class PanelsState
+        {
+            public bool ShowLayers { get; set; }
+
+            public bool ShowTimeline { get; set; }
+
+            public bool PinColorPicker { get; set; }
+        }
     }
 }

@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Jalsarex.Abstract;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Shared.Controls
 {

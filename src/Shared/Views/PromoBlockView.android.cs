@@ -1,3 +1,4 @@
+using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.License;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

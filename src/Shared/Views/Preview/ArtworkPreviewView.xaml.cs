@@ -11,7 +11,7 @@ namespace Jalsarex.Shared.Views.Preview
 			this.InitializeComponent();
 			// ViewModel reads DataContext, so x:Bind to ViewModel.Preview and the scale ComboBox
 			// bindings both depend on this assignment after InitializeComponent.
-			this.DataContext = global::Jalsarex.ViewModelLocator.GetViewModel<global::Jalsarex.ViewModels.Preview.ArtworkPreviewViewModel>(returnLastInstance: true);
+			this.DataContext = global::Jalsarex.ViewModels.ViewModelLocator.GetViewModel<global::Jalsarex.ViewModels.Preview.ArtworkPreviewViewModel>(true);
 		}
 	}
 }

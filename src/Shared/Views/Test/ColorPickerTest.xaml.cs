@@ -9,7 +9,7 @@ namespace Jalsarex.Shared.Views.Test
 			this.InitializeComponent();
 			// Only the round preview gets this view model, so its Fill binding resolves; the page
 			// itself keeps no DataContext.
-			this.ColorButtonPreview.DataContext = global::Jalsarex.ViewModelLocator.GetViewModel<global::Jalsarex.ViewModels.Color.ColorPickerViewModel>(returnLastInstance: true);
+			this.ColorButtonPreview.DataContext = global::Jalsarex.ViewModels.ViewModelLocator.GetViewModel<global::Jalsarex.ViewModels.Color.ColorPickerViewModel>(true);
 		}
 	}
 }

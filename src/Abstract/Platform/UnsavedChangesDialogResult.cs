@@ -1,0 +1,9 @@
+namespace Jalsarex.Abstract.Platform
+{
+    public enum UnsavedChangesDialogResult
+    {
+        Save,
+        Discard,
+        Cancel,
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Jalsarex.Abstract.UI
+{
+    public interface IDialogView
+    {
+        string Title { get; set; }
+
+        Action<bool?> OnDialogClosed { get; set; }
+    }
+}

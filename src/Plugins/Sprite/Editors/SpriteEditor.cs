@@ -1,0 +1,253 @@
+using System;
+using System.Linq;
+using Jalsarex.Abstract.State;
+using Jalsarex.CommonNodes;
+using Jalsarex.UndoRedo;
+using SkiaSharp;
+
+namespace Jalsarex.Plugins.Sprite.Editors
+{
+    /// <summary>Changes a document's sprite: layers, frames and size, each change undoable.</summary>
+    public class SpriteEditor
+    {
+        private readonly Project _project;
+
+        public SpriteEditor(Project project)
+        {
+            _project = project;
+        }
+
+        public JalsarexSprite Sprite => _project.Sprite;
+
+        public UndoRedoService UndoRedo => _project.UndoRedo;
+
+        /// <summary>Raised after a change of layers, frames or size, and after their undo or redo.</summary>
+        public event EventHandler Changed;
+
+        /// <summary>
+        /// Changes the canvas size. The pixels keep their place against the anchor: 0 is left (top), 1 the
+        /// centre, 2 right (bottom).
+        /// </summary>
+        public void Resize(int width, int height, int horizontalAnchor = 0, int verticalAnchor = 0)
+        {
+            if (width < 1 || height < 1 || (width == Sprite.Width && height == Sprite.Height))
+            {
+                return;
+            }
+
+            var dx = (width - Sprite.Width) * horizontalAnchor / 2;
+            var dy = (height - Sprite.Height) * verticalAnchor / 2;
+            Change("Resize canvas", () =>
+            {
+                foreach (var layer in Sprite.Layers)
+                {
+                    for (var i = 0; i < layer.Frames.Count; i++)
+                    {
+                        var resized = JalsarexSprite.CreateBitmap(width, height);
+                        using (var canvas = new SKCanvas(resized))
+                        {
+                            canvas.DrawBitmap(layer.Frames[i], dx, dy);
+                        }
+
+                        layer.Frames[i] = resized;
+                    }
+                }
+
+                Sprite.Size = new SKSize(width, height);
+                Sprite.Parent.Size = Sprite.Size;
+            });
+        }
+
+        public void AddLayer()
+        {
+            Change("Add layer", () =>
+            {
+                var index = Sprite.SelectedLayerIndex + 1;
+                Sprite.Layers.Insert(index, Sprite.CreateLayer(NewLayerName()));
+                Sprite.SelectedLayerIndex = index;
+            });
+        }
+
+        public void DuplicateLayer()
+        {
+            var source = Sprite.SelectedLayer;
+            Change("Duplicate layer", () =>
+            {
+                var copy = source.CloneLook(source.Name + " copy");
+                copy.Effects.AddRange(source.Effects);
+                copy.Frames.AddRange(source.Frames.Select(f => f.Copy()));
+                Sprite.Layers.Insert(Sprite.SelectedLayerIndex + 1, copy);
+                Sprite.SelectedLayerIndex++;
+            });
+        }
+
+        /// <summary>The last layer stays: deleting it is refused.</summary>
+        public bool DeleteLayer()
+        {
+            if (Sprite.Layers.Count < 2)
+            {
+                return false;
+            }
+
+            Change("Delete layer", () =>
+            {
+                Sprite.Layers.RemoveAt(Sprite.SelectedLayerIndex);
+                Sprite.SelectedLayerIndex = Math.Min(Sprite.SelectedLayerIndex, Sprite.Layers.Count - 1);
+            });
+            return true;
+        }
+
+        /// <summary>Draws the selected layer onto the one below it, in every frame; the bottom layer has none and is refused.</summary>
+        public bool MergeLayerDown()
+        {
+            var index = Sprite.SelectedLayerIndex;
+            if (index < 1)
+            {
+                return false;
+            }
+
+            Change("Merge layer", () =>
+            {
+                var upper = Sprite.Layers[index];
+                var lower = Sprite.Layers[index - 1];
+                for (var i = 0; i < lower.Frames.Count; i++)
+                {
+                    var single = new JalsarexSprite(Sprite.Width, Sprite.Height);
+                    single.Layers.Add(upper);
+                    using (var upperPixels = single.RenderFrame(i))
+                    using (var canvas = new SKCanvas(lower.Frames[i]))
+                    {
+                        canvas.DrawBitmap(upperPixels, 0, 0);
+                    }
+                }
+
+                Sprite.Layers.RemoveAt(index);
+                Sprite.SelectedLayerIndex = index - 1;
+            });
+            return true;
+        }
+
+        /// <summary>Moves the selected layer up (+1) or down (-1) in the stack.</summary>
+        public bool MoveLayer(int step)
+        {
+            var index = Sprite.SelectedLayerIndex;
+            var target = index + step;
+            if (target < 0 || target >= Sprite.Layers.Count)
+            {
+                return false;
+            }
+
+            Change(step > 0 ? "Bring forward" : "Send backward", () =>
+            {
+                var layer = Sprite.Layers[index];
+                Sprite.Layers.RemoveAt(index);
+                Sprite.Layers.Insert(target, layer);
+                Sprite.SelectedLayerIndex = target;
+            });
+            return true;
+        }
+
+        /// <summary>Empties the selected layer in the current frame.</summary>
+        public void ClearLayer()
+        {
+            var bitmap = Sprite.CurrentBitmap;
+            var before = bitmap.Copy();
+            bitmap.Erase(SKColors.Transparent);
+            Push(new BitmapOperation("Clear layer", bitmap, before));
+        }
+
+        public void SelectLayer(int index)
+        {
+            Sprite.SelectedLayerIndex = index;
+            OnChanged();
+        }
+
+        /// <summary>Changes a layer's look (visibility, opacity, blend mode, lock, effects) so that it can be undone.</summary>
+        public void ChangeLayer(string name, int layerIndex, Action<SpriteLayer> change)
+        {
+            Change(name, () => change(Sprite.Layers[layerIndex]));
+        }
+
+        public void AddFrame() => InsertFrame("Add frame", false);
+
+        public void DuplicateFrame() => InsertFrame("Duplicate frame", true);
+
+        /// <summary>The last frame stays: deleting it is refused.</summary>
+        public bool DeleteFrame()
+        {
+            if (Sprite.FrameCount < 2)
+            {
+                return false;
+            }
+
+            var index = Sprite.CurrentFrameIndex;
+            Change("Delete frame", () =>
+            {
+                foreach (var layer in Sprite.Layers)
+                {
+                    layer.Frames.RemoveAt(index);
+                }
+
+                Sprite.CurrentFrameIndex = Math.Min(index, Sprite.FrameCount - 1);
+            });
+            return true;
+        }
+
+        public void SelectFrame(int index)
+        {
+            Sprite.CurrentFrameIndex = index;
+            OnChanged();
+        }
+
+        /// <summary>Records a change of pixels already made to a bitmap, given a copy of it from before.</summary>
+        public void PushPixels(string name, SKBitmap bitmap, SKBitmap before)
+        {
+            Push(new BitmapOperation(name, bitmap, before));
+        }
+
+        private void InsertFrame(string name, bool copyCurrent)
+        {
+            var index = Sprite.CurrentFrameIndex;
+            Change(name, () =>
+            {
+                foreach (var layer in Sprite.Layers)
+                {
+                    layer.Frames.Insert(index + 1, copyCurrent ? layer.Frames[index].Copy() : Sprite.CreateBitmap());
+                }
+
+                Sprite.CurrentFrameIndex = index + 1;
+            });
+        }
+
+        private string NewLayerName()
+        {
+            var number = Sprite.Layers.Count + 1;
+            while (Sprite.Layers.Any(l => l.Name == "Layer " + number))
+            {
+                number++;
+            }
+
+            return "Layer " + number;
+        }
+
+        private void Change(string name, Action change)
+        {
+            var before = new SpriteSnapshot(Sprite);
+            change();
+            var after = new SpriteSnapshot(Sprite);
+            Push(new DelegateOperation(name, () => before.Restore(Sprite), () => after.Restore(Sprite)));
+        }
+
+        private void Push(IUndoOperation operation)
+        {
+            UndoRedo.Push(new DelegateOperation(operation.Name, () => { operation.Undo(); OnChanged(); }, () => { operation.Redo(); OnChanged(); }));
+            OnChanged();
+        }
+
+        private void OnChanged()
+        {
+            Sprite.Invalidate();
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}
