@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Jalsarex.Abstract;
 using Jalsarex.Abstract.Platform.FileSystem;
 using Jalsarex.Abstract.State;
+using Jalsarex.Abstract.UI;
 using Jalsarex.Core.Services;
 using Jalsarex.Mvvm;
 using Jalsarex.Services;
@@ -61,6 +62,7 @@ namespace Jalsarex
             container.RegisterSingleton<IViewPortService, ViewPortService>();
             container.RegisterSingleton<IProjectService, ProjectService>();
             container.RegisterSingleton<MainViewModel>();
+            container.RegisterHandler<IMenuController>(c => c.GetInstance<MainViewModel>());
 
             // The scene and edit services follow the current document from the start.
             container.GetInstance<ISceneService>();

@@ -39,6 +39,12 @@ namespace Jalsarex.Mvvm
             Register(service, () => instance ??= Build(implementation));
         }
 
+        /// <summary>The service is whatever the handler gives, such as another service's instance.</summary>
+        public void RegisterHandler<TService>(Func<SimpleContainer, object> handler)
+        {
+            Register(typeof(TService), () => handler(this));
+        }
+
         public void RegisterPerRequest<TService, TImplementation>() where TImplementation : TService
         {
             Register(typeof(TService), () => Build(typeof(TImplementation)));

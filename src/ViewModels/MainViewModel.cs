@@ -2,13 +2,14 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Jalsarex.Abstract;
+using Jalsarex.Abstract.UI;
 using Jalsarex.Mvvm;
 using Mvvm;
 
 namespace Jalsarex.ViewModels
 {
     /// <summary>The workspace: which panels show, and whether the app is busy.</summary>
-    public class MainViewModel : JalsarexViewModelBase
+    public class MainViewModel : JalsarexViewModelBase, IMenuController
     {
         private const string PanelsSettingKey = "MainViewModel.Panels";
 

@@ -14,6 +14,7 @@ namespace Uno.UI.Runtime.Headless
     {
         private static readonly BlockingCollection<Action> _queue = new BlockingCollection<Action>();
         private static Thread _thread;
+        private static HeadlessWindow _window;
         private static readonly object _gate = new object();
 
         public static Thread UIThread => _thread;
@@ -36,6 +37,9 @@ namespace Uno.UI.Runtime.Headless
                 typeof(Windows.ApplicationModel.Package).GetMethod("SetEntryAssembly", BindingFlags.Static | BindingFlags.NonPublic)
                     .Invoke(null, new object[] { entryAssembly });
 
+                Uno.UI.Composition.Drawing.FontProvider.Current = new SkiaFontProvider();
+                Uno.Foundation.Extensibility.ApiExtensibility.Register(typeof(Uno.UI.Xaml.Controls.INativeWindowFactoryExtension), _ => new HeadlessWindowFactory());
+
                 _thread = new Thread(Loop) { IsBackground = true, Name = "Uno UI thread" };
                 _thread.Start();
             }
@@ -57,6 +61,17 @@ namespace Uno.UI.Runtime.Headless
                 }
             }
         }
+
+        /// <summary>The size of the window Uno lays the app out in; SetWindowSize changes it as a resize would.</summary>
+        public static Windows.Foundation.Size WindowSize { get; private set; } = new Windows.Foundation.Size(1024, 768);
+
+        public static void SetWindowSize(Windows.Foundation.Size size)
+        {
+            WindowSize = size;
+            _window?.SetSize(size);
+        }
+
+        internal static void OnWindowCreated(HeadlessWindow window) => _window = window;
 
         /// <summary>Raised on the UI thread for an exception that no code caught there.</summary>
         public static event Action<Exception> UnhandledException;

@@ -1,0 +1,7 @@
+namespace Jalsarex.Abstract.UI
+{
+    public interface IMenuController
+    {
+        bool ShowMenu { get; set; }
+    }
+}
