@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalsarex.Abstract;
 using Jalsarex.Abstract.Platform.FileSystem;
+using Jalsarex.Abstract.Services;
 using Jalsarex.Abstract.State;
+using Jalsarex.Abstract.Tools;
 using Jalsarex.Abstract.UI;
+using Jalsarex.Core.Drawing.Services;
 using Jalsarex.Core.Services;
 using Jalsarex.Mvvm;
 using Jalsarex.Services;
@@ -61,6 +64,9 @@ namespace Jalsarex
             container.RegisterSingleton<IEditService, EditService>();
             container.RegisterSingleton<IViewPortService, ViewPortService>();
             container.RegisterSingleton<IProjectService, ProjectService>();
+            container.RegisterSingleton<IToolService, ToolService>();
+            container.RegisterSingleton<SnappingService>();
+            container.RegisterSingleton<IDrawingService, DrawingService>();
             container.RegisterSingleton<MainViewModel>();
             container.RegisterHandler<IMenuController>(c => c.GetInstance<MainViewModel>());
 

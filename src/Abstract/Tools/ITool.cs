@@ -10,6 +10,9 @@ namespace Jalsarex.Abstract.Tools
 
         string Title { get; }
 
+        /// <summary>The view model of the tool's settings panel, or null when it has none.</summary>
+        object Settings { get; }
+
         void OnActivated();
 
         void OnDeactivated();

@@ -1,0 +1,11 @@
+namespace Jalsarex.Primitives.Drawing
+{
+    public enum ShapeType
+    {
+        Free,
+        Line,
+        Oval,
+        Rectangle,
+        Triangle,
+    }
+}

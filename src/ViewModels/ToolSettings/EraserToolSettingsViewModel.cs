@@ -1,0 +1,6 @@
+namespace Jalsarex.ViewModels.ToolSettings
+{
+    public class EraserToolSettingsViewModel : BrushToolSettingsViewModel
+    {
+    }
+}
