@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalsarex.Abstract.Platform.FileSystem;
-using Jalsarex.IO.UWP;
 using Windows.Storage;
 
 

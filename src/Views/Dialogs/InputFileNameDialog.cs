@@ -4,7 +4,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Jalsarex.Abstract.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
