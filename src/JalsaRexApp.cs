@@ -8,6 +8,7 @@ using Jalsarex.Abstract.State;
 using Jalsarex.Abstract.Tools;
 using Jalsarex.Abstract.UI;
 using Jalsarex.Core.Drawing.Services;
+using Jalsarex.Core.Effects;
 using Jalsarex.Core.Services;
 using Jalsarex.Mvvm;
 using Jalsarex.Services;
@@ -67,6 +68,7 @@ namespace Jalsarex
             container.RegisterSingleton<IToolService, ToolService>();
             container.RegisterSingleton<SnappingService>();
             container.RegisterSingleton<IDrawingService, DrawingService>();
+            container.RegisterSingleton<IEffectsService, EffectsService>();
             container.RegisterSingleton<MainViewModel>();
             container.RegisterHandler<IMenuController>(c => c.GetInstance<MainViewModel>());
 

@@ -113,7 +113,7 @@ namespace Jalsarex.CommonNodes
                 })
                 {
                     var bitmap = layer.Frames[frameIndex];
-                    foreach (var effect in layer.Effects)
+                    foreach (var effect in layer.EffectsVisible ? layer.Effects : new List<ISKNodeEffect>())
                     {
                         var applied = effect.Apply(bitmap);
                         if (bitmap != layer.Frames[frameIndex])

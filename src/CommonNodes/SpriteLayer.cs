@@ -21,6 +21,9 @@ namespace Jalsarex.CommonNodes
 
         public List<ISKNodeEffect> Effects { get; } = new List<ISKNodeEffect>();
 
+        /// <summary>False leaves the effects out of the drawing without removing them.</summary>
+        public bool EffectsVisible { get; set; } = true;
+
         /// <summary>One bitmap a frame, in frame order.</summary>
         public List<SKBitmap> Frames { get; } = new List<SKBitmap>();
 
@@ -31,6 +34,7 @@ namespace Jalsarex.CommonNodes
             Opacity = Opacity,
             BlendMode = BlendMode,
             ColorLocked = ColorLocked,
+            EffectsVisible = EffectsVisible,
         };
     }
 }

@@ -14,6 +14,9 @@ namespace Jalsarex.UndoRedo
 
         public int UndoSteps => _undo.Count;
 
+        /// <summary>The operation that Undo would undo next.</summary>
+        public IUndoOperation Top => _undo.Count > 0 ? _undo.Peek() : null;
+
         /// <summary>Raised after every push, undo, redo or clear.</summary>
         public event EventHandler Changed;
 

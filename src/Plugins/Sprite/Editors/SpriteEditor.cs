@@ -11,6 +11,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
     public class SpriteEditor
     {
         private readonly Project _project;
+        private RunningChange _runningChange;
 
         public SpriteEditor(Project project)
         {
@@ -162,11 +163,32 @@ namespace Jalsarex.Plugins.Sprite.Editors
             OnChanged();
         }
 
-        /// <summary>Changes a layer's look (visibility, opacity, blend mode, lock, effects) so that it can be undone.</summary>
+        /// <summary>
+        /// Changes a layer's look (visibility, opacity, blend mode, lock, effects) so that it can be undone.
+        /// Changes of one name that follow each other, such as a slider's steps, make one undo step until
+        /// EndPropertyChange.
+        /// </summary>
         public void ChangeLayer(string name, int layerIndex, Action<SpriteLayer> change)
         {
-            Change(name, () => change(Sprite.Layers[layerIndex]));
+            if (_runningChange != null && _runningChange.Name == name + layerIndex && UndoRedo.Top == _runningChange.Operation)
+            {
+                change(Sprite.Layers[layerIndex]);
+                _runningChange.After = new SpriteSnapshot(Sprite);
+                OnChanged();
+                return;
+            }
+
+            var before = new SpriteSnapshot(Sprite);
+            change(Sprite.Layers[layerIndex]);
+            var running = new RunningChange { Name = name + layerIndex, After = new SpriteSnapshot(Sprite) };
+            running.Operation = new DelegateOperation(name, () => { before.Restore(Sprite); OnChanged(); }, () => { running.After.Restore(Sprite); OnChanged(); });
+            UndoRedo.Push(running.Operation);
+            _runningChange = running;
+            OnChanged();
         }
+
+        /// <summary>Ends a run of changes of one layer property, so that the next change is an undo step of its own.</summary>
+        public void EndPropertyChange() => _runningChange = null;
 
         public void AddFrame() => InsertFrame("Add frame", false);
 
@@ -217,6 +239,15 @@ namespace Jalsarex.Plugins.Sprite.Editors
 
                 Sprite.CurrentFrameIndex = index + 1;
             });
+        }
+
+        private class RunningChange
+        {
+            public string Name { get; set; }
+
+            public SpriteSnapshot After { get; set; }
+
+            public IUndoOperation Operation { get; set; }
         }
 
         private string NewLayerName()
