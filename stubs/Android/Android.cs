@@ -23,12 +23,16 @@ namespace Android.OS
     public class Bundle
     {
     }
+
+    public interface IParcelable
+    {
+    }
 }
 
 namespace Android.Net
 {
     /// <summary>A content or file Uri; both read a file of this machine.</summary>
-    public class Uri
+    public class Uri : Android.OS.IParcelable
     {
         private readonly System.Uri _uri;
 
@@ -74,6 +78,15 @@ namespace Android.Content
     {
         /// <summary>The content resolver reads content and file Uris from this machine's files.</summary>
         public ContentResolver ContentResolver { get; } = new ContentResolver();
+
+        /// <summary>The stand-in has no manifest; this is the package name it reports.</summary>
+        public string PackageName => "jalsarex.droid";
+    }
+
+    [Flags]
+    public enum ActivityFlags
+    {
+        GrantReadUriPermission = 1,
     }
 
     public class ContentResolver
@@ -81,6 +94,18 @@ namespace Android.Content
         public Stream OpenInputStream(Android.Net.Uri uri) => System.IO.File.OpenRead(uri.Path);
 
         public Stream OpenOutputStream(Android.Net.Uri uri) => System.IO.File.Open(uri.Path, FileMode.Create);
+
+        /// <summary>Deletes the Uri's file; gives the number of rows deleted, 0 when there was none.</summary>
+        public int Delete(Android.Net.Uri uri, string where, string[] selectionArgs)
+        {
+            if (!System.IO.File.Exists(uri.Path))
+            {
+                return 0;
+            }
+
+            System.IO.File.Delete(uri.Path);
+            return 1;
+        }
     }
 
     public class Intent
@@ -88,8 +113,14 @@ namespace Android.Content
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionCreateDocument = "android.intent.action.CREATE_DOCUMENT";
         public const string ActionMain = "android.intent.action.MAIN";
+        public const string ActionSend = "android.intent.action.SEND";
+        public const string ExtraStream = "android.intent.extra.STREAM";
+        public const string ExtraSubject = "android.intent.extra.SUBJECT";
+        public const string ExtraText = "android.intent.extra.TEXT";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+
+        private readonly System.Collections.Generic.Dictionary<string, object> _extras = new System.Collections.Generic.Dictionary<string, object>();
 
         public Intent(string action = ActionMain, Android.Net.Uri data = null)
         {
@@ -102,6 +133,38 @@ namespace Android.Content
         public Android.Net.Uri Data { get; set; }
 
         public string DataString => Data?.ToString();
+
+        public string Type { get; private set; }
+
+        public ActivityFlags Flags { get; private set; }
+
+        public Intent SetType(string type)
+        {
+            Type = type;
+            return this;
+        }
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
+        }
+
+        public Intent PutExtra(string name, string value)
+        {
+            _extras[name] = value;
+            return this;
+        }
+
+        public Intent PutExtra(string name, Android.OS.IParcelable value)
+        {
+            _extras[name] = value;
+            return this;
+        }
+
+        public string GetStringExtra(string name) => _extras.TryGetValue(name, out var value) ? value as string : null;
+
+        public Android.OS.IParcelable GetParcelableExtra(string name) => _extras.TryGetValue(name, out var value) ? value as Android.OS.IParcelable : null;
     }
 }
 
@@ -195,6 +258,11 @@ namespace Android.App
     public class Activity : Context
     {
         public Intent Intent { get; set; }
+
+        /// <summary>The Intents this activity started, in order: the stand-in starts no other app.</summary>
+        public System.Collections.Generic.List<Intent> StartedIntents { get; } = new System.Collections.Generic.List<Intent>();
+
+        public void StartActivity(Intent intent) => StartedIntents.Add(intent);
 
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
