@@ -23,12 +23,8 @@ using Windows.Storage;
 using Android.Content;
 using Android.Net;
 using Android.Runtime;
-using Android.Provider;
 using Java.IO;
-using Android.Content.Res;
 using Jalsarex.Abstract.Platform.FileSystem;
-using Android.Graphics;
-using Jalsarex.Shared.Extensions;
 
 namespace Jalsarex
 {

@@ -1,6 +1,5 @@
 using Jalsarex.Mvvm;
 using Jalsarex.Mvvm;
-using Jalsarex.Shared.Extensions;
 using Jalsarex.Shared.Views;
 using Jalsarex.Shared.Views.Welcome;
 using Jalsarex.Views;

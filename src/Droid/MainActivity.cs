@@ -7,7 +7,6 @@ using Android.Runtime;
 using Android.Views;
 using Microsoft.UI.Xaml;
 using Android.Net;
-using Android.Provider;
 using CommonServiceLocator;
 using Jalsarex.Abstract;
 using Jalsarex.Abstract.Platform;
