@@ -1,5 +1,4 @@
 using Jalsarex.ViewModels.Color;
-using Jalsarex.ViewModels.Dialogs;
 using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;

@@ -22,8 +22,8 @@ namespace Jalsarex.Common.Convertors
             if (!Enum.IsDefined(value.GetType(), value))
                 return Visibility.Collapsed;
 
-            // Throws if the parameter names no member of the value's enum type.
-            var enumValue = Enum.Parse(value.GetType(), enumString);
+            // Throws if the parameter names no member of the value's enum type; case is ignored, as the views write Rgb for RGB.
+            var enumValue = Enum.Parse(value.GetType(), enumString, true);
 
             return enumValue.Equals(value) ? Visibility.Visible : Visibility.Collapsed;
         }

@@ -3,6 +3,7 @@ using Jalsarex.Abstract.Tools;
 using Jalsarex.Mvvm;
 using Jalsarex.Plugins.Drawing.Tools;
 using Jalsarex.ViewModels;
+using Jalsarex.ViewModels.Color;
 using Jalsarex.ViewModels.ToolSettings;
 
 namespace Jalsarex.Plugins.Drawing
@@ -26,10 +27,12 @@ namespace Jalsarex.Plugins.Drawing
             _container.RegisterSingleton<EraserToolSettingsViewModel>();
             _container.RegisterSingleton<FillToolSettingsViewModel>();
             _container.RegisterSingleton<ShapeToolSettingsViewModel>();
+            _container.RegisterSingleton<ColorPickerViewModel>();
             _toolService.RegisterTool(_container.GetInstance<BrushTool>());
             _toolService.RegisterTool(_container.GetInstance<EraserTool>());
             _toolService.RegisterTool(_container.GetInstance<FillTool>());
             _toolService.RegisterTool(_container.GetInstance<ShapeTool>());
+            _toolService.RegisterTool(_container.GetInstance<EyedropperTool>());
             _toolService.ActivateTool("BrushTool");
         }
     }

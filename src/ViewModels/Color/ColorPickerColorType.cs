@@ -1,0 +1,9 @@
+namespace Jalsarex.ViewModels.Color
+{
+    public enum ColorPickerColorType
+    {
+        Hex,
+        RGB,
+        HSV,
+    }
+}
