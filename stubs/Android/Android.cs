@@ -137,6 +137,13 @@ namespace Android.Views
         StateHidden = 2,
         AdjustPan = 0x20,
     }
+
+    public class View
+    {
+        public class DragEventArgs : EventArgs
+        {
+        }
+    }
 }
 
 namespace Android.App

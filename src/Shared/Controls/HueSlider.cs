@@ -9,7 +9,6 @@ using Uno.Disposables;
 using Uno.UI;
 using Uno.UI.Controls;
 using Uno.UI.DataBinding;
-using Uno.UI.TextureCaching;
 using Uno.UI.Xaml;
 using Uno.UI.Xaml.Input;
 using Windows.ApplicationModel;

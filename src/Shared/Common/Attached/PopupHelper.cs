@@ -1,6 +1,7 @@
 using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
 
@@ -58,7 +59,7 @@ namespace Jalsarex.Shared.Common.Attached
                     Window.Current.SizeChanged -= PopupResize;
                     Window.Current.SizeChanged += PopupResize;
 
-                    void PopupResize(object sender, Windows.UI.Core.WindowSizeChangedEventArgs changedArgs)
+                    void PopupResize(object sender, Microsoft.UI.Xaml.WindowSizeChangedEventArgs changedArgs)
                         => RecalculatePlacement(popup);
 
                     // The popup's Child must be a FrameworkElement, since its size drives

@@ -1,0 +1,14 @@
+using Jalsarex.ViewModels.Layers;
+using Microsoft.UI.Xaml.Controls;
+
+namespace Jalsarex.Views.Layers
+{
+    public sealed partial class LayersView : UserControl
+    {
+        public LayersView()
+        {
+            this.InitializeComponent();
+            DataContext = ViewModelLocator.GetViewModel<LayersListViewModel>(true);
+        }
+    }
+}
