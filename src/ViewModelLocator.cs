@@ -9,12 +9,12 @@ namespace Jalsarex
     /// </summary>
     public class ViewModelLocator : ViewModels.ViewModelLocator
     {
-        public static ViewModelBase GetViewModel(Type vmType, bool returnLastInstance = true)
+        public static new ViewModelBase GetViewModel(Type vmType, bool returnLastInstance = true)
         {
             return ViewModels.ViewModelLocator.GetViewModel(vmType, returnLastInstance);
         }
 
-        public static TViewModel GetViewModel<TViewModel>(bool returnLastInstance = true)
+        public static new TViewModel GetViewModel<TViewModel>(bool returnLastInstance = true)
         {
             return ViewModels.ViewModelLocator.GetViewModel<TViewModel>(returnLastInstance);
         }
