@@ -1,6 +1,6 @@
 namespace Jalsarex.Views
 {
-	public partial class ZoomPanelView
+	public partial class ZoomPanelView : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public ZoomPanelView()
 		{
