@@ -69,6 +69,8 @@ namespace Jalsarex
             container.RegisterSingleton<SnappingService>();
             container.RegisterSingleton<IDrawingService, DrawingService>();
             container.RegisterSingleton<IEffectsService, EffectsService>();
+            container.RegisterSingleton<IImportService, ImportService>();
+            container.RegisterSingleton<IExportService, ExportService>();
             container.RegisterSingleton<MainViewModel>();
             container.RegisterHandler<IMenuController>(c => c.GetInstance<MainViewModel>());
 

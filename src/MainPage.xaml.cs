@@ -5,6 +5,7 @@ using Jalsarex.Shared.Views.Welcome;
 using Jalsarex.Views;
 using Uno.UI.Toolkit;
 using Windows.UI;
+using Microsoft.UI;
 using Windows.UI.Popups;
 using Microsoft.UI.Xaml;
 using CommonServiceLocator;
@@ -13,7 +14,6 @@ using Jalsarex.Common;
 using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.ToolBar;
 using Windows.UI.Core;
-using Jalsarex.Views.Tools;
 
 namespace Jalsarex
 {

@@ -18,6 +18,7 @@ namespace Jalsarex.CommonNodes
 
         public JalsarexSprite(int width, int height)
         {
+            Name = "Sprite";
             Size = new SKSize(width, height);
         }
 

@@ -108,6 +108,12 @@ namespace Jalsarex.ViewModels
             }
         }
 
+        public void ShowMenuTab(Type tabType)
+        {
+            ShowMenu = true;
+            ViewModelLocator.GetViewModel<MainMenu.MainMenuViewModel>().SelectTab(tabType);
+        }
+
         public void SetVisualState(string state)
         {
             VisualState = state;

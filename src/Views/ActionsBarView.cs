@@ -1,12 +1,10 @@
 using Android.Views;
-using Android.Widget;
 using Jalsarex.Core.Drawing.Services;
 using Jalsarex.Services;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Navigation;
 using Jalsarex.Primitives.Drawing;
-using Microsoft.Toolkit.Uwp.UI.Controls;
 
 namespace Jalsarex.Views
 {

@@ -1,3 +1,4 @@
+using Jalsarex.ViewModels;
 namespace Jalsarex.Views
 {
 	public sealed partial class BottomToolbarView : global::Microsoft.UI.Xaml.Controls.UserControl

@@ -1,4 +1,5 @@
 using Microsoft.UI.Xaml.Controls;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views
 {

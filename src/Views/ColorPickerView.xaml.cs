@@ -4,6 +4,7 @@ using Jalsarex.ViewModels.Color;
 using Jalsarex.Common.Convertors;
 using Jalsarex.Shared.Controls;
 using Jalsarex.Shared.Common.UI;
+using Jalsarex.ViewModels;
 namespace Jalsarex.Views
 {
 	public sealed partial class ColorPickerView : UserControl

@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.Toolkit.Uwp.UI.Controls;
 using Jalsarex.ViewModels.Color;
 using BindableAttribute = System.ComponentModel.BindableAttribute;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views
 {

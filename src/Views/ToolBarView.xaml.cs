@@ -7,6 +7,7 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Jalsarex.ViewModels.ToolBar;
 using Jalsarex.Views.Dialogs;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views
 {

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.UI.Xaml.Controls;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views
 {

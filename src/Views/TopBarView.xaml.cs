@@ -2,6 +2,7 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Android.Runtime;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views
 {
@@ -21,9 +22,11 @@ namespace Jalsarex.Views
         /// Xamarin.Android calls this when wrapping an existing Java peer, so it skips
         /// InitializeComponent and DataContext setup.
         /// </summary>
+#if __ANDROID__
         public TopBarView(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
         }
+#endif
     }
 }

@@ -1,6 +1,7 @@
+using Jalsarex.ViewModels;
 namespace Jalsarex.Views
 {
-	public partial class ZoomPanelView
+	public partial class ZoomPanelView : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		public ZoomPanelView()
 		{

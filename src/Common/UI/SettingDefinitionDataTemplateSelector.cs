@@ -1,5 +1,4 @@
 using Jalsarex;
-using Jalsarex.ViewModels.Settings;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;

@@ -2,7 +2,7 @@ using Microsoft.UI.Xaml;
 
 namespace Jalsarex.Shared.Views
 {
-    public sealed partial class InfoPanelView
+    public sealed partial class InfoPanelView : Microsoft.UI.Xaml.Controls.UserControl
     {
         public InfoPanelView()
         {

@@ -13,6 +13,7 @@ using Uno.Extensions;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Shapes;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views.Animations
 {

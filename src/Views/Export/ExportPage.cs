@@ -11,6 +11,7 @@ using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls;
 using System;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views.Export
 {

@@ -1,7 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Navigation;
-using Jalsarex.ViewModel;
 using System;
 
 namespace Jalsarex.Views.Export

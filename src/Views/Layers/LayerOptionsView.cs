@@ -8,6 +8,7 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Jalsarex.ViewModels.Layers;
 using Microsoft.UI.Xaml.Media.Imaging;
+using Jalsarex.ViewModels;
 
 namespace Jalsarex.Views.Layers
 {

@@ -41,7 +41,7 @@ namespace Jalsarex.Views.MainMenu
 			}
 		}
 
-		private void Current_SizeChanged(object sender, Windows.UI.Core.WindowSizeChangedEventArgs e)
+		private void Current_SizeChanged(object sender, Microsoft.UI.Xaml.WindowSizeChangedEventArgs e)
 		{
 			UpdateSizes();
 		}

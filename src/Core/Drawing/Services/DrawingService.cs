@@ -49,7 +49,7 @@ namespace Jalsarex.Core.Drawing.Services
         {
             _layer = Sprite?.SelectedLayer;
             _target = Sprite?.CurrentBitmap;
-            if (_target == null || !_layer.IsVisible)
+            if (_target == null || !_layer.IsVisible || Sprite.IsLocked)
             {
                 _target = null;
                 return false;

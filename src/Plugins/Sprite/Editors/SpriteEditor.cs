@@ -69,6 +69,23 @@ namespace Jalsarex.Plugins.Sprite.Editors
             });
         }
 
+        /// <summary>A new layer above the selected one holding the image at its top left corner, in the current frame.</summary>
+        public void AddLayerWithImage(string name, SKBitmap image)
+        {
+            Change("Import", () =>
+            {
+                var index = Sprite.SelectedLayerIndex + 1;
+                var layer = Sprite.CreateLayer(name);
+                using (var canvas = new SKCanvas(layer.Frames[Sprite.CurrentFrameIndex]))
+                {
+                    canvas.DrawBitmap(image, 0, 0);
+                }
+
+                Sprite.Layers.Insert(index, layer);
+                Sprite.SelectedLayerIndex = index;
+            });
+        }
+
         public void DuplicateLayer()
         {
             var source = Sprite.SelectedLayer;

@@ -15,9 +15,11 @@ namespace Jalsarex.Shared.Views.MainMenu
         /// Used when the runtime wraps an existing Java peer; skips InitializeComponent, so builds
         /// no content.
         /// </summary>
+#if __ANDROID__
         public SaveFileView (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
         {
         }
+#endif
 
         /// <summary>
         /// Button commands bind by property name; renaming them on the data context unbinds the
@@ -223,7 +225,7 @@ c.BezierTo(new global::Windows.Foundation.Point(16.152344, 16.382813), new globa
 c.SetClosedState(true);
 })
 													,
-												Fill = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+												Fill = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White),
 												Width = 48,
 												Height = 48,
 												Stretch = Stretch.Uniform
@@ -235,7 +237,7 @@ c.SetClosedState(true);
                                     {
                                         IsParsing = true,
                                         Text = "Jalsarex",
-                                        Foreground = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+                                        Foreground = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White),
                                         HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
                                     }.Apply((_this) =>
                                     {
@@ -350,7 +352,7 @@ c.LineTo(new global::Windows.Foundation.Point(0.71875, 10.949219), true, false);
 c.SetClosedState(true);
 })
 														,
-													Fill = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+													Fill = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White),
 													Width = 48,
 													Height = 48,
 													Stretch = Stretch.Uniform
@@ -362,7 +364,7 @@ c.SetClosedState(true);
                                         {
                                             IsParsing = true,
                                             Text = "Png",
-                                            Foreground = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+                                            Foreground = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White),
                                             HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
                                         }.Apply((_this) =>
                                         {
@@ -475,7 +477,7 @@ c.LineTo(new global::Windows.Foundation.Point(6.83984, 15.1211), true, false);
 c.SetClosedState(true);
 })
 														,
-													Fill = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+													Fill = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White),
 													Width = 48,
 													Height = 48,
 													Stretch = Stretch.Uniform
@@ -487,7 +489,7 @@ c.SetClosedState(true);
                                         {
                                             IsParsing = true,
                                             Text = "Gif",
-                                            Foreground = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White,
+                                            Foreground = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White),
                                             HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
                                         }.Apply((_this) =>
                                         {
