@@ -37,7 +37,10 @@ namespace Uno.UI.Runtime.Headless
                 typeof(Windows.ApplicationModel.Package).GetMethod("SetEntryAssembly", BindingFlags.Static | BindingFlags.NonPublic)
                     .Invoke(null, new object[] { entryAssembly });
 
+                // Text is measured with SkiaSharp; shapes and images go to Uno's own managed backend. Nothing is drawn.
                 Uno.UI.Composition.Drawing.FontProvider.Current = new SkiaFontProvider();
+                Uno.UI.Composition.Drawing.GeometryFactory.Current = Uno.UI.Composition.Managed.ManagedBackend.CreateGeometryFactory();
+                Uno.UI.Composition.Drawing.ImageEncoderDecoder.Current = Uno.UI.Composition.Managed.ManagedBackend.CreateImageDecoder();
                 Uno.Foundation.Extensibility.ApiExtensibility.Register(typeof(Uno.UI.Xaml.Controls.INativeWindowFactoryExtension), _ => new HeadlessWindowFactory());
 
                 _thread = new Thread(Loop) { IsBackground = true, Name = "Uno UI thread" };

@@ -45,7 +45,7 @@ namespace Jalsarex.Core.Services
                 try
                 {
                     var format = FindFormat(source.Extension, false) ?? throw new NotSupportedException($"{source.Extension} files are not supported");
-                    var title = source.Title ?? Path.GetFileNameWithoutExtension(source.Path);
+                    var title = Path.GetFileNameWithoutExtension(source.Title ?? source.Path);
                     using (var stream = new MemoryStream(await source.GetContent()))
                     {
                         opened = format.Read(stream, title);
