@@ -38,11 +38,13 @@ namespace Jalsarex.Tests
             StartupFile = WritePng("startup.png", 8, 6, (2, 3, SKColors.Red));
 
             UnoHost.UnhandledException += e => Errors.Add(e);
-            var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(new Uri(StartupFile).AbsoluteUri));
-            Activity = await AndroidHost.LaunchAsync<Jalsarex.Droid.Application, MainActivity>(intent);
+            Activity = await Jalsarex.Run.Launcher.StartAsync(StartupFile, Log);
             await WaitForAsync(() => IoC.Get<IAppState>().CurrentProject != null);
             StartupProject = await Ui(() => IoC.Get<IAppState>().CurrentProject);
         }
+
+        /// <summary>What the program logged, as the start command prints it.</summary>
+        public StringWriter Log { get; } = new StringWriter();
 
         /// <summary>The document the program opened when it started.</summary>
         public Project StartupProject { get; private set; }

@@ -8,6 +8,7 @@ using Jalsarex.Abstract.Platform;
 using Jalsarex.Abstract.Platform.FileSystem;
 using Jalsarex.Abstract.State;
 using Jalsarex.CommonNodes;
+using Jalsarex.Services;
 
 namespace Jalsarex.Core.Services
 {
@@ -56,6 +57,7 @@ namespace Jalsarex.Core.Services
                 }
                 catch (Exception e)
                 {
+                    Logger.Log($"Can't open {source.Path}: {e.Message}");
                     errors.Add($"{Path.GetFileName(source.Path)}: {e.Message}");
                 }
             }
@@ -73,6 +75,7 @@ namespace Jalsarex.Core.Services
             }
 
             _appState.SetCurrentProject(opened);
+            Logger.Log($"Opened {opened.Title}, {opened.Sprite.Width} x {opened.Sprite.Height}");
             return true;
         }
 
