@@ -52,6 +52,8 @@ namespace Android.App
             where TActivity : Activity, new()
         {
             UnoHost.EnsureStarted(typeof(TApplication).Assembly);
+            // A device gives every app its own files folder, which the app finds as its Personal folder.
+            Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create);
             return UnoHost.RunAsync(() =>
             {
                 if (Application == null)

@@ -23,7 +23,11 @@ namespace Jalsarex.Tests
     /// </summary>
     public sealed class AppFixture : IAsyncLifetime
     {
+        /// <summary>The home folder the program runs with.</summary>
         public string Folder { get; private set; }
+
+        /// <summary>The folder the program keeps its documents in.</summary>
+        public string AppFolder { get; private set; }
 
         public string StartupFile { get; private set; }
 
@@ -41,6 +45,7 @@ namespace Jalsarex.Tests
             Activity = await Jalsarex.Run.Launcher.StartAsync(StartupFile, Log);
             await WaitForAsync(() => IoC.Get<IAppState>().CurrentProject != null);
             StartupProject = await Ui(() => IoC.Get<IAppState>().CurrentProject);
+            AppFolder = JalsaRexApp.AppFolder;
         }
 
         /// <summary>What the program logged, as the start command prints it.</summary>
@@ -93,6 +98,8 @@ namespace Jalsarex.Tests
 
         public static Task<T> Ui<T>(Func<T> func) => UnoHost.RunAsync(func);
 
+        public static Task<T> Ui<T>(Func<Task<T>> func) => UnoHost.RunAsync(func);
+
         public static Task Ui(Action action) => UnoHost.RunAsync(action);
 
         public static T Find<T>(DependencyObject root, string name = null) where T : FrameworkElement =>
@@ -115,5 +122,32 @@ namespace Jalsarex.Tests
     [CollectionDefinition("App")]
     public class AppCollection : ICollectionFixture<AppFixture>
     {
+    }
+}
+
+namespace Jalsarex.Tests
+{
+    using CommonServiceLocator;
+    using Jalsarex.Services;
+
+    /// <summary>Shortcuts to the running program's parts, each run on the UI thread.</summary>
+    internal static class Program
+    {
+        public static T Get<T>() => ServiceLocator.Current.GetInstance<T>();
+
+        public static Project Project => Get<IAppState>().CurrentProject;
+
+        public static Jalsarex.Abstract.UI.IDialogView Dialog => ((CustomDialogService)Get<Jalsarex.Abstract.Platform.IDialogService>()).CurrentDialog;
+
+        /// <summary>Waits for a dialog of the type, then presses its button with this content.</summary>
+        public static async Task AnswerAsync<TDialog>(string button, Action<TDialog> fill = null)
+        {
+            await AppFixture.WaitForAsync(() => Dialog is TDialog && ButtonPress.Has((DependencyObject)Dialog, button));
+            await AppFixture.Ui(() =>
+            {
+                fill?.Invoke((TDialog)Dialog);
+                ButtonPress.Press((DependencyObject)Dialog, button);
+            });
+        }
     }
 }

@@ -15,6 +15,8 @@ namespace Jalsarex.Tests
             new ButtonAutomationPeer(button).Invoke();
         }
 
+        public static bool Has(DependencyObject root, string content) => Descendants(root).OfType<Button>().Any(x => Equals(x.Content, content));
+
         private static System.Collections.Generic.IEnumerable<DependencyObject> Descendants(DependencyObject root)
         {
             for (var i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
