@@ -30,7 +30,7 @@ namespace Jalsarex.Tests
         {
             Assert.Equal(SKColors.Red, _app.StartupProject.Sprite.Layers[0].Frames[0].GetPixel(2, 3));
 
-            await Program.Get<IProjectService>().OpenFilesAsync(new[] { new LocalFileSource(_app.StartupFile) });
+            await AppFixture.Ui(() => Program.Get<IProjectService>().OpenFilesAsync(new[] { new LocalFileSource(_app.StartupFile) }));
             var (shown, empty) = await AppFixture.Ui(() =>
             {
                 var canvas = AppFixture.Descendants(App.MainWindow.Content).OfType<SKNodesCanvas>().Single();
