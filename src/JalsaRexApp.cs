@@ -72,6 +72,7 @@ namespace Jalsarex
             container.RegisterSingleton<IImportService, ImportService>();
             container.RegisterSingleton<IExportService, ExportService>();
             container.RegisterSingleton<MainViewModel>();
+            container.RegisterSingleton<ViewModels.Layers.LayersListViewModel>();
             container.RegisterHandler<IMenuController>(c => c.GetInstance<MainViewModel>());
 
             // The scene and edit services follow the current document from the start.

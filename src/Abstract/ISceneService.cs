@@ -6,5 +6,8 @@ namespace Jalsarex.Abstract
     {
         /// <summary>The node the canvas draws: it holds the current document's artboard.</summary>
         SKNode GetRootNode();
+
+        /// <summary>The grid drawn over the document, hidden until it is turned on.</summary>
+        Jalsarex.CommonNodes.GridNode Grid { get; }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Jalsarex.Abstract.Drawing;
 using SkiaNodes;
 using SkiaSharp;
 
@@ -10,7 +11,7 @@ namespace Jalsarex.CommonNodes
     /// The pixel-art sprite of a document: layers drawn bottom to top, each with one bitmap a frame; the
     /// current frame is what is shown and edited.
     /// </summary>
-    public class JalsarexSprite : SKNode
+    public class JalsarexSprite : SKNode, IDrawingLayer
     {
         public const float OnionSkinOpacity = 0.3f;
 
@@ -20,7 +21,11 @@ namespace Jalsarex.CommonNodes
         {
             Name = "Sprite";
             Size = new SKSize(width, height);
+            Selection = new SpriteSelection(this);
         }
+
+        /// <summary>The selected pixels of the current layer.</summary>
+        public SpriteSelection Selection { get; }
 
         /// <summary>Bottom layer first.</summary>
         public List<SpriteLayer> Layers { get; } = new List<SpriteLayer>();
@@ -95,6 +100,16 @@ namespace Jalsarex.CommonNodes
             }
 
             DrawFrame(canvas, CurrentFrameIndex, 1);
+            if (Selection.Floating != null)
+            {
+                canvas.DrawBitmap(Selection.Floating, Selection.FloatingPosition.X, Selection.FloatingPosition.Y);
+            }
+        }
+
+        /// <summary>The image lands on the current layer at the point, as the selection.</summary>
+        public void SetSelectionFromExternal(SKBitmap bitmap, SKPoint position)
+        {
+            Selection.Place(bitmap, new SKPointI((int)Math.Floor(position.X), (int)Math.Floor(position.Y)));
         }
 
         private void DrawFrame(SKCanvas canvas, int frameIndex, float opacity)

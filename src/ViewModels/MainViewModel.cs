@@ -2,6 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Jalsarex.Abstract;
+using Jalsarex.Abstract.Platform;
+using Jalsarex.Abstract.Tools;
 using Jalsarex.Abstract.UI;
 using Jalsarex.Mvvm;
 using Mvvm;
@@ -14,6 +16,10 @@ namespace Jalsarex.ViewModels
         private const string PanelsSettingKey = "MainViewModel.Panels";
 
         private readonly ISettingsService _settingsService;
+        private readonly IEditService _editService;
+        private readonly IToolService _toolService;
+        private readonly ISceneService _sceneService;
+        private readonly IClipboardService _clipboardService;
         private bool _isBusy;
         private bool _showMenu;
         private bool _showLayers;
@@ -30,9 +36,44 @@ namespace Jalsarex.ViewModels
         private bool _showTextBar;
         private bool _showRatePrompt;
 
-        public MainViewModel(ISettingsService settingsService)
+        public MainViewModel(ISettingsService settingsService, IEditService editService, IToolService toolService, ISceneService sceneService,
+            IClipboardService clipboardService, IFileService fileService, IImportService importService)
         {
             _settingsService = settingsService;
+            _editService = editService;
+            _toolService = toolService;
+            _sceneService = sceneService;
+            _clipboardService = clipboardService;
+            CopyCommand = new RelayCommand(() => Copy());
+            CutCommand = new RelayCommand(() =>
+            {
+                if (Copy())
+                {
+                    Sprite.Selection.ErasePixels();
+                }
+            });
+            PasteCommand = new RelayCommand(() => _clipboardService.TryPaste());
+            CropCommand = new RelayCommand(() =>
+            {
+                if (Sprite?.Selection.HasSelection == true)
+                {
+                    Editor.Crop(Sprite.Selection.Bounds);
+                }
+            });
+            RotateCommand = new RelayCommand(() => Editor?.Rotate());
+            FlipHorizontalCommand = new RelayCommand(() => Editor?.Flip(true));
+            FlipVerticalCommand = new RelayCommand(() => Editor?.Flip(false));
+            ImportCommand = new RelayCommand(async () =>
+            {
+                var files = await fileService.OpenFileWithDialogAsync(new[] { ".png", ".gif", ".jpg", ".jpeg" });
+                if (files != null)
+                {
+                    await importService.ImportToScene(files);
+                }
+            });
+            ToggleGridCommand = new RelayCommand(() => ShowGrid = !ShowGrid);
+            _toolService.CurrentToolChanged += (s, e) =>
+                ShowClipboardBar = _toolService.CurrentTool?.Key == "PixelSelectTool" || _toolService.CurrentTool?.Key == "ObjectManipulationTool";
             ToggleColorEditorCommand = new RelayCommand(() => ShowColorEditor = !ShowColorEditor);
             ToggleBrushSettingsCommand = new RelayCommand(() => ShowBrushSettings = !ShowBrushSettings);
             TogglePreviewPanelCommand = new RelayCommand(() => ShowPreviewPanel = !ShowPreviewPanel);
@@ -89,6 +130,49 @@ namespace Jalsarex.ViewModels
 
         public bool ShowRatePrompt { get => _showRatePrompt; set => Set(ref _showRatePrompt, value); }
 
+        /// <summary>Lines every GridCellSize pixels over the document.</summary>
+        public bool ShowGrid
+        {
+            get => _sceneService.Grid.IsVisible;
+            set
+            {
+                _sceneService.Grid.IsVisible = value;
+                _sceneService.Grid.Invalidate();
+                RaisePropertyChanged();
+            }
+        }
+
+        public int GridCellSize
+        {
+            get => _sceneService.Grid.CellSize;
+            set
+            {
+                _sceneService.Grid.CellSize = Math.Max(1, value);
+                _sceneService.Grid.Invalidate();
+                RaisePropertyChanged();
+            }
+        }
+
+        public ICommand CopyCommand { get; }
+
+        public ICommand CutCommand { get; }
+
+        public ICommand PasteCommand { get; }
+
+        /// <summary>Cuts the document down to the selection.</summary>
+        public ICommand CropCommand { get; }
+
+        public ICommand RotateCommand { get; }
+
+        public ICommand FlipHorizontalCommand { get; }
+
+        public ICommand FlipVerticalCommand { get; }
+
+        /// <summary>Adds an image file to the document as a layer.</summary>
+        public ICommand ImportCommand { get; }
+
+        public ICommand ToggleGridCommand { get; }
+
         public ICommand ToggleColorEditorCommand { get; }
 
         public ICommand ToggleBrushSettingsCommand { get; }
@@ -132,6 +216,25 @@ namespace Jalsarex.ViewModels
         }
 
         public void SetLayerPropertiesVisibility(bool isVisible) => LayerPropertiesVisibilityChanged?.Invoke(this, isVisible);
+
+        private Jalsarex.CommonNodes.JalsarexSprite Sprite => _editService.CurrentEditedNode as Jalsarex.CommonNodes.JalsarexSprite;
+
+        private Plugins.Sprite.Editors.SpriteEditor Editor => _editService.GetCurrentEditor() as Plugins.Sprite.Editors.SpriteEditor;
+
+        /// <summary>Puts the selected pixels on the clipboard; false when nothing is selected.</summary>
+        private bool Copy()
+        {
+            var selection = Sprite?.Selection;
+            if (selection?.HasSelection != true)
+            {
+                return false;
+            }
+
+            var bounds = selection.Bounds;
+            var node = new Jalsarex.CommonNodes.BitmapNode(selection.CopyPixels()) { Position = new SkiaSharp.SKPoint(bounds.Left, bounds.Top) };
+            _clipboardService.TryCopyNodesAsBitmapAsync(new[] { node }, SkiaSharp.SKColors.Transparent);
+            return true;
+        }
 
         private void SetPanel(ref bool field, bool value, [CallerMemberName] string propertyName = null)
         {

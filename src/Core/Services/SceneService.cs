@@ -1,5 +1,6 @@
 using Jalsarex.Abstract;
 using Jalsarex.Abstract.State;
+using Jalsarex.CommonNodes;
 using SkiaNodes;
 
 namespace Jalsarex.Core.Services
@@ -9,6 +10,8 @@ namespace Jalsarex.Core.Services
     {
         private readonly SKNode _root = new SKNode { Name = "Root" };
 
+        public GridNode Grid { get; } = new GridNode();
+
         public SceneService(IAppState appState)
         {
             appState.CurrentProjectChanged += (s, e) =>
@@ -17,6 +20,8 @@ namespace Jalsarex.Core.Services
                 if (appState.CurrentProject != null)
                 {
                     _root.Add(appState.CurrentProject.Artboard);
+                    Grid.Target = appState.CurrentProject.Artboard;
+                    _root.Add(Grid);
                 }
             };
         }

@@ -28,11 +28,17 @@ namespace Jalsarex.Plugins.Drawing
             _container.RegisterSingleton<FillToolSettingsViewModel>();
             _container.RegisterSingleton<ShapeToolSettingsViewModel>();
             _container.RegisterSingleton<ColorPickerViewModel>();
+            _container.RegisterSingleton<SelectionToolSettingsViewModel>();
+            _container.RegisterSingleton<ObjectManipulateToolViewModel>();
+            _container.RegisterSingleton<CanvasSizeToolSettingsViewModel>();
             _toolService.RegisterTool(_container.GetInstance<BrushTool>());
             _toolService.RegisterTool(_container.GetInstance<EraserTool>());
             _toolService.RegisterTool(_container.GetInstance<FillTool>());
             _toolService.RegisterTool(_container.GetInstance<ShapeTool>());
             _toolService.RegisterTool(_container.GetInstance<EyedropperTool>());
+            _toolService.RegisterTool(_container.GetInstance<PixelSelectTool>());
+            _toolService.RegisterTool(_container.GetInstance<ObjectManipulationTool>());
+            _toolService.RegisterTool(_container.GetInstance<CanvasSizeTool>());
             _toolService.ActivateTool("BrushTool");
         }
     }

@@ -16,6 +16,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
         public SpriteEditor(Project project)
         {
             _project = project;
+            Sprite.Selection.PixelsChanged += PushPixels;
         }
 
         public JalsarexSprite Sprite => _project.Sprite;
@@ -55,6 +56,49 @@ namespace Jalsarex.Plugins.Sprite.Editors
                 }
 
                 Sprite.Size = new SKSize(width, height);
+                Sprite.Parent.Size = Sprite.Size;
+            });
+        }
+
+        /// <summary>Mirrors every layer in every frame, left to right or top to bottom.</summary>
+        public void Flip(bool horizontal)
+        {
+            Change(horizontal ? "Flip horizontally" : "Flip vertically", () => Transform(Sprite.Width, Sprite.Height, canvas =>
+            {
+                canvas.Scale(horizontal ? -1 : 1, horizontal ? 1 : -1, Sprite.Width / 2f, Sprite.Height / 2f);
+            }));
+        }
+
+        /// <summary>Turns the whole document a quarter turn clockwise; width and height swap.</summary>
+        public void Rotate()
+        {
+            var width = Sprite.Width;
+            var height = Sprite.Height;
+            Change("Rotate", () =>
+            {
+                Transform(height, width, canvas =>
+                {
+                    canvas.Translate(height, 0);
+                    canvas.RotateDegrees(90);
+                });
+                Sprite.Size = new SKSize(height, width);
+                Sprite.Parent.Size = Sprite.Size;
+            });
+        }
+
+        /// <summary>Cuts the document down to a rectangle of its pixels.</summary>
+        public void Crop(SKRectI rect)
+        {
+            rect.Intersect(SKRectI.Create(Sprite.Width, Sprite.Height));
+            if (rect.IsEmpty)
+            {
+                return;
+            }
+
+            Change("Crop", () =>
+            {
+                Transform(rect.Width, rect.Height, canvas => canvas.Translate(-rect.Left, -rect.Top));
+                Sprite.Size = new SKSize(rect.Width, rect.Height);
                 Sprite.Parent.Size = Sprite.Size;
             });
         }
@@ -176,6 +220,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
 
         public void SelectLayer(int index)
         {
+            Sprite.Selection.Clear();
             Sprite.SelectedLayerIndex = index;
             OnChanged();
         }
@@ -234,6 +279,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
 
         public void SelectFrame(int index)
         {
+            Sprite.Selection.Clear();
             Sprite.CurrentFrameIndex = index;
             OnChanged();
         }
@@ -267,6 +313,25 @@ namespace Jalsarex.Plugins.Sprite.Editors
             public IUndoOperation Operation { get; set; }
         }
 
+        /// <summary>Redraws every layer's frames through a transform onto bitmaps of a new size.</summary>
+        private void Transform(int width, int height, Action<SKCanvas> transform)
+        {
+            foreach (var layer in Sprite.Layers)
+            {
+                for (var i = 0; i < layer.Frames.Count; i++)
+                {
+                    var result = JalsarexSprite.CreateBitmap(width, height);
+                    using (var canvas = new SKCanvas(result))
+                    {
+                        transform(canvas);
+                        canvas.DrawBitmap(layer.Frames[i], 0, 0);
+                    }
+
+                    layer.Frames[i] = result;
+                }
+            }
+        }
+
         private string NewLayerName()
         {
             var number = Sprite.Layers.Count + 1;
@@ -280,6 +345,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
 
         private void Change(string name, Action change)
         {
+            Sprite.Selection.Clear();
             var before = new SpriteSnapshot(Sprite);
             change();
             var after = new SpriteSnapshot(Sprite);

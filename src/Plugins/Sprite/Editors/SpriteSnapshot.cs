@@ -23,6 +23,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
 
         public void Restore(JalsarexSprite sprite)
         {
+            sprite.Selection.Clear();
             sprite.Layers.Clear();
             sprite.Layers.AddRange(_layers.Select(Copy));
             sprite.Size = _size;

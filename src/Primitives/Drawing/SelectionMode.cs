@@ -1,0 +1,9 @@
+namespace Jalsarex.Primitives.Drawing
+{
+    public enum SelectionMode
+    {
+        Rectangle,
+        Freeform,
+        SameColor,
+    }
+}
