@@ -2,6 +2,7 @@ using Jalsarex.Abstract;
 using Jalsarex.Abstract.Tools;
 using Jalsarex.Mvvm;
 using Jalsarex.Plugins.Drawing.Tools;
+using Jalsarex.Plugins.Drawing.ViewModels;
 using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.Color;
 using Jalsarex.ViewModels.ToolSettings;
@@ -28,10 +29,12 @@ namespace Jalsarex.Plugins.Drawing
             _container.RegisterSingleton<FillToolSettingsViewModel>();
             _container.RegisterSingleton<ShapeToolSettingsViewModel>();
             _container.RegisterSingleton<ColorPickerViewModel>();
+            _container.RegisterSingleton<TextBarViewModel>();
             _toolService.RegisterTool(_container.GetInstance<BrushTool>());
             _toolService.RegisterTool(_container.GetInstance<EraserTool>());
             _toolService.RegisterTool(_container.GetInstance<FillTool>());
             _toolService.RegisterTool(_container.GetInstance<ShapeTool>());
+            _toolService.RegisterTool(_container.GetInstance<TextTool>());
             _toolService.RegisterTool(_container.GetInstance<EyedropperTool>());
             _toolService.ActivateTool("BrushTool");
         }
