@@ -106,6 +106,8 @@ namespace Jalsarex.ViewModels
                 ShowTimeline = panels.ShowTimeline;
                 PinColorPicker = panels.PinColorPicker;
             }
+
+            CountStartForRatePrompt();
         }
 
         public void ShowMenuTab(Type tabType)
@@ -140,6 +142,60 @@ namespace Jalsarex.ViewModels
                 _settingsService.Set(PanelsSettingKey, new PanelsState { ShowLayers = ShowLayers, ShowTimeline = ShowTimeline, PinColorPicker = PinColorPicker });
             }
         }
+
+        #region Rate prompt
+
+        private const string RatePromptSettingKey = "MainViewModel.RatePrompt";
+
+        /// <summary>The start on which the app first asks to be rated.</summary>
+        public const int StartsBeforeRatePrompt = 3;
+
+        private ICommand _rateAppCommand;
+        private ICommand _hideRatePromptCommand;
+
+        /// <summary>Opens the store page; the prompt is answered and doesn't come back.</summary>
+        public ICommand RateAppCommand => _rateAppCommand ??= new RelayCommand(() =>
+        {
+            CommonServiceLocator.ServiceLocator.Current.GetInstance<Jalsarex.Abstract.Services.IPlatformStuffService>().OpenStorePage();
+            SaveRatePrompt(new RatePromptState { Answered = true });
+            ShowRatePrompt = false;
+        });
+
+        /// <summary>"Not now": the prompt comes back after as many starts again.</summary>
+        public ICommand HideRatePromptCommand => _hideRatePromptCommand ??= new RelayCommand(() =>
+        {
+            SaveRatePrompt(new RatePromptState());
+            ShowRatePrompt = false;
+        });
+
+        /// <summary>Counts this start; from StartsBeforeRatePrompt starts on, the prompt shows until the user answers it.</summary>
+        private void CountStartForRatePrompt()
+        {
+            if (!_settingsService.TryGet<RatePromptState>(RatePromptSettingKey, out var state) || state == null)
+            {
+                state = new RatePromptState();
+            }
+
+            if (state.Answered)
+            {
+                return;
+            }
+
+            state.Starts++;
+            SaveRatePrompt(state);
+            ShowRatePrompt = state.Starts >= StartsBeforeRatePrompt;
+        }
+
+        private void SaveRatePrompt(RatePromptState state) => _settingsService.Set(RatePromptSettingKey, state);
+
+        private class RatePromptState
+        {
+            public int Starts { get; set; }
+
+            public bool Answered { get; set; }
+        }
+
+        #endregion
 
         private class PanelsState
         {

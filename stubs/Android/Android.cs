@@ -35,13 +35,16 @@ namespace Android.Net
     public class Uri : Android.OS.IParcelable
     {
         private readonly System.Uri _uri;
+        private readonly string _string;
 
-        private Uri(System.Uri uri)
+        private Uri(System.Uri uri, string uriString = null)
         {
             _uri = uri;
+            _string = uriString ?? uri.ToString();
         }
 
-        public static Uri Parse(string uriString) => new Uri(new System.Uri(uriString));
+        /// <summary>As on Android, the Uri gives back the very string it was parsed from.</summary>
+        public static Uri Parse(string uriString) => new Uri(new System.Uri(uriString), uriString);
 
         public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(System.IO.Path.GetFullPath(file.Path)));
 
@@ -51,7 +54,7 @@ namespace Android.Net
 
         public string LastPathSegment => System.IO.Path.GetFileName(Path);
 
-        public override string ToString() => _uri.ToString();
+        public override string ToString() => _string;
     }
 }
 
@@ -280,6 +283,11 @@ namespace Android.App
         }
 
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+        }
+
+        /// <summary>Android finishes the activity here; the stand-in keeps it.</summary>
+        public virtual void OnBackPressed()
         {
         }
 

@@ -33,6 +33,14 @@ namespace Microsoft.UI.Xaml
 
     public class ApplicationActivity : Activity
     {
+        /// <summary>As Uno's activity does: back goes to the app's BackRequested handlers first.</summary>
+        public override void OnBackPressed()
+        {
+            if (!global::Windows.UI.Core.SystemNavigationManager.GetForCurrentView().RequestBack())
+            {
+                base.OnBackPressed();
+            }
+        }
     }
 }
 
@@ -70,5 +78,8 @@ namespace Android.App
 
         /// <summary>Hands an Intent to a running single-instance activity, as Android does.</summary>
         public static Task DeliverNewIntentAsync(Activity activity, Intent intent) => UnoHost.RunAsync(() => activity.PerformNewIntent(intent));
+
+        /// <summary>The device's back button, pressed while the activity is in front.</summary>
+        public static Task PressBackAsync(Activity activity) => UnoHost.RunAsync(() => activity.OnBackPressed());
     }
 }

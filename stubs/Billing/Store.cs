@@ -1,6 +1,6 @@
 // Stand-in for the platform's in-app billing (the store's purchase service; not served here, see README).
-// It lists the products put in its catalogue and answers every purchase as unpaid: no payment can be made
-// here. Only a test's own call to SetPaid marks a product paid.
+// It lists the products of its catalogue (the app's two licences, at made-up prices) and answers every
+// purchase as unpaid: no payment can be made here. Only a test's own call to SetPaid marks a product paid.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -23,8 +23,12 @@ namespace Android.Billing
         private static readonly HashSet<string> _paid = new HashSet<string>();
         private static readonly object _gate = new object();
 
-        /// <summary>The products on sale, as listed in the store's console.</summary>
-        public static Dictionary<string, StoreProduct> Catalogue { get; } = new Dictionary<string, StoreProduct>();
+        /// <summary>The products on sale, as listed in the store's console: the app's two licences, at made-up prices.</summary>
+        public static Dictionary<string, StoreProduct> Catalogue { get; } = new Dictionary<string, StoreProduct>
+        {
+            ["pro_license"] = new StoreProduct { ProductId = "pro_license", Price = "$9.99", OriginalPrice = "$19.99" },
+            ["ultimate_license"] = new StoreProduct { ProductId = "ultimate_license", Price = "$4.99", OriginalPrice = "$9.99" },
+        };
 
         public static Task<IReadOnlyList<StoreProduct>> QueryProductsAsync(IEnumerable<string> productIds)
         {

@@ -2,5 +2,9 @@ namespace Jalsarex.ViewModels.MainMenu
 {
     public class SettingsViewModel : MenuItemDetailsViewModelBase
     {
+        public SettingsViewModel()
+        {
+            Name = "Settings";
+        }
     }
 }
