@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Windows.Devices.Input;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Jalsarex.Extensions;
 using Jalsarex.UndoRedo;
 using Jalsarex.ViewModels.Layers;
 

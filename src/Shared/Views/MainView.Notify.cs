@@ -1,0 +1,9 @@
+using System.ComponentModel;
+
+namespace Jalsarex.Shared.Views
+{
+    public sealed partial class MainView
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+    }
+}
