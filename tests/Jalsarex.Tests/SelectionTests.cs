@@ -49,6 +49,7 @@ namespace Jalsarex.Tests
         public async Task SelectsARectangleAFreeformAreaAndSameColouredPixels()
         {
             var sprite = await StartAsync("Rectangle");
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<Jalsarex.Shared.Views.ClipboardActionsView>().Any());
             await DrawingTests.StrokeAsync((1, 1), (3, 2));
             var rectangle = await SelectedAsync(sprite);
             await AppFixture.Ui(() => Program.Get<SelectionToolSettingsViewModel>().SelectionModeKey = "Freeform");
