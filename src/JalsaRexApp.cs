@@ -53,7 +53,7 @@ namespace Jalsarex
         }
 
         /// <summary>Registers the core services, then makes the settings' plugins in their order.</summary>
-        public static async Task CreateInstanceAsync(JalsaRexAppSettings settings)
+        public static Task CreateInstanceAsync(JalsaRexAppSettings settings)
         {
             var app = new JalsaRexApp(settings);
             Instance = app;
@@ -87,7 +87,7 @@ namespace Jalsarex
             }
 
             app.IsInitialized = true;
-            await Task.CompletedTask;
+            return Task.CompletedTask;
         }
 
         /// <summary>Opens the startup document, or a new one when there is none or it can't be opened.</summary>
