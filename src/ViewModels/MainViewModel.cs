@@ -39,6 +39,19 @@ namespace Jalsarex.ViewModels
             ToggleCanavsSizePanelCommand = new RelayCommand(() => ShowCanvasResizePanel = !ShowCanvasResizePanel);
         }
 
+        private readonly IEditService _editService;
+
+        /// <summary>The constructor the container builds with: SpriteEditMode follows the edited node.</summary>
+        public MainViewModel(ISettingsService settingsService, IEditService editService)
+            : this(settingsService)
+        {
+            _editService = editService;
+            editService.CurrentEditedNodeChanged += (s, e) => RaisePropertyChanged(nameof(SpriteEditMode));
+        }
+
+        /// <summary>A sprite is edited, so the side bar's colour and brush buttons apply to it.</summary>
+        public bool SpriteEditMode => _editService?.CurrentEditedNode is Jalsarex.CommonNodes.JalsarexSprite;
+
         public bool IsBusy
         {
             get => _isBusy;

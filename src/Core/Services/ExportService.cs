@@ -33,8 +33,9 @@ namespace Jalsarex.Core.Services
             }
             finally
             {
-                sprite.CurrentFrameIndex = frame;
+                // The onion skin first: putting the frame back redraws the canvas.
                 sprite.ShowOnionSkin = onionSkin;
+                sprite.CurrentFrameIndex = frame;
             }
 
             if (watermark)
@@ -80,14 +81,20 @@ namespace Jalsarex.Core.Services
             using (var gif = ToImage(frames[0]))
             {
                 gif.Metadata.GetGifMetadata().RepeatCount = 0;
-                gif.Frames.RootFrame.Metadata.GetGifMetadata().FrameDelay = delay;
                 foreach (var frame in frames.Skip(1))
                 {
                     using (var image = ToImage(frame))
                     {
-                        var added = gif.Frames.AddFrame(image.Frames.RootFrame);
-                        added.Metadata.GetGifMetadata().FrameDelay = delay;
+                        gif.Frames.AddFrame(image.Frames.RootFrame);
                     }
+                }
+
+                foreach (var frame in gif.Frames)
+                {
+                    var metadata = frame.Metadata.GetGifMetadata();
+                    metadata.FrameDelay = delay;
+                    // Each frame is cleared before the next, so no frame shows through another's transparent pixels.
+                    metadata.DisposalMethod = GifDisposalMethod.RestoreToBackground;
                 }
 
                 gif.SaveAsGif(stream);

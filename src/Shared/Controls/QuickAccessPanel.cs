@@ -95,6 +95,12 @@ namespace Jalsarex.Shared.Controls
             var w = (int)_squareSize.Width;
             var h = (int)_squareSize.Height;
 
+            // SkiaSharp 2 can't draw an empty bitmap: the square is drawn once it has a size.
+            if (w <= 0 || h <= 0)
+            {
+                return;
+            }
+
             if (_gradientBitmap == null || _gradientBitmap.Width != w || _gradientBitmap.Height != h)
             {
                 CreateGradientBitmaps(w, h);

@@ -58,7 +58,14 @@ namespace Jalsarex.ViewModels.Layers
         public double Opacity
         {
             get => Math.Round((Layer?.Opacity ?? 1) * 100);
-            set => Change("Layer opacity", l => l.Opacity = (float)Math.Clamp(value / 100, 0, 1));
+            set
+            {
+                var opacity = (float)Math.Clamp(value / 100, 0, 1);
+                if (Layer != null && opacity != Layer.Opacity)
+                {
+                    Change("Layer opacity", l => l.Opacity = opacity);
+                }
+            }
         }
 
         public BlendModeItemViewModel BlendMode

@@ -171,7 +171,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
             var bitmap = Sprite.CurrentBitmap;
             var before = bitmap.Copy();
             bitmap.Erase(SKColors.Transparent);
-            Push(new BitmapOperation("Clear layer", bitmap, before));
+            PushPixels("Clear layer", bitmap, before);
         }
 
         public void SelectLayer(int index)
@@ -241,7 +241,16 @@ namespace Jalsarex.Plugins.Sprite.Editors
         /// <summary>Records a change of pixels already made to a bitmap, given a copy of it from before.</summary>
         public void PushPixels(string name, SKBitmap bitmap, SKBitmap before)
         {
-            Push(new BitmapOperation(name, bitmap, before));
+            // Undoing a change of layers or frames puts copies of the bitmaps back, so the operation finds its
+            // bitmap by layer and frame, which are the same again whenever it is undone or redone.
+            var layer = Sprite.Layers.FindIndex(l => l.Frames.Contains(bitmap));
+            if (layer < 0)
+            {
+                return;
+            }
+
+            var frame = Sprite.Layers[layer].Frames.IndexOf(bitmap);
+            Push(new BitmapOperation(name, () => Sprite.Layers[layer].Frames[frame], before));
         }
 
         private void InsertFrame(string name, bool copyCurrent)

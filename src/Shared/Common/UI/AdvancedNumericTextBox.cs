@@ -94,7 +94,8 @@ namespace Jalsarex.Shared.Common.UI
 
         private void TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (!double.TryParse(_textBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var parsed))
+            // The text showing Value, rounded to DecimalCount, is not an edit: it must not round Value.
+            if (_textBox.Text == FormatValue() || !double.TryParse(_textBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var parsed))
                 return;
 
             var value = Math.Round(Math.Min(Maximum, Math.Max(Minimum, parsed)), DecimalCount);
