@@ -72,6 +72,11 @@ namespace Jalsarex.ViewModels
                 }
             });
             ToggleGridCommand = new RelayCommand(() => ShowGrid = !ShowGrid);
+            editService.CurrentEditedNodeChanged += (s, e) =>
+            {
+                RaisePropertyChanged(nameof(SpriteEditMode));
+                RaisePropertyChanged(nameof(ShowLayersButton));
+            };
             _toolService.CurrentToolChanged += (s, e) =>
                 ShowClipboardBar = _toolService.CurrentTool?.Key == "PixelSelectTool" || _toolService.CurrentTool?.Key == "ObjectManipulationTool";
             ToggleColorEditorCommand = new RelayCommand(() => ShowColorEditor = !ShowColorEditor);
@@ -80,18 +85,11 @@ namespace Jalsarex.ViewModels
             ToggleCanavsSizePanelCommand = new RelayCommand(() => ShowCanvasResizePanel = !ShowCanvasResizePanel);
         }
 
-        private readonly IEditService _editService;
-
-        /// <summary>The constructor the container builds with: SpriteEditMode follows the edited node.</summary>
-        public MainViewModel(ISettingsService settingsService, IEditService editService)
-            : this(settingsService)
-        {
-            _editService = editService;
-            editService.CurrentEditedNodeChanged += (s, e) => RaisePropertyChanged(nameof(SpriteEditMode));
-        }
-
         /// <summary>A sprite is edited, so the side bar's colour and brush buttons apply to it.</summary>
-        public bool SpriteEditMode => _editService?.CurrentEditedNode is Jalsarex.CommonNodes.JalsarexSprite;
+        public bool SpriteEditMode => _editService.CurrentEditedNode is Jalsarex.CommonNodes.JalsarexSprite;
+
+        /// <summary>The top bar's layers button shows while there is a document whose layers it opens.</summary>
+        public bool ShowLayersButton => SpriteEditMode;
 
         public bool IsBusy
         {
