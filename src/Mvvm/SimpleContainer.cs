@@ -85,6 +85,9 @@ namespace Jalsarex.Mvvm
             return Build(service);
         }
 
+        /// <summary>A new instance of the class, whatever is registered for it.</summary>
+        public object Create(Type type) => Build(type);
+
         private void Register(Type service, Func<object> factory)
         {
             lock (_gate)

@@ -24,7 +24,7 @@ namespace Jalsarex.Mvvm
         {
             if (!singleton)
             {
-                return _container.GetInstance(vmType);
+                return _container.Create(vmType);
             }
 
             lock (_container)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Jalsarex.Abstract;
+using Jalsarex.Abstract.Services;
 using Jalsarex.Abstract.State;
 using Jalsarex.CommonNodes;
 using Newtonsoft.Json;
@@ -14,6 +15,15 @@ namespace Jalsarex.Plugins.Pxm
     /// <summary>The .jalsarex project file: JSON holding the document's size, look and every layer's pixels in every frame as PNG.</summary>
     public class PxmFormat : IDocumentFormat
     {
+        private static readonly JsonSerializerSettings _effectSettings = new JsonSerializerSettings { Converters = { new ColorConverter() } };
+
+        private readonly IEffectsService _effectsService;
+
+        public PxmFormat(IEffectsService effectsService)
+        {
+            _effectsService = effectsService;
+        }
+
         public string[] Extensions { get; } = { ".jalsarex" };
 
         public bool CanWrite => true;
@@ -41,7 +51,15 @@ namespace Jalsarex.Plugins.Pxm
                     Opacity = saved.Opacity,
                     BlendMode = saved.BlendMode,
                     ColorLocked = saved.ColorLocked,
+                    EffectsVisible = saved.EffectsVisible,
                 };
+                foreach (var savedEffect in saved.Effects ?? new List<PxmEffect>())
+                {
+                    var effect = _effectsService.Create(savedEffect.Key) ?? throw new InvalidDataException($"Unknown effect {savedEffect.Key}.");
+                    JsonConvert.PopulateObject(savedEffect.Settings ?? "{}", effect, _effectSettings);
+                    layer.Effects.Add(effect);
+                }
+
                 foreach (var frame in saved.Frames)
                 {
                     using (var decoded = SKBitmap.Decode(Convert.FromBase64String(frame)))
@@ -91,6 +109,8 @@ namespace Jalsarex.Plugins.Pxm
                     Opacity = l.Opacity,
                     BlendMode = l.BlendMode,
                     ColorLocked = l.ColorLocked,
+                    EffectsVisible = l.EffectsVisible,
+                    Effects = l.Effects.Select(e => new PxmEffect { Key = e.Key, Settings = JsonConvert.SerializeObject(e, _effectSettings) }).ToList(),
                     Frames = l.Frames.Select(ToBase64Png).ToList(),
                 }).ToList(),
             };
@@ -126,7 +146,25 @@ namespace Jalsarex.Plugins.Pxm
             public float Opacity { get; set; } = 1;
             public SKBlendMode BlendMode { get; set; } = SKBlendMode.SrcOver;
             public bool ColorLocked { get; set; }
+            public bool EffectsVisible { get; set; } = true;
+            public List<PxmEffect> Effects { get; set; }
             public List<string> Frames { get; set; }
+        }
+
+        /// <summary>Colours as #AARRGGBB text.</summary>
+        private class ColorConverter : JsonConverter<SKColor>
+        {
+            public override void WriteJson(JsonWriter writer, SKColor value, JsonSerializer serializer) => writer.WriteValue(value.ToString());
+
+            public override SKColor ReadJson(JsonReader reader, Type objectType, SKColor existingValue, bool hasExistingValue, JsonSerializer serializer) =>
+                SKColor.Parse((string)reader.Value);
+        }
+
+        /// <summary>An effect by its key, with its settings as JSON.</summary>
+        private class PxmEffect
+        {
+            public string Key { get; set; }
+            public string Settings { get; set; }
         }
     }
 }

@@ -1,4 +1,5 @@
 using Jalsarex.Abstract;
+using Jalsarex.Abstract.Services;
 
 namespace Jalsarex.Plugins.Pxm
 {
@@ -6,15 +7,17 @@ namespace Jalsarex.Plugins.Pxm
     public class PxmPlugin : IPlugin
     {
         private readonly IProjectService _projectService;
+        private readonly IEffectsService _effectsService;
 
-        public PxmPlugin(IProjectService projectService)
+        public PxmPlugin(IProjectService projectService, IEffectsService effectsService)
         {
             _projectService = projectService;
+            _effectsService = effectsService;
         }
 
         public void Initialize()
         {
-            _projectService.RegisterFormat(new PxmFormat());
+            _projectService.RegisterFormat(new PxmFormat(_effectsService));
         }
     }
 }
