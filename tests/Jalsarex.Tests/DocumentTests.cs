@@ -116,6 +116,31 @@ namespace Jalsarex.Tests
         }
 
         [Fact]
+        public async Task TheSaveTabSavesThePngOfTheFrameAndTheGifOfAllFrames()
+        {
+            await AppFixture.Ui(() =>
+            {
+                Program.Get<IProjectService>().CreateNewProject(3, 2);
+                var editor = (Jalsarex.Plugins.Sprite.Editors.SpriteEditor)Program.Get<IEditService>().GetCurrentEditor();
+                editor.AddFrame();
+                editor.Sprite.CurrentBitmap.SetPixel(0, 0, SKColors.Red);
+                Program.Get<SaveDocumentViewModel>().SaveAsPngCommand.Execute(null);
+            });
+            await Program.AnswerAsync<InputFileNameDialog>("Save", d => d.Value = "frame");
+            await AppFixture.WaitForAsync(() => File.Exists(Path.Combine(_app.AppFolder, "frame.png")));
+            await AppFixture.Ui(() => Program.Get<SaveDocumentViewModel>().SaveAsGifAnimationCommand.Execute(null));
+            await Program.AnswerAsync<InputFileNameDialog>("Save", d => d.Value = "animation");
+            await AppFixture.WaitForAsync(() => File.Exists(Path.Combine(_app.AppFolder, "animation.gif")));
+
+            using (var png = SKBitmap.Decode(Path.Combine(_app.AppFolder, "frame.png")))
+            using (var gif = SKCodec.Create(Path.Combine(_app.AppFolder, "animation.gif")))
+            {
+                Assert.Equal((3, 2), (png.Width, png.Height));
+                Assert.Equal(2, gif.FrameCount);
+            }
+        }
+
+        [Fact]
         public async Task AGifOpensWithItsFrames()
         {
             var path = Path.Combine(_app.Folder, "walk.gif");

@@ -58,14 +58,6 @@ namespace Jalsarex.Plugins.Sprite
             }
         }
 
-        /// <summary>Writes the current frame, composed, as PNG.</summary>
-        public virtual void Write(Project project, Stream stream)
-        {
-            using (var frame = project.Sprite.RenderFrame(project.Sprite.CurrentFrameIndex))
-            using (var data = frame.Encode(SKEncodedImageFormat.Png, 100))
-            {
-                data.SaveTo(stream);
-            }
-        }
+        public virtual void Write(Project project, Stream stream) => throw new System.NotSupportedException("Images are written by the formats that save them.");
     }
 }

@@ -1,4 +1,5 @@
 using Jalsarex.Abstract;
+using Jalsarex.Abstract.Services;
 
 namespace Jalsarex.Plugins.Sprite
 {
@@ -6,16 +7,21 @@ namespace Jalsarex.Plugins.Sprite
     public class SpritePlugin : IPlugin
     {
         private readonly IProjectService _projectService;
+        private readonly IExportService _exportService;
+        private readonly ILicenseService _licenseService;
 
-        public SpritePlugin(IProjectService projectService)
+        public SpritePlugin(IProjectService projectService, IExportService exportService, ILicenseService licenseService)
         {
             _projectService = projectService;
+            _exportService = exportService;
+            _licenseService = licenseService;
         }
 
         public void Initialize()
         {
             _projectService.RegisterFormat(new ImageFormat());
-            _projectService.RegisterFormat(new PngFormat());
+            _projectService.RegisterFormat(new PngFormat(_exportService, _licenseService));
+            _projectService.RegisterFormat(new GifFormat(_exportService, _licenseService));
         }
     }
 }
