@@ -290,5 +290,35 @@ namespace Jalsarex.Tests
             Assert.Equal(folder, Directory.GetFiles(_app.AppFolder).Length);
             Assert.Empty(AppFixture.Errors);
         }
+
+        [Fact]
+        public async Task ShareHandsTheExportedFileWithItsTitleAuthorAndEmailToThePlatform()
+        {
+            await DrawingTests.StartAsync("BrushTool", SKColors.Red, 4, 4);
+            var page = await AppFixture.Ui(() => Program.Get<ViewModels.Export.ExportPageViewModel>());
+            var before = _app.Activity.StartedIntents.Count;
+
+            await AppFixture.Ui(async () =>
+            {
+                page.ExportSettingsViewModel.Scale = 1;
+                page.Title = "Cat";
+                page.Author = "Ann";
+                page.Email = "ann@example.org";
+                await page.ShareAsync();
+                return true;
+            });
+
+            var intent = _app.Activity.StartedIntents.Skip(before).Single();
+            Assert.Equal(Android.Content.Intent.ActionSend, intent.Action);
+            Assert.Equal("Cat", intent.GetStringExtra(Android.Content.Intent.ExtraSubject));
+            Assert.Equal("Cat by Ann (ann@example.org)", intent.GetStringExtra(Android.Content.Intent.ExtraText));
+            var file = ((Android.Net.Uri)intent.GetParcelableExtra(Android.Content.Intent.ExtraStream)).Path;
+            using (var shared = SKBitmap.Decode(file))
+            {
+                Assert.Equal((4, 4), (shared.Width, shared.Height));
+            }
+
+            Assert.False(await AppFixture.Ui(() => page.IsSharing));
+        }
     }
 }
