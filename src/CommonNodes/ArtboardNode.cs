@@ -19,6 +19,24 @@ namespace Jalsarex.CommonNodes
 
         public SKColor BackgroundColor { get; set; } = SKColors.White;
 
+        /// <summary>
+        /// Draws the document as it looks in one frame, without the onion skin, and leaves the sprite's
+        /// current frame as it is.
+        /// </summary>
+        public void RenderFrame(SKCanvas canvas, int frameIndex)
+        {
+            if (!IsVisible)
+            {
+                return;
+            }
+
+            RenderContent(canvas);
+            if (Sprite.IsVisible)
+            {
+                Sprite.DrawFrame(canvas, frameIndex);
+            }
+        }
+
         protected override void RenderContent(SKCanvas canvas)
         {
             if (UseBackgroundColor)

@@ -112,6 +112,9 @@ namespace Jalsarex.CommonNodes
             Selection.Place(bitmap, new SKPointI((int)Math.Floor(position.X), (int)Math.Floor(position.Y)));
         }
 
+        /// <summary>Draws a frame's visible layers, whatever frame is current, without the onion skin.</summary>
+        public void DrawFrame(SKCanvas canvas, int frameIndex) => DrawFrame(canvas, frameIndex, 1);
+
         private void DrawFrame(SKCanvas canvas, int frameIndex, float opacity)
         {
             if (frameIndex < 0 || frameIndex >= FrameCount)

@@ -19,23 +19,10 @@ namespace Jalsarex.Core.Services
         {
             var sprite = artboard.Sprite;
             var bitmap = JalsarexSprite.CreateBitmap(sprite.Width * scale, sprite.Height * scale);
-            var frame = sprite.CurrentFrameIndex;
-            var onionSkin = sprite.ShowOnionSkin;
-            try
+            using (var canvas = new SKCanvas(bitmap))
             {
-                sprite.ShowOnionSkin = false;
-                sprite.CurrentFrameIndex = frameIndex;
-                using (var canvas = new SKCanvas(bitmap))
-                {
-                    canvas.Scale(scale);
-                    artboard.Render(canvas);
-                }
-            }
-            finally
-            {
-                // The onion skin first: putting the frame back redraws the canvas.
-                sprite.ShowOnionSkin = onionSkin;
-                sprite.CurrentFrameIndex = frame;
+                canvas.Scale(scale);
+                artboard.RenderFrame(canvas, frameIndex);
             }
 
             if (watermark)

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Jalsarex.Abstract;
+using Jalsarex.Abstract.Services;
 using Jalsarex.CommonNodes;
 using Jalsarex.Mvvm;
 using SkiaNodes;
-using SkiaSharp;
 
 namespace Jalsarex.ViewModels.Preview
 {
@@ -13,12 +12,14 @@ namespace Jalsarex.ViewModels.Preview
     public class ArtworkPreviewViewModel : JalsarexViewModelBase
     {
         private readonly IEditService _editService;
+        private readonly IExportService _exportService;
         private ScaleItem _selectedScaleItem;
         private SKNode _followed;
 
-        public ArtworkPreviewViewModel(IEditService editService)
+        public ArtworkPreviewViewModel(IEditService editService, IExportService exportService)
         {
             _editService = editService;
+            _exportService = exportService;
             AvailableScales = new List<ScaleItem> { new ScaleItem(1), new ScaleItem(2), new ScaleItem(4), new ScaleItem(8) };
             _selectedScaleItem = AvailableScales[0];
             editService.CurrentEditedNodeChanged += (s, e) => Follow();
@@ -66,18 +67,7 @@ namespace Jalsarex.ViewModels.Preview
                 return;
             }
 
-            var scale = _selectedScaleItem.Scale;
-            var bitmap = new SKBitmap(new SKImageInfo(artboard.Sprite.Width * scale, artboard.Sprite.Height * scale, SKImageInfo.PlatformColorType, SKAlphaType.Premul));
-            using (var canvas = new SKCanvas(bitmap))
-            {
-                canvas.Clear(SKColors.Transparent);
-                canvas.Scale(scale);
-                var onionSkin = artboard.Sprite.ShowOnionSkin;
-                artboard.Sprite.ShowOnionSkin = false;
-                artboard.Render(canvas);
-                artboard.Sprite.ShowOnionSkin = onionSkin;
-            }
-
+            var bitmap = _exportService.RenderFrame(artboard, artboard.Sprite.CurrentFrameIndex, _selectedScaleItem.Scale, false);
             Preview.SetBitmap(bitmap);
         }
     }
