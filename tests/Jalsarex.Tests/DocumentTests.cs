@@ -90,7 +90,7 @@ namespace Jalsarex.Tests
                 editor.Sprite.CurrentBitmap.SetPixel(1, 2, SKColors.Blue);
                 editor.AddLayer();
                 editor.Sprite.CurrentBitmap.SetPixel(3, 0, SKColors.Lime);
-                editor.ChangeLayer("Add effect", 1, l => l.Effects.Add(new Jalsarex.Core.Effects.ShadowEffect { DeltaX = 2, Color = SKColors.Blue }));
+                editor.ChangeLayer("Add effect", 1, l => l.Effects.Add(new Jalsarex.Core.Effects.PixelShadowEffect { DeltaX = 2, Color = SKColors.Blue }));
                 Program.Get<SaveDocumentViewModel>().SaveAsCommand.Execute(null);
             });
             await Program.AnswerAsync<InputFileNameDialog>("Save", d => d.Value = "roundtrip");
@@ -111,7 +111,7 @@ namespace Jalsarex.Tests
             Assert.Equal(SKColors.Blue, sprite.Layers[0].Frames[0].GetPixel(1, 2));
             Assert.Equal(SKColors.Lime, sprite.Layers[1].Frames[0].GetPixel(3, 0));
             Assert.Equal(0, sprite.Layers[1].Frames[0].GetPixel(1, 2).Alpha);
-            var shadow = Assert.IsType<Jalsarex.Core.Effects.ShadowEffect>(Assert.Single(sprite.Layers[1].Effects));
+            var shadow = Assert.IsType<Jalsarex.Core.Effects.PixelShadowEffect>(Assert.Single(sprite.Layers[1].Effects));
             Assert.Equal((2f, SKColors.Blue), (shadow.DeltaX, shadow.Color));
         }
 

@@ -49,7 +49,7 @@ namespace Jalsarex.Tests
         }
 
         /// <summary>Opens the export page as the top bar does, with the exporter of this name and the scale.</summary>
-        private static async Task<(ExportPage Page, ExportPageViewModel Vm)> OpenAsync(string exporter, int scale = 1)
+        internal static async Task<(ExportPage Page, ExportPageViewModel Vm)> OpenAsync(string exporter, int scale = 1)
         {
             await AppFixture.Ui(() => Program.Get<TopBarViewModel>().ShowExportDialogCommand.Execute(null));
             await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<ExportPage>().Any());
@@ -64,14 +64,14 @@ namespace Jalsarex.Tests
         }
 
         /// <summary>Presses the page's Save, names the file in the save dialog and waits for the page to close.</summary>
-        private static async Task SaveAsync(ExportPage page, string name)
+        internal static async Task SaveAsync(ExportPage page, string name)
         {
             await AppFixture.Ui(() => ButtonPress.Press(page, "Save"));
             await Program.AnswerAsync<InputFileNameDialog>("Save", d => d.Value = name);
             await AppFixture.WaitForAsync(() => !Program.Get<MainViewModel>().ShowExportDialog);
         }
 
-        private static SKBitmap Read(string path)
+        internal static SKBitmap Read(string path)
         {
             using (var codec = SKCodec.Create(path))
             {

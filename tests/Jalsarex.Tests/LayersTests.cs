@@ -211,7 +211,7 @@ namespace Jalsarex.Tests
             var states = await Ui(list =>
             {
                 var layer = list.SelectedLayer;
-                layer.AddEffect(list.AvailableEffects.Single(e => e.Key == "Grayscale"));
+                layer.AddEffect(list.AvailableEffects.Single(e => e.Key == "GrayscaleEffect"));
                 var added = (layer.HasEffects, layer.Effects.Select(e => e.Name).Single(), Shown(1, 1));
                 layer.ToggleEffectsCommand.Execute(null);
                 var switchedOff = (layer.ShowEffects, Shown(1, 1));

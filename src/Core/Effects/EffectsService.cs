@@ -10,10 +10,11 @@ namespace Jalsarex.Core.Effects
     {
         private static readonly Func<ISKNodeEffect>[] _factories =
         {
-            () => new ShadowEffect(),
-            () => new ColorEffect(),
-            () => new BlurEffect(),
+            () => new PixelShadowEffect(),
+            () => new ColorOverlayEffect(),
+            () => new PixelBlurEffect(),
             () => new GrayscaleEffect(),
+            () => new ImageAdjustEffect(),
         };
 
         public IReadOnlyList<ISKNodeEffect> CreateAvailableEffects() => _factories.Select(f => f()).ToList();

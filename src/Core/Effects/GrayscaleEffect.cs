@@ -1,9 +1,8 @@
-using SkiaNodes;
 using SkiaSharp;
 
 namespace Jalsarex.Core.Effects
 {
-    public class GrayscaleEffect : ISKNodeEffect
+    public class GrayscaleEffect : EffectBase
     {
         private static readonly float[] _luminance =
         {
@@ -13,11 +12,9 @@ namespace Jalsarex.Core.Effects
             0, 0, 0, 1, 0,
         };
 
-        public string Key => "Grayscale";
+        public override string Name => "Grayscale";
 
-        public string Name => "Grayscale";
-
-        public SKBitmap Apply(SKBitmap source)
+        public override SKBitmap Apply(SKBitmap source)
         {
             var result = new SKBitmap(source.Info);
             using (var canvas = new SKCanvas(result))

@@ -131,12 +131,16 @@ namespace Jalsarex.ViewModels.Layers
                 return;
             }
 
-            Effects.Clear();
-            foreach (var effect in layer.Effects)
+            // The items stay while the layer has the same effects, so that a settings panel in use stays too.
+            if (!Effects.Select(e => e.Effect).SequenceEqual(layer.Effects))
             {
-                var item = new EffectViewModel(effect);
-                item.DeleteEffectCommand = new RelayCommand(() => Change("Remove effect", l => l.Effects.Remove(effect)));
-                Effects.Add(item);
+                Effects.Clear();
+                foreach (var effect in layer.Effects)
+                {
+                    var item = new EffectViewModel(effect);
+                    item.DeleteEffectCommand = new RelayCommand(() => Change("Remove effect", l => l.Effects.Remove(effect)));
+                    Effects.Add(item);
+                }
             }
 
             ShowEffects = layer.EffectsVisible;

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Jalsarex.Abstract.State;
 using Jalsarex.CommonNodes;
+using Jalsarex.Core.Effects;
 using Jalsarex.UndoRedo;
 using SkiaSharp;
 
@@ -17,6 +18,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
         {
             _project = project;
             Sprite.Selection.PixelsChanged += PushPixels;
+            WatchEffects();
         }
 
         public JalsarexSprite Sprite => _project.Sprite;
@@ -249,6 +251,28 @@ namespace Jalsarex.Plugins.Sprite.Editors
             OnChanged();
         }
 
+        /// <summary>
+        /// Records a change of an effect's setting that the effect has already taken, given a copy of the effect
+        /// from before. Changes of one setting that follow each other, such as a slider's steps, make one undo step.
+        /// </summary>
+        public void PushEffectChange(EffectBase effect, string setting, EffectBase before)
+        {
+            var after = effect.Copy();
+            var name = setting + effect.GetHashCode();
+            if (_runningChange != null && _runningChange.Name == name && UndoRedo.Top == _runningChange.Operation)
+            {
+                _runningChange.Effect = after;
+                OnChanged();
+                return;
+            }
+
+            var running = new RunningChange { Name = name, Effect = after };
+            running.Operation = new DelegateOperation("Effect settings", () => { effect.Restore(before); OnChanged(); }, () => { effect.Restore(running.Effect); OnChanged(); });
+            UndoRedo.Push(running.Operation);
+            _runningChange = running;
+            OnChanged();
+        }
+
         /// <summary>Ends a run of changes of one layer property, so that the next change is an undo step of its own.</summary>
         public void EndPropertyChange() => _runningChange = null;
 
@@ -319,6 +343,9 @@ namespace Jalsarex.Plugins.Sprite.Editors
 
             public SpriteSnapshot After { get; set; }
 
+            /// <summary>The effect's settings after the change, for a change of an effect.</summary>
+            public EffectBase Effect { get; set; }
+
             public IUndoOperation Operation { get; set; }
         }
 
@@ -367,8 +394,19 @@ namespace Jalsarex.Plugins.Sprite.Editors
             OnChanged();
         }
 
+        /// <summary>Records the changes of the settings of every effect in the document.</summary>
+        private void WatchEffects()
+        {
+            foreach (var effect in Sprite.Layers.SelectMany(l => l.Effects).OfType<EffectBase>())
+            {
+                effect.SettingChanged -= PushEffectChange;
+                effect.SettingChanged += PushEffectChange;
+            }
+        }
+
         private void OnChanged()
         {
+            WatchEffects();
             Sprite.Invalidate();
             Changed?.Invoke(this, EventArgs.Empty);
         }

@@ -1,17 +1,17 @@
-using SkiaNodes;
 using SkiaSharp;
 
 namespace Jalsarex.Core.Effects
 {
-    public class BlurEffect : ISKNodeEffect
+    public class PixelBlurEffect : EffectBase
     {
-        public string Key => "Blur";
+        private float _blurAmount = 1;
 
-        public string Name => "Blur";
+        public override string Name => "Blur";
 
-        public float BlurAmount { get; set; } = 1;
+        /// <summary>The blur's radius in pixels, 0 to 150.</summary>
+        public float BlurAmount { get => _blurAmount; set => Set(ref _blurAmount, value); }
 
-        public SKBitmap Apply(SKBitmap source)
+        public override SKBitmap Apply(SKBitmap source)
         {
             var result = new SKBitmap(source.Info);
             using (var canvas = new SKCanvas(result))
