@@ -448,6 +448,31 @@ namespace Jalsarex.Tests
             Assert.Equal(0.25f, await AppFixture.Ui(() => Program.Project.Sprite.Layers[1].Opacity));
         }
 
+        [Fact]
+        public async Task TheLayersPanelTurnsOnTheBackgroundAndItsSwatchShowsTheColourPicked()
+        {
+            await StartAsync(SKColors.Red);
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowLayers = true);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<Jalsarex.Shared.Views.Layers.BackgroundColorSelectorView>().Any());
+
+            var (shown, swatch) = await AppFixture.Ui(() =>
+            {
+                var view = AppFixture.Descendants(App.MainWindow.Content).OfType<Jalsarex.Shared.Views.Layers.BackgroundColorSelectorView>().Single();
+                new Microsoft.UI.Xaml.Automation.Peers.HyperlinkButtonAutomationPeer(AppFixture.Find<Microsoft.UI.Xaml.Controls.HyperlinkButton>(view)).Invoke();
+                var button = AppFixture.Find<Microsoft.UI.Xaml.Controls.Button>(view, "ColorButton");
+                new Microsoft.UI.Xaml.Automation.Peers.ButtonAutomationPeer(button).Invoke();
+                var flyout = (Microsoft.UI.Xaml.Controls.Flyout)button.Flyout;
+                AppFixture.Descendants(flyout.Content).OfType<ColorPicker>().Single().Color = SKColors.Blue;
+                flyout.Hide();
+                var border = AppFixture.Descendants(view).OfType<Microsoft.UI.Xaml.Controls.Border>().Single(b => b.CornerRadius.TopLeft == 30);
+                return (Shown(2, 2), ((Microsoft.UI.Xaml.Media.SolidColorBrush)border.Background).Color);
+            });
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowLayers = false);
+
+            Assert.Equal(SKColors.Blue, shown);
+            Assert.Equal(Microsoft.UI.Colors.Blue, swatch);
+        }
+
         private static SKColor Compose(JalsarexSprite sprite)
         {
             using (var frame = sprite.RenderFrame(0))
