@@ -1,8 +1,10 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalsarex.Abstract;
 using Jalsarex.Abstract.Services;
 using Jalsarex.Abstract.Tools;
+using Jalsarex.Controls.ColorPalette;
 using Jalsarex.Core.Drawing.Services;
 using Jalsarex.Mvvm;
 using Jalsarex.Shared.Common.UI;
@@ -10,6 +12,8 @@ using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.Color;
 using Jalsarex.Views;
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using SkiaSharp;
 using Xunit;
@@ -116,8 +120,9 @@ namespace Jalsarex.Tests
 
             var states = await AppFixture.Ui(() =>
             {
-                var picker = Picker;
-                var recent = picker.RecentColors.First();
+                var recent = Picker.RecentColors.First();
+                // A picker no palette shows: the shown palette adds a colour itself before it runs the command.
+                var picker = Restarted();
                 picker.OnAddColorCommand.Execute(new SKColor(1, 2, 3));
                 picker.OnAddColorCommand.Execute(new SKColor(4, 5, 6));
                 picker.OnAddColorCommand.Execute(new SKColor(4, 5, 6));
@@ -310,6 +315,37 @@ namespace Jalsarex.Tests
             });
 
             Assert.Equal((false, true, false), states);
+        }
+
+        [Fact]
+        public async Task TheCustomPalettesPlusButtonAddsTheColourOnceAndItsDeleteRemovesIt()
+        {
+            await LayersTests.StartAsync(SKColors.Black);
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowColorEditor = true);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<ColorPickerView>().Any());
+            await AppFixture.Ui(() => AppFixture.Find<ToggleButton>(AppFixture.Descendants(App.MainWindow.Content).OfType<ColorPickerView>().Single(), "ShowEditorButton").IsChecked = false);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<ColorPaletteControl>().Any(p => p.Name == "Palette" && p.IsLoaded));
+            ColorPaletteControl Palette() => AppFixture.Descendants(App.MainWindow.Content).OfType<ColorPaletteControl>().Single(p => p.Name == "Palette");
+            string Shown() => string.Join(",", Palette().GetColors().Where(c => c == new SKColor(0x33, 0x66, 0xCC) || c == new SKColor(0xFF, 0x88, 0x00)));
+            string Kept() => string.Join(",", Program.Get<ISettingsService>().TryGet<List<string>>(ColorPickerViewModel.CustomColorsKey, out var kept) ? kept.Where(c => c == "#ff3366cc" || c == "#ffff8800") : null);
+
+            foreach (var colour in new[] { new SKColor(0x33, 0x66, 0xCC), new SKColor(0xFF, 0x88, 0x00) })
+            {
+                await LayersTests.SetColorAsync(colour);
+                await AppFixture.Ui(() => new ButtonAutomationPeer(AppFixture.Descendants(Palette()).OfType<Button>().Last()).Invoke());
+            }
+
+            var added = await AppFixture.Ui(() => (Shown(), Kept()));
+            await AppFixture.Ui(() =>
+            {
+                new ButtonAutomationPeer(AppFixture.Descendants(Palette()).OfType<Button>().Single(b => b.DataContext is ColorItem item && item.Color == new SKColor(0x33, 0x66, 0xCC))).Invoke();
+                new ButtonAutomationPeer((Button)((Flyout)AppFixture.Find<ItemsControl>(Palette(), "Palette").ContextFlyout).Content).Invoke();
+            });
+            var removed = await AppFixture.Ui(() => (Shown(), Kept()));
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowColorEditor = false);
+
+            Assert.Equal(("#ff3366cc,#ffff8800", "#ff3366cc,#ffff8800"), added);
+            Assert.Equal(("#ffff8800", "#ffff8800"), removed);
         }
     }
 }

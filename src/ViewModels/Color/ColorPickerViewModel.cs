@@ -134,7 +134,9 @@ namespace Jalsarex.ViewModels.Color
         {
             if (!CustomColors.Contains(color))
             {
-                CustomColors.Add(color);
+                // The palette shows the colour it adds itself: a new list takes it without an Add the palette would show again.
+                CustomColors = new ObservableCollection<SKColor>(CustomColors) { color };
+                RaisePropertyChanged(nameof(CustomColors));
                 Save(CustomColorsKey, CustomColors);
             }
         }
