@@ -46,7 +46,7 @@ namespace Jalsarex.ViewModels
             get => _width;
             set
             {
-                if (Set(ref _width, Math.Max(1, value)) && KeepAspect && OriginalWidth > 0)
+                if (Set(ref _width, value) && KeepAspect && OriginalWidth > 0)
                 {
                     _height = Math.Max(1, (int)Math.Round((double)_width * OriginalHeight / OriginalWidth));
                     RaisePropertyChanged(nameof(Height));
@@ -59,7 +59,7 @@ namespace Jalsarex.ViewModels
             get => _height;
             set
             {
-                if (Set(ref _height, Math.Max(1, value)) && KeepAspect && OriginalHeight > 0)
+                if (Set(ref _height, value) && KeepAspect && OriginalHeight > 0)
                 {
                     _width = Math.Max(1, (int)Math.Round((double)_height * OriginalWidth / OriginalHeight));
                     RaisePropertyChanged(nameof(Width));

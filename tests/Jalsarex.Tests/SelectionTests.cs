@@ -8,6 +8,7 @@ using Jalsarex.Services;
 using Jalsarex.Shared.Controls;
 using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.ToolSettings;
+using Jalsarex.Views;
 using Jalsarex.Views.Dialogs;
 using Microsoft.UI.Xaml.Controls;
 using SkiaSharp;
@@ -244,6 +245,57 @@ namespace Jalsarex.Tests
 
             Assert.NotEqual(off, on);
             Assert.Equal(off, wider);
+        }
+
+        [Fact]
+        public async Task ImportingAFileThatIsNotAnImageSaysSoAndAddsNoLayer()
+        {
+            await StartAsync("Rectangle");
+            File.WriteAllText(Path.Combine(_app.AppFolder, "notes.png"), "not pixels");
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowExtraTools = true);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<ActionsBarView>().Any());
+            await AppFixture.Ui(() => new Microsoft.UI.Xaml.Automation.Peers.ButtonAutomationPeer(AppFixture.Descendants(AppFixture.Descendants(App.MainWindow.Content).OfType<ActionsBarView>().Single())
+                .OfType<Button>().Single(b => AppFixture.Descendants(b).OfType<TextBlock>().Any(t => t.Text == "Import"))).Invoke());
+            await Program.AnswerAsync<FilePickerDialog>("Open", d =>
+            {
+                var list = (ListView)d.FindName("FileList");
+                list.SelectedIndex = list.Items.IndexOf("notes.png");
+            });
+            await AppFixture.WaitForAsync(() => Program.Dialog is ChoiceDialog);
+            var (title, layers) = await AppFixture.Ui(() => (Program.Dialog.Title, Program.Project.Sprite.Layers.Count));
+            await Program.AnswerAsync<ChoiceDialog>("OK");
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowExtraTools = false);
+
+            Assert.Equal(("Import", 1), (title, layers));
+        }
+
+        [Fact]
+        public async Task ASizeBelowOneTypedInTheCanvasSizeDialogOrToolIsRefused()
+        {
+            await DrawingTests.StartAsync("CanvasSizeTool", SKColors.Red);
+            var main = await AppFixture.Ui(() => Program.Get<MainViewModel>());
+            await AppFixture.Ui(() => main.ShowCanvasResizePanel = main.ShowToolProperties = true);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).Count(v => v is ChangeCanvasSizeView || v is Views.NodeDetails.CanvasSizeToolSettingsView) == 2);
+
+            (string, int, SKSize) TypeAndApply(Microsoft.UI.Xaml.FrameworkElement view, string typed, System.Func<int> model)
+            {
+                var box = AppFixture.Find<TextBox>(view);
+                box.Text = typed;
+                var held = (box.Text, model());
+                ButtonPress.Press(view, "Apply");
+                return (held.Text, held.Item2, Program.Project.Sprite.Size);
+            }
+
+            var (dialog, tool) = await AppFixture.Ui(() =>
+            {
+                var all = AppFixture.Descendants(App.MainWindow.Content).ToList();
+                return (TypeAndApply(all.OfType<ChangeCanvasSizeView>().Single(), "0", () => Program.Get<ChangeCanvasSizeViewModel>().Width),
+                    TypeAndApply(all.OfType<Views.NodeDetails.CanvasSizeToolSettingsView>().Single(), "-3", () => Program.Get<CanvasSizeToolSettingsViewModel>().Width));
+            });
+            await AppFixture.Ui(() => main.ShowCanvasResizePanel = main.ShowToolProperties = false);
+
+            Assert.Equal(("0", 0, new SKSize(9, 9)), dialog);
+            Assert.Equal(("-3", -3, new SKSize(9, 9)), tool);
         }
     }
 }

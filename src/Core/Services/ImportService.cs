@@ -31,7 +31,7 @@ namespace Jalsarex.Core.Services
             var imported = false;
             foreach (var source in sources)
             {
-                using (var image = SKBitmap.Decode(await source.GetContent()))
+                using (var image = SKBitmap.Decode(new MemoryStream(await source.GetContent())))
                 {
                     if (image == null)
                     {

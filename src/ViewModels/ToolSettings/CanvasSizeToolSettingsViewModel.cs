@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Input;
 using Jalsarex.Abstract;
 using Jalsarex.Plugins.Sprite.Editors;
@@ -25,9 +24,9 @@ namespace Jalsarex.ViewModels.ToolSettings
             Refresh();
         }
 
-        public int Width { get => _width; set => Set(ref _width, Math.Max(1, value)); }
+        public int Width { get => _width; set => Set(ref _width, value); }
 
-        public int Height { get => _height; set => Set(ref _height, Math.Max(1, value)); }
+        public int Height { get => _height; set => Set(ref _height, value); }
 
         public ICommand ApplySizeCommand { get; }
 
