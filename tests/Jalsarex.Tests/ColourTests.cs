@@ -329,7 +329,16 @@ namespace Jalsarex.Tests
             string Shown() => string.Join(",", Palette().GetColors().Where(c => c == new SKColor(0x33, 0x66, 0xCC) || c == new SKColor(0xFF, 0x88, 0x00)));
             string Kept() => string.Join(",", Program.Get<ISettingsService>().TryGet<List<string>>(ColorPickerViewModel.CustomColorsKey, out var kept) ? kept.Where(c => c == "#ff3366cc" || c == "#ffff8800") : null);
 
-            foreach (var colour in new[] { new SKColor(0x33, 0x66, 0xCC), new SKColor(0xFF, 0x88, 0x00) })
+            var colours = new[] { new SKColor(0x33, 0x66, 0xCC), new SKColor(0xFF, 0x88, 0x00) };
+            // The settings outlive a run of the tests: the palette starts without the two colours.
+            await AppFixture.Ui(() =>
+            {
+                foreach (var colour in colours.Where(Picker.CustomColors.Contains))
+                {
+                    Picker.OnRemoveColorCommand.Execute(colour);
+                }
+            });
+            foreach (var colour in colours)
             {
                 await LayersTests.SetColorAsync(colour);
                 await AppFixture.Ui(() => new ButtonAutomationPeer(AppFixture.Descendants(Palette()).OfType<Button>().Last()).Invoke());
