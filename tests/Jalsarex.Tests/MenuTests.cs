@@ -312,5 +312,49 @@ namespace Jalsarex.Tests
                 });
             }
         }
+
+        [Fact]
+        public async Task TheNewTabMakesADocumentOfThePresetTheTypedAndTheSlidSize()
+        {
+            async Task<SkiaSharp.SKSize> CreateAsync(Action<NewDocumentSettingsView> set)
+            {
+                var view = await OpenTabAsync<NewDocumentSettingsView>(typeof(NewDocumentSettingsViewModel));
+                return await AppFixture.Ui(() =>
+                {
+                    set(view);
+                    ButtonPress.Press(view, "Create");
+                    return Program.Project.Sprite.Size;
+                });
+            }
+
+            void Type(NewDocumentSettingsView view, string width, string height)
+            {
+                var boxes = AppFixture.Descendants(view).OfType<TextBox>().Where(b => b.Parent is StackPanel).ToList();
+                boxes[0].Text = width;
+                boxes[1].Text = height;
+            }
+
+            try
+            {
+                var preset = await CreateAsync(v => AppFixture.Find<ComboBox>(v).SelectedIndex = 2);
+                var typed = await CreateAsync(v => Type(v, "20", "10"));
+                var slid = await CreateAsync(v =>
+                {
+                    var sliders = AppFixture.Descendants(v).OfType<Slider>().ToList();
+                    sliders[0].Value = 40;
+                    sliders[1].Value = 24;
+                });
+                var mistyped = await CreateAsync(v => Type(v, "0", "ab"));
+
+                Assert.Equal(new SkiaSharp.SKSize(64, 64), preset);
+                Assert.Equal(new SkiaSharp.SKSize(20, 10), typed);
+                Assert.Equal(new SkiaSharp.SKSize(40, 24), slid);
+                Assert.Equal(new SkiaSharp.SKSize(1, 24), mistyped);
+            }
+            finally
+            {
+                await CloseMenuAsync();
+            }
+        }
     }
 }

@@ -6,10 +6,6 @@ namespace Jalsarex.Views.MainMenu
 	/// </summary>
 	public sealed partial class NewDocumentSettingsView : UserControl
 	{
-		/// <summary>
-		/// Bindings in the XAML are OneTime, so edited width, height and preset are never written
-		/// back to the context.
-		/// </summary>
 		public NewDocumentSettingsView()
 		{
 			this.InitializeComponent();
