@@ -73,7 +73,7 @@ namespace Jalsarex.Views
         {
             // Parent is cast with "as", so a parent that is not a FrameworkElement leaves aa null
             // and the next line throws. FindName on a name declared with x:Load realizes that
-            // element, so the lookup is what shows the resize panel; the result is unused.
+            // element; the result is unused. IsChecked's binding is what shows and hides the resize panel.
             var aa = this.Parent as FrameworkElement;
 
             aa.FindName("ChangeCanvasSizeView");

@@ -9,7 +9,11 @@ using Jalsarex.Shared.Controls;
 using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.ToolSettings;
 using Jalsarex.Views.Dialogs;
+using Jalsarex.Views;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using SkiaSharp;
 using Xunit;
 
@@ -218,6 +222,23 @@ namespace Jalsarex.Tests
             Assert.Equal(new SKSize(5, 3), tool);
         }
 
+        /// <summary>The canvas at the document's point (4,2), where a grid of cell size 4 draws a line and one of 8 doesn't.</summary>
+        private static SKColor OnGridLine()
+        {
+            var canvas = AppFixture.Descendants(App.MainWindow.Content).OfType<SKNodesCanvas>().Single();
+            var p = canvas.ViewPort.ToView(new SKPoint(4, 2));
+            return canvas.RenderedBitmap.GetPixel((int)p.X, (int)p.Y);
+        }
+
+        /// <summary>Shows the actions bar and finds its button with this label.</summary>
+        private static async Task<T> ActionsBarButtonAsync<T>(string label) where T : ButtonBase
+        {
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowExtraTools = true);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<ActionsBarView>().Any());
+            return await AppFixture.Ui(() => AppFixture.Descendants(App.MainWindow.Content).OfType<T>()
+                .Single(b => AppFixture.Descendants(b).OfType<TextBlock>().Any(t => t.Text == label)));
+        }
+
         [Fact]
         public async Task TheGridShowsOverTheDocumentAtItsCellSize()
         {
@@ -225,25 +246,74 @@ namespace Jalsarex.Tests
             var (off, on, wider) = await AppFixture.Ui(() =>
             {
                 var main = Program.Get<MainViewModel>();
-                var canvas = AppFixture.Descendants(App.MainWindow.Content).OfType<SKNodesCanvas>().Single();
-                SKColor At(float x, float y)
-                {
-                    var p = canvas.ViewPort.ToView(new SKPoint(x, y));
-                    return canvas.RenderedBitmap.GetPixel((int)p.X, (int)p.Y);
-                }
-
                 main.GridCellSize = 4;
-                var hidden = At(4, 2);
+                var hidden = OnGridLine();
                 main.ToggleGridCommand.Execute(null);
-                var shown = At(4, 2);
+                var shown = OnGridLine();
                 main.GridCellSize = 8;
-                var notLine = At(4, 2);
+                var notLine = OnGridLine();
                 main.ToggleGridCommand.Execute(null);
                 return (hidden, shown, notLine);
             });
 
             Assert.NotEqual(off, on);
             Assert.Equal(off, wider);
+        }
+
+        [Fact]
+        public async Task TheGridFlyoutsSwitchAndCellSizeBoxShowTheGrid()
+        {
+            await DrawingTests.StartAsync("BrushTool", SKColors.Red, 16, 16);
+            var button = await ActionsBarButtonAsync<Button>("Grid");
+            var flyout = await AppFixture.Ui(() =>
+            {
+                new ButtonAutomationPeer(button).Invoke();
+                return (FrameworkElement)((Flyout)button.Flyout).Content;
+            });
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(flyout).OfType<ToggleSwitch>().Any());
+
+            var (off, on, wider, mistyped) = await AppFixture.Ui(() =>
+            {
+                var cellSize = AppFixture.Find<TextBox>(flyout);
+                var show = AppFixture.Find<ToggleSwitch>(flyout);
+                cellSize.Text = "4";
+                var hidden = OnGridLine();
+                show.IsOn = true;
+                var shown = OnGridLine();
+                cellSize.Text = "8";
+                var notLine = OnGridLine();
+                cellSize.Text = "8x";
+                var kept = (Program.Get<MainViewModel>().GridCellSize, OnGridLine());
+                show.IsOn = false;
+                ((Flyout)button.Flyout).Hide();
+                Program.Get<MainViewModel>().ShowExtraTools = false;
+                return (hidden, shown, notLine, kept);
+            });
+
+            Assert.NotEqual(off, on);
+            Assert.Equal(off, wider);
+            Assert.Equal((8, off), mistyped);
+        }
+
+        [Fact]
+        public async Task TheResizeToggleShowsAndHidesTheCanvasSizeDialog()
+        {
+            await DrawingTests.StartAsync("BrushTool", SKColors.Red);
+            var toggle = await ActionsBarButtonAsync<ToggleButton>("Resize");
+            var host = await AppFixture.Ui(() => AppFixture.Find<ViewHostPopup>(App.MainWindow.Content, "ChangeCanvasSizeView"));
+            Task<bool> PressAsync() => AppFixture.Ui(() =>
+            {
+                new ToggleButtonAutomationPeer(toggle).Toggle();
+                return host.Content is Jalsarex.Views.ChangeCanvasSizeView && host.Visibility == Visibility.Visible;
+            });
+
+            var (shown, hidden, again) = (await PressAsync(), await PressAsync(), await PressAsync());
+            await AppFixture.Ui(() => ButtonPress.Press(host, "Close"));
+            var closed = await AppFixture.Ui(() => (host.Visibility, toggle.IsChecked, Program.Get<MainViewModel>().ShowCanvasResizePanel));
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowExtraTools = false);
+
+            Assert.Equal((true, false, true), (shown, hidden, again));
+            Assert.Equal((Visibility.Collapsed, (bool?)false, false), closed);
         }
     }
 }
