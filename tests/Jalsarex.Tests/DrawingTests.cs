@@ -9,6 +9,7 @@ using Jalsarex.ViewModels.Color;
 using Jalsarex.ViewModels.ToolBar;
 using Jalsarex.ViewModels.ToolSettings;
 using Jalsarex.Views;
+using Jalsarex.Views.ToolSettings;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -296,5 +297,35 @@ namespace Jalsarex.Tests
                 new ToggleButtonAutomationPeer(toggle).Toggle();
             }
         });
+
+        [Fact]
+        public async Task TheBrushSettingsOpacitySliderPaintsThatOpacity()
+        {
+            var sprite = await StartAsync("BrushTool", SKColors.Red);
+            await SetBrushAsync(1, "Free");
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowBrushSettings = true);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<BrushSettingsView>().Any());
+            var view = await AppFixture.Ui(() => AppFixture.Descendants(App.MainWindow.Content).OfType<BrushSettingsView>().Single());
+
+            // The opacity slider's thumb moved to a part of its length (past its end for the mistake), then a stroke on row y.
+            async Task<(string, string)> PaintAsync(double part, int y)
+            {
+                await AppFixture.Ui(() =>
+                {
+                    var slider = AppFixture.Descendants(view).OfType<Slider>().Last();
+                    slider.Value = slider.Minimum + part * (slider.Maximum - slider.Minimum);
+                });
+                await StrokeAsync((1, y), (2, y), (4, y));
+                return await AppFixture.Ui(() => (AppFixture.Descendants(view).OfType<TextBlock>().Last().Text,
+                    string.Join(",", Enumerable.Range(0, 6).Select(x => sprite.CurrentBitmap.GetPixel(x, y).Alpha))));
+            }
+
+            var (half, quarter, tooMuch) = (await PaintAsync(0.5, 1), await PaintAsync(0.25, 3), await PaintAsync(1.5, 5));
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowBrushSettings = false);
+
+            Assert.Equal(("50%", "0,128,128,128,128,0"), half);
+            Assert.Equal(("25%", "0,64,64,64,64,0"), quarter);
+            Assert.Equal(("100%", "0,255,255,255,255,0"), tooMuch);
+        }
     }
 }

@@ -67,6 +67,7 @@ namespace Jalsarex.Core.Drawing.Services
             }
 
             using (var paint = new SKPaint { IsAntialias = false, Style = SKPaintStyle.Fill })
+            using (var layer = new SKPaint { Color = SKColors.Black.WithAlpha((byte)Math.Round(255 * opacity)) })
             {
                 if (erase)
                 {
@@ -74,13 +75,15 @@ namespace Jalsarex.Core.Drawing.Services
                 }
                 else
                 {
-                    paint.Color = Color.WithAlpha((byte)Math.Round(Color.Alpha * opacity));
+                    paint.Color = Color;
                     // A colour-locked layer takes paint only where it already has pixels.
-                    paint.BlendMode = _layer.ColorLocked ? SKBlendMode.SrcATop : SKBlendMode.SrcOver;
+                    layer.BlendMode = _layer.ColorLocked ? SKBlendMode.SrcATop : SKBlendMode.SrcOver;
                 }
 
                 using (var canvas = new SKCanvas(_target))
                 {
+                    // Paint goes on through a layer at the opacity, so that stamps that overlap take it once.
+                    var saved = erase ? canvas.Save() : canvas.SaveLayer(layer);
                     foreach (var (scaleX, scaleY) in Mirrors())
                     {
                         canvas.Save();
@@ -88,6 +91,8 @@ namespace Jalsarex.Core.Drawing.Services
                         draw(canvas, paint);
                         canvas.Restore();
                     }
+
+                    canvas.RestoreToCount(saved);
                 }
             }
 

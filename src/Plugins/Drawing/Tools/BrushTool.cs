@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Jalsarex.Abstract;
 using Jalsarex.Abstract.Services;
 using Jalsarex.Core.Drawing;
@@ -15,8 +17,8 @@ namespace Jalsarex.Plugins.Drawing.Tools
         private readonly IDrawingService _drawingService;
         private readonly SnappingService _snappingService;
         private readonly BrushToolSettingsViewModel _settings;
+        private readonly List<SKPointI> _stroke = new List<SKPointI>();
         private SKPointI _start;
-        private SKPointI _last;
         private bool _drawing;
 
         public BrushTool(IEditService editService, IDrawingService drawingService, SnappingService snappingService, BrushToolSettingsViewModel settings)
@@ -48,7 +50,8 @@ namespace Jalsarex.Plugins.Drawing.Tools
                 return;
             }
 
-            _start = _last = ToLocalPixel(position);
+            _start = ToLocalPixel(position);
+            _stroke.Clear();
             DrawTo(_start);
         }
 
@@ -78,9 +81,16 @@ namespace Jalsarex.Plugins.Drawing.Tools
             var shape = _settings.ShapeType;
             if (shape == ShapeType.Free)
             {
-                var from = _last;
-                _drawingService.Draw((canvas, paint) => PixelPainter.StampLine(canvas, from, point, size, paint), Erase, _settings.BrushOpacity);
-                _last = point;
+                // The whole stroke is drawn again, so that its pixels take the opacity once.
+                _stroke.Add(point);
+                _drawingService.RestoreStrokeStart();
+                _drawingService.Draw((canvas, paint) =>
+                {
+                    for (var i = 0; i < _stroke.Count; i++)
+                    {
+                        PixelPainter.StampLine(canvas, _stroke[Math.Max(0, i - 1)], _stroke[i], size, paint);
+                    }
+                }, Erase, _settings.BrushOpacity);
                 return;
             }
 
