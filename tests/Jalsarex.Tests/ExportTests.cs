@@ -11,6 +11,8 @@ using Jalsarex.ViewModels;
 using Jalsarex.ViewModels.Export;
 using Jalsarex.Views.Dialogs;
 using Jalsarex.Views.Export;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
 using SkiaSharp;
 using Xunit;
 
@@ -319,6 +321,41 @@ namespace Jalsarex.Tests
             }
 
             Assert.False(await AppFixture.Ui(() => page.IsSharing));
+        }
+
+        [Fact]
+        public async Task PublishInTheShareFlyoutSharesWhatIsTypedAndClosesIt()
+        {
+            await DocumentAsync(1);
+            var (page, _) = await OpenAsync("PNG");
+            var before = _app.Activity.StartedIntents.Count;
+            async Task<string> PublishAsync(params string[] typed)
+            {
+                var flyout = await AppFixture.Ui(() =>
+                {
+                    var button = AppFixture.Find<Button>(page, "ShareButton");
+                    new ButtonAutomationPeer(button).Invoke();
+                    return (Flyout)button.Flyout;
+                });
+                await AppFixture.WaitForAsync(() => ButtonPress.Has(flyout.Content, "Publish"));
+                await AppFixture.Ui(() =>
+                {
+                    var boxes = AppFixture.Descendants(flyout.Content).OfType<TextBox>().ToList();
+                    for (var i = 0; i < typed.Length; i++)
+                    {
+                        boxes[i].Text = typed[i];
+                    }
+
+                    ButtonPress.Press(flyout.Content, "Publish");
+                });
+                var shared = ++before;
+                await AppFixture.WaitForAsync(() => !flyout.IsOpen && _app.Activity.StartedIntents.Count == shared, 5000);
+                return _app.Activity.StartedIntents.Last().GetStringExtra(Android.Content.Intent.ExtraText);
+            }
+
+            Assert.Equal("Cat by Ann (ann@example.org)", await PublishAsync("Ann", "Cat", "ann@example.org"));
+            Assert.Equal("Dog", await PublishAsync(" ", "Dog", ""));
+            await AppFixture.Ui(() => ButtonPress.Press(page, "Cancel"));
         }
     }
 }

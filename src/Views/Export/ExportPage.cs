@@ -63,7 +63,8 @@ namespace Jalsarex.Views.Export
 
 		private void ShareOptionsView_OnOnSharePressed(object sender, EventArgs e)
 		{
-			ShareFlyout.Hide();
+			// Hidden once the button has run its command: hiding clears the flyout content's DataContext.
+			DispatcherQueue.TryEnqueue(ShareFlyout.Hide);
 		}
 	}
 }
