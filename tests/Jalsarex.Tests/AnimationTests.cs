@@ -357,5 +357,39 @@ namespace Jalsarex.Tests
             Assert.True(mode);
             Assert.Equal(Visibility.Visible, visibility);
         }
+
+        [Fact]
+        public async Task AFrameDraggedInTheStripMovesInTheDocumentAsOneUndoStep()
+        {
+            var sprite = await ThreeFramesAsync();
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowTimeline = true);
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<Jalsarex.Views.Animations.TimeLineView>().Any());
+            var list = await AppFixture.Ui(() => AppFixture.Find<ListView>(App.MainWindow.Content, "FramesListView"));
+            var steps = await AppFixture.Ui(() => Program.Project.UndoRedo.UndoSteps);
+
+            // What the strip does with its items when a frame is dropped in another place; then the strip and the document.
+            Task<string> DragAsync(int from, int to) => AppFixture.Ui(() =>
+            {
+                var items = (System.Collections.IList)list.ItemsSource;
+                var frame = items[from];
+                items.RemoveAt(from);
+                items.Insert(to, frame);
+                return Frames(Timeline) + " " + string.Join(",", sprite.Layers[0].Frames.Select(Colour)) + " " + sprite.CurrentFrameIndex;
+            });
+
+            var (toEnd, toFront, inPlace) = (await DragAsync(0, 2), await DragAsync(2, 0), await DragAsync(1, 1));
+            var undone = await AppFixture.Ui(() =>
+            {
+                var added = Program.Project.UndoRedo.UndoSteps - steps;
+                Program.Project.UndoRedo.Undo();
+                return (added, Frames(Timeline), string.Join(",", sprite.Layers[0].Frames.Select(Colour)));
+            });
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowTimeline = false);
+
+            Assert.Equal("G,*B,R G,B,R 1", toEnd);
+            Assert.Equal("R,G,*B R,G,B 2", toFront);
+            Assert.Equal(toFront, inPlace);
+            Assert.Equal((2, "G,*B,R", "G,B,R"), undone);
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace Jalsarex.ViewModels.Animations
             Index = index;
         }
 
-        public int Index { get; }
+        public int Index { get; set; }
 
         public SKBitmap Preview { get => _preview; set => Set(ref _preview, value); }
 

@@ -284,6 +284,25 @@ namespace Jalsarex.Plugins.Sprite.Editors
             OnChanged();
         }
 
+        /// <summary>Moves a frame, in every layer, to another place; the current frame stays the one it was.</summary>
+        public void MoveFrame(int from, int to)
+        {
+            var order = Enumerable.Range(0, Sprite.FrameCount).ToList();
+            order.RemoveAt(from);
+            order.Insert(to, from);
+            Change("Move frame", () =>
+            {
+                foreach (var layer in Sprite.Layers)
+                {
+                    var frame = layer.Frames[from];
+                    layer.Frames.RemoveAt(from);
+                    layer.Frames.Insert(to, frame);
+                }
+
+                Sprite.CurrentFrameIndex = order.IndexOf(Sprite.CurrentFrameIndex);
+            });
+        }
+
         /// <summary>Records a change of pixels already made to a bitmap, given a copy of it from before.</summary>
         public void PushPixels(string name, SKBitmap bitmap, SKBitmap before)
         {

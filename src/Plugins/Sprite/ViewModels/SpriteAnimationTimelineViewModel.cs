@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.Linq;
 using System.Threading;
 using System.Windows.Input;
@@ -40,6 +41,14 @@ namespace Jalsarex.Plugins.Sprite.ViewModels
                 _editor?.SelectFrame(0);
             });
             editService.CurrentEditedNodeChanged += (s, e) => FollowEditor();
+            Frames.CollectionChanged += (s, e) =>
+            {
+                // A frame dropped in another place in the strip: the document's frames follow.
+                if (e.Action == NotifyCollectionChangedAction.Add && e.NewItems[0] is AnimationFrameViewModel frame && frame.Index != e.NewStartingIndex)
+                {
+                    _editor?.MoveFrame(frame.Index, e.NewStartingIndex);
+                }
+            };
             FollowEditor();
         }
 
@@ -183,10 +192,11 @@ namespace Jalsarex.Plugins.Sprite.ViewModels
                 Frames.Add(new AnimationFrameViewModel(Frames.Count));
             }
 
-            foreach (var frame in Frames)
+            for (var i = 0; i < Frames.Count; i++)
             {
-                frame.IsSelected = frame.Index == _editor.Sprite.CurrentFrameIndex;
-                frame.Preview = _editor.Sprite.RenderFrame(frame.Index);
+                Frames[i].Index = i;
+                Frames[i].IsSelected = i == _editor.Sprite.CurrentFrameIndex;
+                Frames[i].Preview = _editor.Sprite.RenderFrame(i);
             }
 
             RaisePropertyChanged(nameof(FrameIndex));
