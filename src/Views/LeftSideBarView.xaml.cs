@@ -12,8 +12,7 @@ namespace Jalsarex.Views
     public sealed partial class LeftSideBarView : UserControl
     {
         /// <summary>
-        /// Resolved through the locator on every read; the XAML x:Bind uses it once (OneTime), so
-        /// later colour changes do not update the preview through this binding.
+        /// Resolved through the locator on every read; the colour button's preview x:Binds its SelectedColor.
         /// </summary>
         public ColorPickerViewModel ColorPickerViewModel => ViewModelLocator.GetViewModel<ColorPickerViewModel>(true);
 

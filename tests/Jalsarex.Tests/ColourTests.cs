@@ -311,5 +311,34 @@ namespace Jalsarex.Tests
 
             Assert.Equal((false, true, false), states);
         }
+
+        [Fact]
+        public async Task TheSideBarsSwatchShowsTheColourTypedInTheEditorItOpens()
+        {
+            await LayersTests.StartAsync(SKColors.Red);
+            var bar = await AppFixture.Ui(() => AppFixture.Descendants(App.MainWindow.Content).OfType<LeftSideBarView>().Single());
+            await AppFixture.Ui(() => new Microsoft.UI.Xaml.Automation.Peers.HyperlinkButtonAutomationPeer(AppFixture.Find<Microsoft.UI.Xaml.Controls.HyperlinkButton>(bar, "ColorButton")).Invoke());
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<ColorPickerView>().Any());
+            await AppFixture.Ui(() =>
+            {
+                AppFixture.Find<ToggleButton>(AppFixture.Descendants(App.MainWindow.Content).OfType<ColorPickerView>().Single(), "ShowEditorButton").IsChecked = true;
+                Picker.ColorType = ColorPickerColorType.Hex;
+            });
+            await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<HexTextBox>().Any());
+
+            // The swatch once the hex text typed has been taken.
+            async Task<Windows.UI.Color> TypeAsync(string hex)
+            {
+                await AppFixture.Ui(() => AppFixture.Descendants(App.MainWindow.Content).OfType<HexTextBox>().Single().Text = hex);
+                return await AppFixture.Ui(() => ((Microsoft.UI.Xaml.Media.SolidColorBrush)AppFixture.Find<Microsoft.UI.Xaml.Controls.Border>(bar, "ColorButtonPreview").Background).Color);
+            }
+
+            var (blue, lime, mistyped) = (await TypeAsync("#FF0000FF"), await TypeAsync("#FF00FF00"), await TypeAsync("#00"));
+            await AppFixture.Ui(() => Program.Get<MainViewModel>().ToggleColorEditorCommand.Execute(null));
+
+            Assert.Equal(Microsoft.UI.Colors.Blue, blue);
+            Assert.Equal(Microsoft.UI.Colors.Lime, lime);
+            Assert.Equal(Microsoft.UI.Colors.Lime, mistyped);
+        }
     }
 }
