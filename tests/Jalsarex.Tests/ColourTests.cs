@@ -330,6 +330,7 @@ namespace Jalsarex.Tests
             async Task<Windows.UI.Color> TypeAsync(string hex)
             {
                 await AppFixture.Ui(() => AppFixture.Descendants(App.MainWindow.Content).OfType<HexTextBox>().Single().Text = hex);
+                await AppFixture.WaitForAsync(() => !SKColor.TryParse(hex, out var colour) || Picker.SelectedColor == colour);
                 return await AppFixture.Ui(() => ((Microsoft.UI.Xaml.Media.SolidColorBrush)AppFixture.Find<Microsoft.UI.Xaml.Controls.Border>(bar, "ColorButtonPreview").Background).Color);
             }
 
