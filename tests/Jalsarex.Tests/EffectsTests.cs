@@ -152,6 +152,19 @@ namespace Jalsarex.Tests
         }
 
         [Fact]
+        public async Task ADuplicatedLayersEffectIsItsOwn()
+        {
+            await StartAsync();
+            await SetAsync((await AddAsync("Image adjust"))[0], 120);
+            await AppFixture.Ui(() => LayersTests.List.DuplicateLayerCommand.Execute(null));
+            await AppFixture.WaitForAsync(() => Panels.Length == 1 && Panels[0].IsLoaded && LayersTests.List.SelectedLayer.Name == "Layer 1 copy");
+            await SetAsync(AppFixture.Descendants(Panels[0]).OfType<Slider>().First(), -120);
+
+            var hues = await AppFixture.Ui(() => Program.Project.Sprite.Layers.Select(l => ((ImageAdjustEffect)l.Effects.Single()).Hue).ToArray());
+            Assert.Equal(new[] { 120f, -120f }, hues);
+        }
+
+        [Fact]
         public async Task ASlidersStepsAreOneUndoStepThatPutsTheSettingAndTheCanvasBack()
         {
             await StartAsync();

@@ -138,7 +138,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
             Change("Duplicate layer", () =>
             {
                 var copy = source.CloneLook(source.Name + " copy");
-                copy.Effects.AddRange(source.Effects);
+                copy.Effects.AddRange(source.Effects.Select(e => e is EffectBase effect ? effect.Copy() : e));
                 copy.Frames.AddRange(source.Frames.Select(f => f.Copy()));
                 Sprite.Layers.Insert(Sprite.SelectedLayerIndex + 1, copy);
                 Sprite.SelectedLayerIndex++;
