@@ -234,21 +234,11 @@ namespace Jalsarex.Plugins.Sprite.Editors
         /// </summary>
         public void ChangeLayer(string name, int layerIndex, Action<SpriteLayer> change)
         {
-            if (_runningChange != null && _runningChange.Name == name + layerIndex && UndoRedo.Top == _runningChange.Operation)
-            {
-                change(Sprite.Layers[layerIndex]);
-                _runningChange.After = new SpriteSnapshot(Sprite);
-                OnChanged();
-                return;
-            }
-
-            var before = new SpriteSnapshot(Sprite);
+            var key = name + layerIndex;
+            var before = IsRunning(key) ? null : new SpriteSnapshot(Sprite);
             change(Sprite.Layers[layerIndex]);
-            var running = new RunningChange { Name = name + layerIndex, After = new SpriteSnapshot(Sprite) };
-            running.Operation = new DelegateOperation(name, () => { before.Restore(Sprite); OnChanged(); }, () => { running.After.Restore(Sprite); OnChanged(); });
-            UndoRedo.Push(running.Operation);
-            _runningChange = running;
-            OnChanged();
+            var after = new SpriteSnapshot(Sprite);
+            PushRunning(key, name, () => before.Restore(Sprite), () => after.Restore(Sprite));
         }
 
         /// <summary>
@@ -258,19 +248,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
         public void PushEffectChange(EffectBase effect, string setting, EffectBase before)
         {
             var after = effect.Copy();
-            var name = setting + effect.GetHashCode();
-            if (_runningChange != null && _runningChange.Name == name && UndoRedo.Top == _runningChange.Operation)
-            {
-                _runningChange.Effect = after;
-                OnChanged();
-                return;
-            }
-
-            var running = new RunningChange { Name = name, Effect = after };
-            running.Operation = new DelegateOperation("Effect settings", () => { effect.Restore(before); OnChanged(); }, () => { effect.Restore(running.Effect); OnChanged(); });
-            UndoRedo.Push(running.Operation);
-            _runningChange = running;
-            OnChanged();
+            PushRunning(setting + effect.GetHashCode(), "Effect settings", () => effect.Restore(before), () => effect.Restore(after));
         }
 
         /// <summary>Ends a run of changes of one layer property, so that the next change is an undo step of its own.</summary>
@@ -360,12 +338,34 @@ namespace Jalsarex.Plugins.Sprite.Editors
         {
             public string Name { get; set; }
 
-            public SpriteSnapshot After { get; set; }
-
-            /// <summary>The effect's settings after the change, for a change of an effect.</summary>
-            public EffectBase Effect { get; set; }
+            /// <summary>Puts the newest state of the run back.</summary>
+            public Action Redo { get; set; }
 
             public IUndoOperation Operation { get; set; }
+        }
+
+        /// <summary>Whether the change of this key continues the run of changes on top of the undo steps.</summary>
+        private bool IsRunning(string key) => _runningChange != null && _runningChange.Name == key && UndoRedo.Top == _runningChange.Operation;
+
+        /// <summary>
+        /// Records a change already made as an undo step; a change that continues the run of its key instead makes
+        /// that run's step redo to it.
+        /// </summary>
+        private void PushRunning(string key, string name, Action undo, Action redo)
+        {
+            if (IsRunning(key))
+            {
+                _runningChange.Redo = redo;
+            }
+            else
+            {
+                var running = new RunningChange { Name = key, Redo = redo };
+                running.Operation = new DelegateOperation(name, () => { undo(); OnChanged(); }, () => { running.Redo(); OnChanged(); });
+                UndoRedo.Push(running.Operation);
+                _runningChange = running;
+            }
+
+            OnChanged();
         }
 
         /// <summary>Redraws every layer's frames through a transform onto bitmaps of a new size.</summary>
