@@ -170,6 +170,7 @@ namespace Jalsarex
 			_sat = hsv.Saturation;
 			_val = hsv.Value;
 			_hue = hsv.Hue;
+			_alpha = newValue.A / 255.0;
 
 			UpdateThumb();
 		}
