@@ -23,7 +23,7 @@ namespace Jalsarex.Common
 
         public IFileContentSource GetFileSource(string name, string extension = "png", bool overwrite = false)
         {
-            return new UwpFileSource(StorageFile.GetFileFromPathAsync(GetFileName(name, extension.TrimStart('.'), overwrite)).GetResults());
+            return new UwpFileSource(_folder.CreateFileAsync(System.IO.Path.GetFileName(GetFileName(name, extension.TrimStart('.'), overwrite)), CreationCollisionOption.OpenIfExists).AsTask().GetAwaiter().GetResult());
         }
 
         public async Task<IFileContentSource> GetFileSourceAsync(string name, string extension = "png", bool overwrite = false)
@@ -59,7 +59,7 @@ namespace Jalsarex.Common
 
         public IWriteDestinationFolder GetSubfolder(string folderName)
         {
-            var folder = _folder.GetFolderAsync(folderName).GetResults();
+            var folder = _folder.CreateFolderAsync(folderName, CreationCollisionOption.OpenIfExists).AsTask().GetAwaiter().GetResult();
             var localPath = System.IO.Path.Combine(Path, folderName);
             if (!Directory.Exists(localPath))
                 Directory.CreateDirectory(localPath);
