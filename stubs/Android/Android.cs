@@ -203,13 +203,6 @@ namespace Android.Views
         StateHidden = 2,
         AdjustPan = 0x20,
     }
-
-    public class View
-    {
-        public class DragEventArgs : EventArgs
-        {
-        }
-    }
 }
 
 namespace Android.App

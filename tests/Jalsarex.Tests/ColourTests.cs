@@ -345,6 +345,7 @@ namespace Jalsarex.Tests
             }
 
             var added = await AppFixture.Ui(() => (Shown(), Kept()));
+            var selected = await AppFixture.Ui(() => Palette().GetColors().Count(c => c == colours[1]) == 1 && AppFixture.Descendants(Palette()).OfType<Button>().Count(b => b.DataContext is ColorItem { IsSelected: true } item && item.Color == colours[1]) == 1);
             await AppFixture.Ui(() =>
             {
                 new ButtonAutomationPeer(AppFixture.Descendants(Palette()).OfType<Button>().Single(b => b.DataContext is ColorItem item && item.Color == new SKColor(0x33, 0x66, 0xCC))).Invoke();
@@ -354,6 +355,7 @@ namespace Jalsarex.Tests
             await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowColorEditor = false);
 
             Assert.Equal(("#ff3366cc,#ffff8800", "#ff3366cc,#ffff8800"), added);
+            Assert.True(selected);
             Assert.Equal(("#ffff8800", "#ffff8800"), removed);
         }
 

@@ -181,6 +181,7 @@ namespace Jalsarex.Controls.ColorPalette
 
                 _observableSource = collection;
                 _observableSource.CollectionChanged += ObservableSourceOnCollectionChanged;
+                UpdateColorsFromList(collection);
             }
             else
             {
@@ -329,6 +330,7 @@ namespace Jalsarex.Controls.ColorPalette
             MaxItems = Rows * Columns;
         }
 
+#if __ANDROID__
         async void Item_OnDrop(object sender, global::Android.Views.View.DragEventArgs e)
         {
             
@@ -339,6 +341,7 @@ namespace Jalsarex.Controls.ColorPalette
             
             
         }
+#endif
 
         public void Clear()
         {
@@ -441,12 +444,14 @@ namespace Jalsarex.Controls.ColorPalette
             }
 
 
+            // The command may hand over a new Colors list, which rebuilds the items, so the colour
+            // is added and selected after it.
+            OnAddColorCommand?.Execute(NewColor);
             var addedItem = AddColor(NewColor, notify: true);
             if (addedItem != null)
             {
                 addedItem.IsSelected = true;
             }
-            OnAddColorCommand?.Execute(NewColor);
             if (CanAddColor())
             {
                 _items.Add(null);
