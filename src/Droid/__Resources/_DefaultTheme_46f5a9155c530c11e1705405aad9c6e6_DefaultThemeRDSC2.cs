@@ -144,9 +144,8 @@ __Context37.CreationComplete();
 				RowDefinitions = { 
 			new global::Windows.UI.Xaml.Controls.RowDefinition()
 			{
-				// Row 0 is zero pixels high, so the header strip in it takes no layout height by
-				// itself.
-				Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)
+				// Row 0 sizes to the header strip in it.
+				Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto)
 			},
 					new global::Windows.UI.Xaml.Controls.RowDefinition()
 			{
@@ -428,7 +427,7 @@ __Context66.CreationComplete();
 global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(__Context42, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
 // Vertical scrolling and zoom are off, so only horizontal swipes move between items.
 global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(__Context42, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
-global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(__Context42, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(__Context42, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
 global::Windows.UI.Xaml.Controls.ScrollViewer.SetZoomMode(__Context42, global::Windows.UI.Xaml.Controls.ZoomMode.Disabled);
 // Focus changes do not scroll, so focusing an element never jumps the pivot to another item.
 global::Windows.UI.Xaml.Controls.ScrollViewer.SetBringIntoViewOnFocusChange(__Context42, (bool)false);
