@@ -216,7 +216,15 @@ namespace Jalsarex.Services
 			// back with the same culture to sort the list. A culture-specific format could fail to
 			// parse there.
 			StorageApplicationPermissions.MostRecentlyUsedList.Add(storageFile, DateTime.Now.ToString(CultureInfo.InvariantCulture));
-			StorageApplicationPermissions.FutureAccessList.Add(storageFile);
+			var existingEntry = StorageApplicationPermissions.FutureAccessList.Entries.FirstOrDefault(x => x.Metadata == storageFile.Path);
+			if (!string.IsNullOrEmpty(existingEntry.Token))
+			{
+				StorageApplicationPermissions.FutureAccessList.AddOrReplace(existingEntry.Token, storageFile, storageFile.Path);
+			}
+			else
+			{
+				StorageApplicationPermissions.FutureAccessList.Add(storageFile, storageFile.Path);
+			}
 			OnMruChanged();
 		}
 
