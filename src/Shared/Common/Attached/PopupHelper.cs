@@ -45,6 +45,10 @@ namespace Jalsarex.Shared.Common.Attached
             return (bool)element.GetValue(IsShowProperty);
         }
 
+        private static readonly DependencyProperty ResizeHandlersProperty =
+            DependencyProperty.RegisterAttached("ResizeHandlers", typeof(object), typeof(PopupHelper),
+                new PropertyMetadata(null));
+
         /// <summary>
         /// Only a Popup reacts; on any other element IsShow is stored but has no effect.
         /// </summary>
@@ -56,8 +60,15 @@ namespace Jalsarex.Shared.Common.Attached
                 {
                     // Window and child resize events recompute the position so the pop-up follows
                     // layout changes. They are attached on both show and hide.
-                    Window.Current.SizeChanged -= PopupResize;
-                    Window.Current.SizeChanged += PopupResize;
+                    var handlers = popup.GetValue(ResizeHandlersProperty) as Tuple<TypedEventHandler<object, WindowSizeChangedEventArgs>, SizeChangedEventHandler>;
+                    if (handlers == null)
+                    {
+                        handlers = Tuple.Create<TypedEventHandler<object, WindowSizeChangedEventArgs>, SizeChangedEventHandler>(PopupResize, ChildResize);
+                        popup.SetValue(ResizeHandlersProperty, handlers);
+                    }
+
+                    Window.Current.SizeChanged -= handlers.Item1;
+                    Window.Current.SizeChanged += handlers.Item1;
 
                     void PopupResize(object sender, Microsoft.UI.Xaml.WindowSizeChangedEventArgs changedArgs)
                         => RecalculatePlacement(popup);
@@ -66,8 +77,8 @@ namespace Jalsarex.Shared.Common.Attached
                     // placement.
                     var child = popup.Child as FrameworkElement;
 
-                    child.SizeChanged -= ChildResize;
-                    child.SizeChanged += ChildResize;
+                    child.SizeChanged -= handlers.Item2;
+                    child.SizeChanged += handlers.Item2;
 
                     void ChildResize(object sender, SizeChangedEventArgs args)
                         => RecalculatePlacement(popup);
@@ -156,7 +167,7 @@ namespace Jalsarex.Shared.Common.Attached
 
         /// <summary>
         /// Works in the target's own coordinates, then maps the point into the window content's
-        /// space. Example: Right, child width 200 and HorizontalOffset 10 give (210, 0). If the
+        /// space. Example: Right, target width 200 and HorizontalOffset 10 give (210, 0). If the
         /// target is only translated, to (50, 100), the pop-up goes to (260, 100).
         /// </summary>
         private static void RecalculatePlacement(Popup popup)
@@ -196,7 +207,7 @@ namespace Jalsarex.Shared.Common.Attached
                         if (Math.Abs(width) < 0.00001)
                             return;
 
-                        hOffset += width; break;
+                        hOffset += target.RenderSize.Width; break;
                     }
                 case PopupPlacement.Top:
                     {
@@ -215,7 +226,7 @@ namespace Jalsarex.Shared.Common.Attached
                         if (Math.Abs(height) < 0.00001)
                             return;
 
-                        vOffset += height; break;
+                        vOffset += target.RenderSize.Height; break;
                     }
             }
 
