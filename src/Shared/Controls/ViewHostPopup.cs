@@ -89,11 +89,26 @@ namespace Jalsarex.Shared.Controls
 			DefaultStyleKey = typeof(ViewHostPopup);
 
 			this.Loaded += ViewHostPopup_Loaded;
+			this.Unloaded += ViewHostPopup_Unloaded;
 		}
 
 		private void ViewHostPopup_Loaded(object sender, RoutedEventArgs e)
 		{
+			if (_parentCanvas != null)
+			{
+				_parentCanvas.SizeChanged -= ParentCanvas_SizeChanged;
+				_parentCanvas.SizeChanged += ParentCanvas_SizeChanged;
+			}
+
 			SetInitialPosition();
+		}
+
+		private void ViewHostPopup_Unloaded(object sender, RoutedEventArgs e)
+		{
+			if (_parentCanvas != null)
+			{
+				_parentCanvas.SizeChanged -= ParentCanvas_SizeChanged;
+			}
 		}
 
 		protected override void OnApplyTemplate()
@@ -129,8 +144,13 @@ namespace Jalsarex.Shared.Controls
 				_closeButton.Click += CloseButtonOnClick;
 			}
 
-			// The SizeChanged handler is added here without removing an earlier one, so each
-			// template application adds another subscription.
+			// The SizeChanged handler from an earlier template application is removed before
+			// adding it again.
+			if (_parentCanvas != null)
+			{
+				_parentCanvas.SizeChanged -= ParentCanvas_SizeChanged;
+			}
+
 			if (Parent is Canvas canvas)
 			{
 				_parentCanvas = canvas;
