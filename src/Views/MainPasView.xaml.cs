@@ -219,7 +219,7 @@ namespace Jalsarex.Views
             // Center the popup vertically on the top of the layers panel, at least 20 px from the
             // top and 150 px clear of the bottom. With top = 300 and height 400, newTop = max(20,
             // 300 - 200) = 100.
-            double newTop = Math.Min(panelsCanvasBounds.Height - height - 150, Math.Max(20, top - (height / 2)));
+            double newTop = Math.Max(20, Math.Min(panelsCanvasBounds.Height - height - 150, top - (height / 2)));
 
             // On a canvas under 400 px in either dimension, the popup is centered instead and its
             // height is capped to fit. On a 300-px-tall canvas, MaxHeight = 290 and newTop = (300

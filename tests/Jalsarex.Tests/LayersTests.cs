@@ -422,6 +422,31 @@ namespace Jalsarex.Tests
             Assert.Equal((true, Visibility.Visible, true), states.shown);
             Assert.Equal((false, Visibility.Collapsed), states.hidden);
             Assert.Equal((false, Visibility.Collapsed), states.Item3);
+
+            // On a panels canvas 400 to 550 px high the options stay 20 px below its top edge.
+            var size = Uno.UI.Runtime.Headless.UnoHost.WindowSize;
+            try
+            {
+                await AppFixture.Ui(() => Uno.UI.Runtime.Headless.UnoHost.SetWindowSize(new Windows.Foundation.Size(1024, 560)));
+                var view = await AppFixture.Ui(() => AppFixture.Descendants(App.MainWindow.Content).OfType<MainPasView>().Single());
+                var canvas = await AppFixture.Ui(() => AppFixture.Find<Microsoft.UI.Xaml.Controls.Canvas>(view, "PanelsCanvas"));
+                await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowLayers = true);
+                await AppFixture.WaitForAsync(() => canvas.ActualHeight < 560 && AppFixture.Descendants(view).OfType<Jalsarex.Views.Layers.LayersView>().Any());
+                var (height, top) = await AppFixture.Ui(() =>
+                {
+                    List.SelectLayerCommand.Execute(List.SelectedLayer);
+                    var placed = (canvas.ActualHeight, Microsoft.UI.Xaml.Controls.Canvas.GetTop(view.LayerOptionsView));
+                    List.CloseLayerPropertiesCommand.Execute(null);
+                    return placed;
+                });
+                Assert.InRange(height, 400, 550);
+                Assert.Equal(20, top);
+            }
+            finally
+            {
+                await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowLayers = false);
+                await AppFixture.Ui(() => Uno.UI.Runtime.Headless.UnoHost.SetWindowSize(size));
+            }
         }
 
         [Fact]
