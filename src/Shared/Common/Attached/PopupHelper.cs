@@ -194,7 +194,7 @@ namespace Jalsarex.Shared.Common.Attached
 
                         // Zero width means the child has no size yet. The old offsets are kept,
                         // and the child's SizeChanged handler, once attached, runs this again.
-                        if (Math.Abs(width) < 0.00001)
+                        if (Math.Abs(width) < MathCore.EpsilonDouble)
                             return;
 
                         // The pop-up's right edge lands on the target's left edge plus the offset.
@@ -204,7 +204,7 @@ namespace Jalsarex.Shared.Common.Attached
                     {
                         var width = (popup.Child as FrameworkElement).ActualWidth;
 
-                        if (Math.Abs(width) < 0.00001)
+                        if (Math.Abs(width) < MathCore.EpsilonDouble)
                             return;
 
                         hOffset += target.RenderSize.Width; break;
@@ -213,7 +213,7 @@ namespace Jalsarex.Shared.Common.Attached
                     {
                         var height = (popup.Child as FrameworkElement).ActualHeight;
 
-                        if (Math.Abs(height) < 0.00001)
+                        if (Math.Abs(height) < MathCore.EpsilonDouble)
                             return;
 
                         // The pop-up's bottom edge lands on the target's top edge plus the offset.
@@ -223,7 +223,7 @@ namespace Jalsarex.Shared.Common.Attached
                     {
                         var height = (popup.Child as FrameworkElement).ActualHeight;
 
-                        if (Math.Abs(height) < 0.00001)
+                        if (Math.Abs(height) < MathCore.EpsilonDouble)
                             return;
 
                         vOffset += target.RenderSize.Height; break;
