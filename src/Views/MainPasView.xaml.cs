@@ -156,7 +156,7 @@ namespace Jalsarex.Views
         {
             if (LayerOptionsView == null)
             {
-                var layerOptions = new LayerOptionsView()
+                LayerOptionsView = new LayerOptionsView()
                 {
                     Width = 230,
                     Height = 400,
@@ -165,7 +165,6 @@ namespace Jalsarex.Views
                     BorderBrush = new SolidColorBrush(Windows.UI.Color.FromArgb(200, 100, 100, 100)),
                     Visibility = Visibility.Collapsed
                 };
-                LayerOptionsView = layerOptions;
 
                 PanelsCanvas.Children.Add(LayerOptionsView);
 
