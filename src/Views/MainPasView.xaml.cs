@@ -46,10 +46,10 @@ namespace Jalsarex.Views
 
             // Only the first visual state group is watched, and it carries the wide and narrow
             // layouts. Each state switch is passed to the view model by name.
-            var currentState = RootGrid.GetVisualStateGroups().FirstOrDefault();
-            if (currentState != null)
+            var stateGroup = RootGrid.GetVisualStateGroups().FirstOrDefault();
+            if (stateGroup != null)
             {
-                currentState.CurrentStateChanged += VsmOnCurrentStateChanged;
+                stateGroup.CurrentStateChanged += VsmOnCurrentStateChanged;
             }
 
             // The handler is attached each time the DataContext changes. Raising ViewModel lets
