@@ -71,12 +71,12 @@ namespace Jalsarex.Views
 
         private void ResizeButton_OnClick(object sender, RoutedEventArgs e)
         {
-            // Parent is cast with "as", so a parent that is not a FrameworkElement leaves aa null
+            // Parent is cast with "as", so a parent that is not a FrameworkElement leaves parent null
             // and the next line throws. FindName on a name declared with x:Load realizes that
             // element; the result is unused. IsChecked's binding is what shows and hides the resize panel.
-            var aa = this.Parent as FrameworkElement;
+            var parent = this.Parent as FrameworkElement;
 
-            aa.FindName("ChangeCanvasSizeView");
+            parent.FindName("ChangeCanvasSizeView");
         }
     }
 }
