@@ -235,10 +235,10 @@ namespace Jalsarex.Shared.Controls
             // Set before Color is assigned so that the property callback skips UpdateColorOutside
             // and does not re-read the color it just wrote.
             _isPrivateUpdate = true;
-            var cc = ColorExtensions.HsvToRgb(_hue, _sat, _val, 1);
-            if (cc != _alphaSliderColor)
+            var opaqueColor = ColorExtensions.HsvToRgb(_hue, _sat, _val, 1);
+            if (opaqueColor != _alphaSliderColor)
             {
-                _alphaSliderColor = cc;
+                _alphaSliderColor = opaqueColor;
             }
             Color = SKColor.FromHsv(_hue, (float)_sat * 100, (float)_val * 100, 255);
             OnColorChanged(Color, true);
@@ -247,14 +247,14 @@ namespace Jalsarex.Shared.Controls
         void UpdateColorOutside(SKColor newValue)
         {
             if (_isPrivateUpdate) return;
-            float newHue, newSat, newValue2;
-            newValue.ToHsv(out newHue, out newSat, out newValue2);
+            float newHue, newSat, newVal;
+            newValue.ToHsv(out newHue, out newSat, out newVal);
             // ToHsv gives saturation and value on a 0 to 100 scale. They are rounded to whole
             // percent, so 37.6 becomes 38, which is 0.38.
             newSat = (float)Math.Round(newSat);
-            newValue2 = (float)Math.Round(newValue2);
+            newVal = (float)Math.Round(newVal);
             _sat = newSat / 100;
-            _val = newValue2 / 100;
+            _val = newVal / 100;
             _hue = newHue;
             UpdateSquareBitmap();
             UpdateThumb();
