@@ -49,9 +49,9 @@ namespace Jalsarex.Views.Layers
 
 		private void ListViewBase_OnItemClick(object sender, ItemClickEventArgs e)
 		{
-			var p = e.ClickedItem as EffectViewModel;
+			var effect = e.ClickedItem as EffectViewModel;
 			var vm = ((LayersListViewModel) DataContext);
-			vm.SelectedLayer.AddEffect(p);
+			vm.SelectedLayer.AddEffect(effect);
 			this.LayerOptionsPopup.IsOpen = false;
 		}
 
