@@ -29,13 +29,13 @@ namespace Jalsarex.Views
             var newTopPos = Math.Max(0, pos.Y);
             var newLeftPos = Math.Max(0, pos.X);
             
-            var screenW = Microsoft.UI.Xaml.Window.Current.Bounds;
-            newLeftPos = Math.Min(screenW.Width - ActualWidth, newLeftPos);
+            var bounds = Microsoft.UI.Xaml.Window.Current.Bounds;
+            newLeftPos = Math.Min(bounds.Width - ActualWidth, newLeftPos);
             // Clamps to the window's bottom and right edges after the zero floor, so when the
             // panel is larger than the window the negative limit wins and the panel is pinned at
             // the window's top or left instead. Example: window 800 wide, panel 300, request 650
             // gives 500.
-            newTopPos = Math.Min(screenW.Height - ActualHeight, newTopPos);
+            newTopPos = Math.Min(bounds.Height - ActualHeight, newTopPos);
             
             Canvas.SetTop(this, newTopPos);
             Canvas.SetLeft(this, newLeftPos);
