@@ -236,8 +236,8 @@ namespace Jalsarex.Shared.Controls
 		{
 			// Canvas.GetLeft and GetTop give the current position, and the drag delta is added to
 			// it.
-			var deltaPos = GetCurrentPos();
-			UpdatePosition(new Point(deltaPos.X + e.HorizontalChange, deltaPos.Y + e.VerticalChange));
+			var currentPos = GetCurrentPos();
+			UpdatePosition(new Point(currentPos.X + e.HorizontalChange, currentPos.Y + e.VerticalChange));
 		}
 
 		public void UpdatePosition(Point pos)
