@@ -22,10 +22,10 @@ namespace Jalsarex.Views
         {
             this.InitializeComponent();
 
-            SizeChanged += RightSideBarView_SizeChanged;
+            SizeChanged += LeftSideBarView_SizeChanged;
         }
 
-        private void RightSideBarView_SizeChanged(object sender, SizeChangedEventArgs e)
+        private void LeftSideBarView_SizeChanged(object sender, SizeChangedEventArgs e)
         {
 
         }
