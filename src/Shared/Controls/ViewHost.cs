@@ -94,12 +94,12 @@ namespace Jalsarex.Shared.Controls
 		/// </summary>
 		public ViewHost()
 		{
-			this.Loaded += ViewPresenter_Loaded;
+			this.Loaded += ViewHost_Loaded;
 			VerticalContentAlignment = VerticalAlignment.Stretch;
 			HorizontalContentAlignment = HorizontalAlignment.Stretch;
 		}
 
-		private void ViewPresenter_Loaded(object sender, RoutedEventArgs e)
+		private void ViewHost_Loaded(object sender, RoutedEventArgs e)
 		{
 			UpdateContent(IsContentVisible);
 		}
