@@ -108,8 +108,8 @@ namespace Jalsarex.Shared.Controls
 		{
 			this.InitializeComponent();
 			this.HueGradient.PointerReleased += this.HueGradient_PointerReleased;
-			this.HueGradient.PointerPressed += this.HueCanvas_PointerPressed;
-			this.HueGradient.PointerMoved += this.HueCanvas_PointerMoved;
+			this.HueGradient.PointerPressed += this.HueGradient_PointerPressed;
+			this.HueGradient.PointerMoved += this.HueGradient_PointerMoved;
 			this.SizeChanged += HueSlider_SizeChanged;
 			this.HueThumb.RenderTransform = this._thumbRenderTransform;
 			SetHueByUi(0);
@@ -137,14 +137,14 @@ namespace Jalsarex.Shared.Controls
 			this.HueGradient.ReleasePointerCaptures();
 		}
 
-		private void HueCanvas_PointerMoved(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void HueGradient_PointerMoved(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			// Only contact moves change the hue, so a mouse hovering without a pressed button does
 			// nothing.
 			if (e.Pointer.IsInContact) SetHueByUi(e.GetCurrentPoint(this.LayoutRoot).Position.Y / this.LayoutRoot.ActualHeight);
 		}
 
-		private void HueCanvas_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
+		private void HueGradient_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
 		{
 			// Capture keeps move events coming while the drag leaves the strip.
 			this.HueGradient.CapturePointer(e.Pointer);
