@@ -26,10 +26,10 @@ namespace Jalsarex.Shared.Controls
         /// </summary>
         private void UpdateRadius(double radius)
         {
-            Rect1.RadiusX = radius;
-            Rect2.RadiusX = radius;
-            Rect1.RadiusY = radius;
-            Rect2.RadiusY = radius;
+            TileRectangle.RadiusX = radius;
+            SwatchRectangle.RadiusX = radius;
+            TileRectangle.RadiusY = radius;
+            SwatchRectangle.RadiusY = radius;
         }
 
         public double CornerRadius
@@ -43,7 +43,7 @@ namespace Jalsarex.Shared.Controls
             this.InitializeComponent();
         }
 
-        private void Rect2_OnPointerPressed(object sender, PointerRoutedEventArgs e)
+        private void SwatchRectangle_OnPointerPressed(object sender, PointerRoutedEventArgs e)
         {
             // Toggles, so a second tap on the swatch closes the popup.
             ColPopup.IsOpen = !ColPopup.IsOpen;
