@@ -336,7 +336,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
 
         private class RunningChange
         {
-            public string Name { get; set; }
+            public string Key { get; set; }
 
             /// <summary>Puts the newest state of the run back.</summary>
             public Action Redo { get; set; }
@@ -345,7 +345,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
         }
 
         /// <summary>Whether the change of this key continues the run of changes on top of the undo steps.</summary>
-        private bool IsRunning(string key) => _runningChange != null && _runningChange.Name == key && UndoRedo.Top == _runningChange.Operation;
+        private bool IsRunning(string key) => _runningChange != null && _runningChange.Key == key && UndoRedo.Top == _runningChange.Operation;
 
         /// <summary>
         /// Records a change already made as an undo step; a change that continues the run of its key instead makes
@@ -359,7 +359,7 @@ namespace Jalsarex.Plugins.Sprite.Editors
             }
             else
             {
-                var running = new RunningChange { Name = key, Redo = redo };
+                var running = new RunningChange { Key = key, Redo = redo };
                 running.Operation = new DelegateOperation(name, () => { undo(); OnChanged(); }, () => { running.Redo(); OnChanged(); });
                 UndoRedo.Push(running.Operation);
                 _runningChange = running;
