@@ -119,8 +119,7 @@ namespace Jalsarex.ViewModels.Color
 
         private void SetHsv(float hue, float saturation, float value)
         {
-            var color = SKColor.FromHsv(Math.Clamp(hue, 0, 360), Math.Clamp(saturation, 0, 100), Math.Clamp(value, 0, 100), _selectedColor.Alpha);
-            SelectedColor = color;
+            SelectedColor = SKColor.FromHsv(Math.Clamp(hue, 0, 360), Math.Clamp(saturation, 0, 100), Math.Clamp(value, 0, 100), _selectedColor.Alpha);
             // The parts keep what was typed, which a round trip through RGB may round off.
             _hue = Math.Clamp(hue, 0, 360);
             _saturation = Math.Clamp(saturation, 0, 100);
