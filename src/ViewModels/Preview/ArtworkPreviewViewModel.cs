@@ -67,8 +67,7 @@ namespace Jalsarex.ViewModels.Preview
                 return;
             }
 
-            var bitmap = _exportService.RenderFrame(artboard, artboard.Sprite.CurrentFrameIndex, _selectedScaleItem.Scale, false);
-            Preview.SetBitmap(bitmap);
+            Preview.SetBitmap(_exportService.RenderFrame(artboard, artboard.Sprite.CurrentFrameIndex, _selectedScaleItem.Scale, false));
         }
     }
 }
