@@ -26,7 +26,7 @@ namespace Jalsarex.Tests
             var (boundToBar, shown) = await AppFixture.Ui(() =>
                 (AppFixture.Descendants(App.MainWindow.Content).OfType<TextBarView>().Single().DataContext == Bar, Program.Get<MainViewModel>().ShowTextBar));
 
-            var (applied, hidden, steps) = await AppFixture.Ui(() =>
+            var (applied, stillShown, steps) = await AppFixture.Ui(() =>
             {
                 Bar.Text = "Hi";
                 Bar.ApplyCommand.Execute(null);
@@ -45,7 +45,7 @@ namespace Jalsarex.Tests
 
             Assert.True(boundToBar);
             Assert.True(shown);
-            Assert.False(hidden);
+            Assert.False(stillShown);
             Assert.Equal(1, steps);
             Assert.True(applied.Count(c => c == '#') > 10);
             Assert.DoesNotContain('#', applied.Split('/')[0]);
@@ -86,7 +86,7 @@ namespace Jalsarex.Tests
             var before = await AppFixture.Ui(() => sprite.CurrentBitmap.Bytes);
             await DrawingTests.StrokeAsync((2, 2));
 
-            var (preview, after, hidden, steps) = await AppFixture.Ui(() =>
+            var (preview, after, stillShown, steps) = await AppFixture.Ui(() =>
             {
                 Bar.Text = "Hi";
                 var typed = sprite.CurrentBitmap.Bytes;
@@ -96,7 +96,7 @@ namespace Jalsarex.Tests
 
             Assert.NotEqual(before, preview);
             Assert.Equal(before, after);
-            Assert.False(hidden);
+            Assert.False(stillShown);
             Assert.Equal(0, steps);
         }
 
@@ -106,14 +106,14 @@ namespace Jalsarex.Tests
             var sprite = await StartAsync();
             await DrawingTests.StrokeAsync((2, 2));
 
-            var (ink, hidden, steps) = await AppFixture.Ui(() =>
+            var (ink, stillShown, steps) = await AppFixture.Ui(() =>
             {
                 Bar.ApplyCommand.Execute(null);
                 return (Ink(sprite.CurrentBitmap), Program.Get<MainViewModel>().ShowTextBar, Program.Project.UndoRedo.UndoSteps);
             });
 
             Assert.DoesNotContain('#', ink);
-            Assert.False(hidden);
+            Assert.False(stillShown);
             Assert.Equal(0, steps);
         }
 
