@@ -458,7 +458,7 @@ namespace Jalsarex.Tests
 
             await Ui(list => list.SelectLayerCommand.Execute(list.SelectedLayer));
             await AppFixture.WaitForAsync(() => AppFixture.Descendants(App.MainWindow.Content).OfType<MainPasView>().Single().LayerOptionsView.IsLoaded);
-            var (shown, title) = await AppFixture.Ui(() =>
+            var (stepsAfter, title) = await AppFixture.Ui(() =>
             {
                 var view = AppFixture.Descendants(App.MainWindow.Content).OfType<MainPasView>().Single().LayerOptionsView;
                 var slider = AppFixture.Find<Microsoft.UI.Xaml.Controls.Slider>(view, "OpacitySlider");
@@ -469,7 +469,7 @@ namespace Jalsarex.Tests
             await Ui(list => list.CloseLayerPropertiesCommand.Execute(null));
 
             Assert.Equal("Layer 2", title);
-            Assert.Equal(steps + 1, shown);
+            Assert.Equal(steps + 1, stepsAfter);
             Assert.Equal(0.25f, await AppFixture.Ui(() => Program.Project.Sprite.Layers[1].Opacity));
         }
 
