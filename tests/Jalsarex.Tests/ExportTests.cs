@@ -273,7 +273,7 @@ namespace Jalsarex.Tests
         public async Task CancelClosesThePageAndWritesNothing()
         {
             await DocumentAsync(1);
-            var folder = Directory.GetFiles(_app.AppFolder).Length;
+            var fileCount = Directory.GetFiles(_app.AppFolder).Length;
             var (page, _) = await OpenAsync("PNG");
             var host = await AppFixture.Ui(() => AppFixture.Find<ViewHost>(App.MainWindow.Content, "ExportDialog"));
             var shown = await AppFixture.Ui(() => (host.Content is ExportPage, host.Visibility));
@@ -289,7 +289,7 @@ namespace Jalsarex.Tests
             Assert.False(await AppFixture.Ui(() => Program.Get<MainViewModel>().ShowExportDialog));
             Assert.Equal(Microsoft.UI.Xaml.Visibility.Collapsed, await AppFixture.Ui(() => host.Visibility));
             Assert.False(File.Exists(Path.Combine(_app.AppFolder, "not written.png")));
-            Assert.Equal(folder, Directory.GetFiles(_app.AppFolder).Length);
+            Assert.Equal(fileCount, Directory.GetFiles(_app.AppFolder).Length);
             Assert.Empty(AppFixture.Errors);
         }
 
