@@ -297,16 +297,16 @@ namespace Jalsarex.Tests
         public async Task ShareHandsTheExportedFileWithItsTitleAuthorAndEmailToThePlatform()
         {
             await DrawingTests.StartAsync("BrushTool", SKColors.Red, 4, 4);
-            var page = await AppFixture.Ui(() => Program.Get<ViewModels.Export.ExportPageViewModel>());
+            var vm = await AppFixture.Ui(() => Program.Get<ViewModels.Export.ExportPageViewModel>());
             var before = _app.Activity.StartedIntents.Count;
 
             await AppFixture.Ui(async () =>
             {
-                page.ExportSettingsViewModel.Scale = 1;
-                page.Title = "Cat";
-                page.Author = "Ann";
-                page.Email = "ann@example.org";
-                await page.ShareAsync();
+                vm.ExportSettingsViewModel.Scale = 1;
+                vm.Title = "Cat";
+                vm.Author = "Ann";
+                vm.Email = "ann@example.org";
+                await vm.ShareAsync();
                 return true;
             });
 
@@ -320,7 +320,7 @@ namespace Jalsarex.Tests
                 Assert.Equal((4, 4), (shared.Width, shared.Height));
             }
 
-            Assert.False(await AppFixture.Ui(() => page.IsSharing));
+            Assert.False(await AppFixture.Ui(() => vm.IsSharing));
         }
 
         [Fact]
