@@ -54,24 +54,24 @@ namespace Jalsarex.Tests
         [Fact]
         public async Task TypeNameSelectorMatchesTypeNameNullAndDefault()
         {
-            var names = await UnoHost.RunAsync(() =>
+            var matched = await UnoHost.RunAsync(() =>
             {
-                DataTemplate colorItem = new DataTemplate(), empty = new DataTemplate(), fallback = new DataTemplate();
+                DataTemplate text = new DataTemplate(), empty = new DataTemplate(), fallback = new DataTemplate();
                 var selector = new TypeNameTemplateSelector
                 {
                     Templates = new StringKeyTemplateSelectorCollection
                     {
-                        new StringTemplateSelectorItem { TemplateKey = "String", DataTemplate = colorItem },
+                        new StringTemplateSelectorItem { TemplateKey = "String", DataTemplate = text },
                         new StringTemplateSelectorItem { TemplateKey = "Null", DataTemplate = empty },
                         new StringTemplateSelectorItem { TemplateKey = "Default", IsDefaultTemplate = true, DataTemplate = fallback },
                     }
                 };
-                return (selector.SelectTemplate("x") == colorItem,
+                return (selector.SelectTemplate("x") == text,
                     selector.SelectTemplate(null) == empty,
                     selector.SelectTemplate(3) == fallback);
             });
 
-            Assert.Equal((true, true, true), names);
+            Assert.Equal((true, true, true), matched);
         }
 
         [Fact]
