@@ -149,10 +149,10 @@ namespace Jalsarex.Services
             }
         }
 
-        private async Task<bool> TryToResizeCanvas(SKNode dln, SKBitmap img)
+        private async Task<bool> TryToResizeCanvas(SKNode node, SKBitmap img)
         {
             // Resizing is offered when either dimension exceeds the canvas.
-            if (img.Width > dln.Size.Width || img.Height > dln.Size.Height)
+            if (img.Width > node.Size.Width || img.Height > node.Size.Height)
             {
                 if (await DialogService.ShowYesNoDialog("Imported image size is bigger then current. Resize current image, so pasted image will fit into it?",
                     "Resize canvas?", "Yes", "No"))
@@ -176,10 +176,10 @@ namespace Jalsarex.Services
         public async override Task<bool> TryCopyNodesAsBitmapAsync(IEnumerable<SKNode> nodes, SKColor fillColor)
         {
             // Materialised once so the sequence is not enumerated twice.
-            var dln = nodes as SKNode[] ?? nodes.ToArray();
+            var nodeArray = nodes as SKNode[] ?? nodes.ToArray();
             // The base copy renders with an empty fill colour, so the fillColor argument is not
             // passed on here; on success it leaves the rendered image in SavedBitmap.
-            if (await base.TryCopyNodesAsBitmapAsync(dln, SKColor.Empty))
+            if (await base.TryCopyNodesAsBitmapAsync(nodeArray, SKColor.Empty))
             {
                 using (var stream = SavedBitmap.ToPngStream())
                 {
