@@ -163,8 +163,8 @@ namespace Jalsarex.Services
                     {
                         // Each side grows to the larger of the two, so the canvas never shrinks: a
                         // 40x10 image on a 32x32 canvas gives 40x32.
-                        float newCanvasWidth = (float)Math.Max(img.Width, drawingLayer.Size.Width);
-                        float newCanvasHeidht = (float)Math.Max(img.Height, drawingLayer.Size.Height);
+                        float newCanvasWidth = Math.Max(img.Width, drawingLayer.Size.Width);
+                        float newCanvasHeidht = Math.Max(img.Height, drawingLayer.Size.Height);
                         (editService.GetCurrentEditor() as SpriteEditor)?.Resize((int)newCanvasWidth, (int)newCanvasHeidht);
                         return true;
                     }
