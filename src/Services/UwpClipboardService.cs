@@ -186,15 +186,15 @@ namespace Jalsarex.Services
                     // The PNG is transcoded into a fresh in-memory stream, which is what the
                     // clipboard bitmap references.
                     var decoder = await Windows.Graphics.Imaging.BitmapDecoder.CreateAsync(stream.AsRandomAccessStream());
-                    var stream32 = new InMemoryRandomAccessStream();
-                    var encoder = await Windows.Graphics.Imaging.BitmapEncoder.CreateForTranscodingAsync(stream32, decoder);
+                    var transcodedStream = new InMemoryRandomAccessStream();
+                    var encoder = await Windows.Graphics.Imaging.BitmapEncoder.CreateForTranscodingAsync(transcodedStream, decoder);
                     await encoder.FlushAsync();
                     var dataPackage = new DataPackage();
-                    var randomAccessStreamReference = RandomAccessStreamReference.CreateFromStream(stream32);
+                    var randomAccessStreamReference = RandomAccessStreamReference.CreateFromStream(transcodedStream);
                     dataPackage.SetBitmap(randomAccessStreamReference);
                     // The private format is registered with a provider that returns nothing; only
                     // its presence matters, as GetImageFromClipboard checks Contains for it.
-                    dataPackage.SetDataProvider(JalsaRexClipboardDataKey, Target);
+                    dataPackage.SetDataProvider(JalsaRexClipboardDataKey, ProvideNoData);
                     Clipboard.SetContent(dataPackage);
                     // Flush keeps the content available on the clipboard after the application
                     // closes.
@@ -206,7 +206,7 @@ namespace Jalsarex.Services
             return false;
         }
 
-        private void Target(DataProviderRequest request)
+        private void ProvideNoData(DataProviderRequest request)
         {
         }
     }
