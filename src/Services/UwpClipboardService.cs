@@ -140,8 +140,7 @@ namespace Jalsarex.Services
                         var sources = new List<IFileContentSource>();
                         foreach (var item in storageItems.OfType<StorageFile>())
                         {
-                            var uwpFileSource = new UwpFileSource(item);
-                            sources.Add(uwpFileSource);
+                            sources.Add(new UwpFileSource(item));
                         }
                         await DefaultServiceLocator.ServiceLocatorProvider().GetInstance<IImportService>().ImportToScene(sources);
                     }
@@ -190,8 +189,7 @@ namespace Jalsarex.Services
                     var encoder = await Windows.Graphics.Imaging.BitmapEncoder.CreateForTranscodingAsync(transcodedStream, decoder);
                     await encoder.FlushAsync();
                     var dataPackage = new DataPackage();
-                    var randomAccessStreamReference = RandomAccessStreamReference.CreateFromStream(transcodedStream);
-                    dataPackage.SetBitmap(randomAccessStreamReference);
+                    dataPackage.SetBitmap(RandomAccessStreamReference.CreateFromStream(transcodedStream));
                     // The private format is registered with a provider that returns nothing; only
                     // its presence matters, as GetImageFromClipboard checks Contains for it.
                     dataPackage.SetDataProvider(JalsaRexClipboardDataKey, ProvideNoData);
