@@ -50,8 +50,7 @@ namespace Jalsarex.Services
 			}
 
 			var settings = ServiceLocator.Current.GetInstance<ISettingsService>();
-			var cp = settings.Get<Dictionary<string, string>>("fileServiceContexts");
-			_contextPaths = cp ?? new Dictionary<string, string>();
+			_contextPaths = settings.Get<Dictionary<string, string>>("fileServiceContexts") ?? new Dictionary<string, string>();
 			return _contextPaths;
 		}
 
@@ -250,8 +249,7 @@ namespace Jalsarex.Services
 		{
 			try
 			{
-				var source = new UwpFileSource(await StorageApplicationPermissions.MostRecentlyUsedList.GetFileAsync(accessListEntry.Token));
-				return source;
+				return new UwpFileSource(await StorageApplicationPermissions.MostRecentlyUsedList.GetFileAsync(accessListEntry.Token));
 			}
 			catch (FileNotFoundException)
 			{
