@@ -146,8 +146,7 @@ namespace Jalsarex.Common
                 CopyFilesRecursively(dir, target.CreateSubdirectory(dir.Name));
             foreach (System.IO.FileInfo file in source.GetFiles())
             {
-                var exists = System.IO.File.Exists(System.IO.Path.Combine(target.FullName, file.Name));
-                if (!exists)
+                if (!System.IO.File.Exists(System.IO.Path.Combine(target.FullName, file.Name)))
                     file.CopyTo(System.IO.Path.Combine(target.FullName, file.Name));
             }
         }
