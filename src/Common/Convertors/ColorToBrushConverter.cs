@@ -25,12 +25,10 @@ namespace Jalsarex.Common.Convertors
 
             if (value is SKColor skcol)
             {
-                skcol = (SKColor)value;
                 color = Color.FromArgb(skcol.Alpha, skcol.Red, skcol.Green, skcol.Blue);
             }
             else if (value is Color col)
             {
-                col = (Color)value;
                 color = col;
             }
 

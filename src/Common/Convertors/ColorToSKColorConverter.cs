@@ -25,12 +25,10 @@ namespace Jalsarex.Common.Convertors
             {
                 if (value is Color color)
                 {
-                    color = (Color)value;
                     return ColorToSKColor(color);
                 }
                 else if (value is SKColor col)
                 {
-                    col = (SKColor)value;
                     return col;
                 }
                 // Any other input yields the default of the target type.
@@ -40,12 +38,10 @@ namespace Jalsarex.Common.Convertors
             {
                 if (value is Color col)
                 {
-                    col = (Color)value;
                     return col;
                 }
                 else if (value is SKColor col2)
                 {
-                    col2 = (SKColor)value;
                     return SKColorToColor(col2);
                 }
                 return default(Color);
