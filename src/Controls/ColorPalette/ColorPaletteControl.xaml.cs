@@ -221,7 +221,7 @@ namespace Jalsarex.Controls.ColorPalette
 
             if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Add)
             {
-                var item = AddColorItem((SKColor) e.NewItems[0], e.NewStartingIndex);
+                var item = CreateColorItem((SKColor) e.NewItems[0], e.NewStartingIndex);
 
                 if (e.NewStartingIndex >= _items.Count)
                 {
@@ -248,7 +248,7 @@ namespace Jalsarex.Controls.ColorPalette
             }
         }
 
-        private ColorItem AddColorItem(SKColor color, int index)
+        private ColorItem CreateColorItem(SKColor color, int index)
         {
             var item = new ColorItem(color, index)
             {
@@ -297,7 +297,7 @@ namespace Jalsarex.Controls.ColorPalette
                 return;
             }
 
-            var item = AddColorItem(color, i);
+            var item = CreateColorItem(color, i);
 
             if (!_items.Contains(item))
             {
@@ -317,7 +317,7 @@ namespace Jalsarex.Controls.ColorPalette
 
         public void SetColors(IEnumerable<SKColor> colors)
         {
-            _items = new ObservableCollection<ColorItem>(colors.Select(x => AddColorItem(x, 0)));
+            _items = new ObservableCollection<ColorItem>(colors.Select(x => CreateColorItem(x, 0)));
             Palette.ItemsSource = _items;
             OnColorsChanged();
         }
@@ -365,7 +365,7 @@ namespace Jalsarex.Controls.ColorPalette
                 item.IsSelected = false;
             }
 
-            var colorItem = AddColorItem(color, 0);
+            var colorItem = CreateColorItem(color, 0);
             if (!_items.Contains(colorItem))
             {
                 _items.Add(colorItem);
