@@ -250,12 +250,10 @@ namespace Jalsarex.Controls.ColorPalette
 
         private ColorItem CreateColorItem(SKColor color, int index)
         {
-            var item = new ColorItem(color, index)
+            return new ColorItem(color, index)
             {
                 OnItemClick = OnItemClick
             };
-
-            return item;
         }
 
         void ColorPaletteControl_Loaded(object sender, RoutedEventArgs e)
