@@ -160,7 +160,7 @@ namespace Jalsarex
             // so failures the app already handled are not sent as crashes.
             Microsoft.AppCenter.Crashes.Crashes.ShouldProcessErrorReport = report =>
             {
-                var b = HasRealCrash(report.StackTrace);
+                var b = IsHandledError(report.StackTrace);
                 return !b;
             };
 
@@ -168,7 +168,7 @@ namespace Jalsarex
             {
                 var report = await Microsoft.AppCenter.Crashes.Crashes.GetLastSessionCrashReportAsync();
 
-                if (HasRealCrash(report.StackTrace))
+                if (IsHandledError(report.StackTrace))
                 {
                     Logger.Log($"Has crash on last run");
                 }
@@ -179,13 +179,13 @@ namespace Jalsarex
         /// True only when a non-blank "LastHandledError" setting is a prefix of the stack trace; a
         /// missing or blank setting always gives false.
         /// </summary>
-        private static bool HasRealCrash(string stackTrace)
+        private static bool IsHandledError(string stackTrace)
         {
-            var abortReason = ApplicationData.Current.LocalSettings.Values["LastHandledError"] as string ?? "";
+            var lastHandledError = ApplicationData.Current.LocalSettings.Values["LastHandledError"] as string ?? "";
 
-            if (!String.IsNullOrWhiteSpace(abortReason))
+            if (!String.IsNullOrWhiteSpace(lastHandledError))
             {
-                if (stackTrace.StartsWith(abortReason))
+                if (stackTrace.StartsWith(lastHandledError))
                 {
                     return true;
                 }
