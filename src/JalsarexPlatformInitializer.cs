@@ -86,8 +86,7 @@ namespace Jalsarex
 
                 if (data != null && dataStr != null)
                 {
-                    var fileContentSource = AndroidFileContentSource.CreateFromContentUri(data, dataStr);
-                    JalsaRexApp.Instance.StartupDocument = fileContentSource;
+                    JalsaRexApp.Instance.StartupDocument = AndroidFileContentSource.CreateFromContentUri(data, dataStr);
                 }
             }
 
@@ -160,8 +159,7 @@ namespace Jalsarex
             // so failures the app already handled are not sent as crashes.
             Microsoft.AppCenter.Crashes.Crashes.ShouldProcessErrorReport = report =>
             {
-                var b = IsHandledError(report.StackTrace);
-                return !b;
+                return !IsHandledError(report.StackTrace);
             };
 
             if (await Microsoft.AppCenter.Crashes.Crashes.HasCrashedInLastSessionAsync())
