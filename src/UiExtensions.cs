@@ -16,8 +16,7 @@ namespace Jalsarex
                 return Rect.Empty;
             // The result is the element's full ActualWidth by ActualHeight box, expressed in the
             // container's coordinates.
-            var topLeft = element.TransformToVisual(container);
-            return topLeft.TransformBounds(new Rect(0, 0, element.ActualWidth, element.ActualHeight));
+            return element.TransformToVisual(container).TransformBounds(new Rect(0, 0, element.ActualWidth, element.ActualHeight));
         }
 
         public static T FindControl<T>(this UIElement parent, string controlName) where T : FrameworkElement
