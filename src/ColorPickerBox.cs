@@ -84,8 +84,7 @@ namespace Jalsarex
 		{
 			if (e.Pointer.IsInContact)
 			{
-				var p = e.GetCurrentPoint(ColorSquare).Position;
-				UpdateColor(p);
+				UpdateColor(e.GetCurrentPoint(ColorSquare).Position);
 			}
 		}
 

@@ -220,8 +220,7 @@ namespace Jalsarex
 
         private void AddToValue(double d)
         {
-            var newValue = Value + d;
-            UpdateValueProperty(newValue);
+            UpdateValueProperty(Value + d);
         }
 
         private void UpdateValueProperty(double val)
