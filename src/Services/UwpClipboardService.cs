@@ -109,13 +109,13 @@ namespace Jalsarex.Services
             {
                 ToolService?.ActivateTool("PixelSelectTool");
                 var drawingLayer = DrawingService?.DrawingLayer;
-                var transformNode = drawingLayer as SKNode;
+                var node = drawingLayer as SKNode;
                 // TryToResizeCanvas returns true only when the canvas was actually enlarged; in
                 // that case the paste is anchored at the origin and the whole canvas is shown.
-                var needToShowAll = await TryToResizeCanvas(transformNode, bitmap);
+                var needToShowAll = await TryToResizeCanvas(node, bitmap);
                 // The paste lands at the viewport centre converted into the layer's local
                 // coordinates, floored to whole pixels below.
-                var position = transformNode.GetLocalPosition(ViewPortService.ViewPort.ViewPortCenterGlobal);
+                var position = node.GetLocalPosition(ViewPortService.ViewPort.ViewPortCenterGlobal);
                 if (needToShowAll)
                 {
                     position = new SKPoint(0, 0);
