@@ -61,8 +61,7 @@ namespace Jalsarex.Services
         {
             // Values are kept as JSON text, which is what Get and TryGet parse and GetRaw returns
             // unparsed.
-            var raw = JsonConvert.SerializeObject(value);
-            _localSettings.Values[key] = raw;
+            _localSettings.Values[key] = JsonConvert.SerializeObject(value);
         }
     }
 }
