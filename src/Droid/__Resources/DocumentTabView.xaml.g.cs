@@ -2,7 +2,7 @@
 namespace Jalsarex.Droid.__Resources {
     internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1
     {
-        private sealed partial class kw
+        private sealed partial class PointerOverSelectedStateBuilder
         {
             internal void dwg()
             {
@@ -136,12 +136,12 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c83,dwf.doe._Conten
 ;
  }
         }
-        private sealed class kx
+        private sealed class PressedSelectedStateBuilder
         {
             public global::Windows.UI.Xaml.VisualState c84;
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwh;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwh;
 
-            public kx()
+            public PressedSelectedStateBuilder()
             {
             }
 
@@ -277,12 +277,12 @@ global::Windows.UI.Xaml.NameScope.SetNameScope(c95, dwh.nameScope);
 ;
  }
         }
-        private sealed partial class ky
+        private sealed partial class DisabledStateBuilder
         {
             public global::Windows.UI.Xaml.VisualState c98;
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwj;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwj;
 
-            public ky()
+            public DisabledStateBuilder()
             {
             }
         }

@@ -10,7 +10,7 @@ namespace Jalsarex.Droid.__Resources
 {
 	internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1
 	{
-		private sealed partial class kq
+		private sealed partial class TemplateElementSetup
 		{
 			internal void dse(Grid contentBorder)
 			{

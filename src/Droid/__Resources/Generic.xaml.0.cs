@@ -2,7 +2,7 @@ namespace Jalsarex.Droid.__Resources
 {
 	internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1
 	{
-		private sealed partial class ku
+		private sealed partial class SelectedStateBuilder
 		{
 			/// <summary>
 			/// Builds the "Selected" visual state: each timeline has zero duration, so every value
@@ -149,10 +149,10 @@ namespace Jalsarex.Droid.__Resources
 		/// so an item keeps the same look when focus leaves. A change to one state usually has to
 		/// be made in the other as well.
 		/// </summary>
-		private sealed class kv
+		private sealed class SelectedUnfocusedStateBuilder
 		{
 			public Windows.UI.Xaml.VisualState c60;
-			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwd;
+			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwd;
 			/// <summary>
 			/// c60 and dwd must be assigned before this is called; the method dereferences both
 			/// with no null check.
@@ -276,14 +276,14 @@ namespace Jalsarex.Droid.__Resources
 			}
 		}
 
-		private sealed partial class kw
+		private sealed partial class PointerOverSelectedStateBuilder
 		{
 			/// <summary>
 			/// c72 and dwf hold the VisualState and the owner whose subjects and handler cache are
 			/// used when a state is built.
 			/// </summary>
 			public Windows.UI.Xaml.VisualState c72;
-			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwf;
+			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwf;
 		}
 	}
 }

@@ -2,7 +2,7 @@ using Uno;
 namespace Jalsarex.Droid.__Resources {
     partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1
     {
-        private sealed partial class kq
+        private sealed partial class TemplateElementSetup
         {
             internal void dur(global::Windows.UI.Xaml.VisualState c117)
             {
@@ -689,15 +689,15 @@ namespace Jalsarex.Droid.__Resources {
             }
         }
 
-        private sealed partial class kr
+        private sealed partial class NormalStateBuilder
         {
             /// <summary>
-            /// Holds one visual state and a reference to a kq instance. No other members are
+            /// Holds one visual state and a reference to a TemplateElementSetup instance. No other members are
             /// declared here.
             /// </summary>
             public global::Windows.UI.Xaml.VisualState c28;
 
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dvv;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dvv;
         }
     }
 }

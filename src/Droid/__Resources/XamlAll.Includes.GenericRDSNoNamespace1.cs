@@ -16,7 +16,7 @@ namespace Jalsarex.Droid.__Resources {
     /// </summary>
     internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1 {
         
-        private sealed partial class ky {
+        private sealed partial class DisabledStateBuilder {
             
             /// <summary>
             /// Names the state Disabled and gives it a storyboard that sets ContentBorder opacity
@@ -31,7 +31,7 @@ namespace Jalsarex.Droid.__Resources {
                 ((Windows.UI.Xaml.Media.Animation.Timeline)(e)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
                 Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwj.dqb;
                 if ((o == null)) {
-                    // The handler is built once and cached on the shared kq instance, so every
+                    // The handler is built once and cached on the shared TemplateElementSetup instance, so every
                     // item that uses this template reuses the same delegate instead of allocating
                     // a new lambda each time.
                     o = dwj.dqb = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c99) => {
@@ -55,15 +55,15 @@ namespace Jalsarex.Droid.__Resources {
         
         /// <summary>
         /// Builds the Focused visual state; the template instance supplies the named parts through
-        /// the shared kq object in dwl.
+        /// the shared TemplateElementSetup object in dwl.
         /// </summary>
-        private sealed class kz {
+        private sealed class FocusedStateBuilder {
             
             public Windows.UI.Xaml.VisualState c102;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwl;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwl;
             
-            public kz() {
+            public FocusedStateBuilder() {
             }
             
             /// <summary>
@@ -121,13 +121,13 @@ namespace Jalsarex.Droid.__Resources {
         /// Builds the MultiSelectDisabled state, which fades the selection square out and then
         /// collapses it.
         /// </summary>
-        private sealed class la {
+        private sealed class MultiSelectDisabledStateBuilder {
             
             public Windows.UI.Xaml.VisualState c106;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwn;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwn;
             
-            public la() {
+            public MultiSelectDisabledStateBuilder() {
             }
             
             /// <summary>
@@ -172,7 +172,7 @@ namespace Jalsarex.Droid.__Resources {
                 Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 dw = dwn.dqk;
                 if ((dw == null)) {
                     dw = dwn.dqk = ((Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c110) => {
-                        // The name scope comes from the shared kq object, so the lookup runs in
+                        // The name scope comes from the shared TemplateElementSetup object, so the lookup runs in
                         // the template instance's scope.
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c110)), dwn.nameScope);
                     }
@@ -186,13 +186,13 @@ namespace Jalsarex.Droid.__Resources {
         /// <summary>
         /// Builds the MultiSelectEnabled state, which shows the selection square and fades it in.
         /// </summary>
-        private sealed class lb {
+        private sealed class MultiSelectEnabledStateBuilder {
             
             public Windows.UI.Xaml.VisualState c111;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwp;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwp;
             
-            public lb() {
+            public MultiSelectEnabledStateBuilder() {
             }
             
             internal void dwq() {
@@ -238,13 +238,13 @@ namespace Jalsarex.Droid.__Resources {
         /// Builds the DataPlaceholder state, which shows the placeholder text and rectangle while
         /// item data is not yet available.
         /// </summary>
-        private sealed class lc {
+        private sealed class DataPlaceholderStateBuilder {
             
             public Windows.UI.Xaml.VisualState c117;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwr;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwr;
             
-            public lc() {
+            public DataPlaceholderStateBuilder() {
             }
             
             /// <summary>
@@ -304,13 +304,13 @@ namespace Jalsarex.Droid.__Resources {
         /// Builds the BottomReorderHint state; the following three classes build the Top, Right and
         /// Left hints the same way.
         /// </summary>
-        private sealed class ld {
+        private sealed class BottomReorderHintStateBuilder {
             
             public Windows.UI.Xaml.VisualState c125;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwt;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwt;
             
-            public ld() {
+            public BottomReorderHintStateBuilder() {
             }
             
             internal void dwu() {
@@ -341,13 +341,13 @@ namespace Jalsarex.Droid.__Resources {
             }
         }
         
-        private sealed class le {
+        private sealed class TopReorderHintStateBuilder {
             
             public Windows.UI.Xaml.VisualState c127;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwv;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwv;
             
-            public le() {
+            public TopReorderHintStateBuilder() {
             }
             
             internal void dww() {
@@ -372,13 +372,13 @@ namespace Jalsarex.Droid.__Resources {
             }
         }
         
-        private sealed class lf {
+        private sealed class RightReorderHintStateBuilder {
             
             public Windows.UI.Xaml.VisualState c129;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwx;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwx;
             
-            public lf() {
+            public RightReorderHintStateBuilder() {
             }
             
             internal void dwy() {
@@ -403,13 +403,13 @@ namespace Jalsarex.Droid.__Resources {
             }
         }
         
-        private sealed class lg {
+        private sealed class LeftReorderHintStateBuilder {
             
             public Windows.UI.Xaml.VisualState c131;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dwz;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwz;
             
-            public lg() {
+            public LeftReorderHintStateBuilder() {
             }
             
             internal void dxa() {
@@ -438,13 +438,13 @@ namespace Jalsarex.Droid.__Resources {
         /// Builds the Dragging state, combining an instant opacity change with the drag theme
         /// animation on ContentBorder.
         /// </summary>
-        private sealed class lh {
+        private sealed class DraggingStateBuilder {
             
             public Windows.UI.Xaml.VisualState c136;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dxb;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxb;
             
-            public lh() {
+            public DraggingStateBuilder() {
             }
             
             internal void dxc() {
@@ -486,13 +486,13 @@ namespace Jalsarex.Droid.__Resources {
             }
         }
         
-        private sealed partial class li {
+        private sealed partial class DraggingTargetStateBuilder {
             
             public Windows.UI.Xaml.VisualState c139;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dxd;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxd;
             
-            public li() {
+            public DraggingTargetStateBuilder() {
             }
         }
     }

@@ -23,7 +23,7 @@ using Windows.Foundation.Metadata;
 
 namespace Jalsarex.Droid.__Resources {
 	internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1 {
-		private sealed partial class kq {
+		private sealed partial class TemplateElementSetup {
 			internal void dtb(global::Windows.UI.Xaml.VisualState c60) {
 				nameScope.RegisterName("SelectedUnfocused", (object)c60);
 				doe.SelectedUnfocused = c60;

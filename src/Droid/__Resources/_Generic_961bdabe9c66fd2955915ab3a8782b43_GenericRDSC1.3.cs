@@ -17,7 +17,7 @@ namespace Jalsarex.Droid.__Resources
 {
 	partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1
 	{
-		private sealed partial class kq
+		private sealed partial class TemplateElementSetup
 		{
 			/// <summary>
 			/// Registers the PressedSelected state under its name and stores it on doe; its

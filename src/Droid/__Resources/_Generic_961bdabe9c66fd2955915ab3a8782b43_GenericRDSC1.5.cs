@@ -2,7 +2,7 @@ namespace Jalsarex.Droid.__Resources
 {
 	internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1
 	{
-		private sealed partial class li
+		private sealed partial class DraggingTargetStateBuilder
 		{
 			internal void dxe()
 			{
@@ -39,10 +39,10 @@ namespace Jalsarex.Droid.__Resources
 		/// Builds the state for the primary item of a multi-item drag. Its storyboard shows the
 		/// overlay background, dims the content and plays the drag theme animation on the content.
 		/// </summary>
-		private sealed class lj
+		private sealed class MultipleDraggingPrimaryStateBuilder
 		{
 			public Windows.UI.Xaml.VisualState c141;
-			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dxf;
+			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxf;
 			internal void dxg()
 			{
 				c141.Name = "MultipleDraggingPrimary";
@@ -129,10 +129,10 @@ namespace Jalsarex.Droid.__Resources
 		/// Builds the state for the secondary items of a multi-item drag. Their content fades out
 		/// completely.
 		/// </summary>
-		private sealed class lk
+		private sealed class MultipleDraggingSecondaryStateBuilder
 		{
 			public Windows.UI.Xaml.VisualState c146;
-			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dxh;
+			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxh;
 			internal void dxi()
 			{
 				c146.Name = "MultipleDraggingSecondary";
@@ -159,10 +159,10 @@ namespace Jalsarex.Droid.__Resources
 		/// Builds the state for the placeholder left behind by the dragged item. The content fades
 		/// out the same way as for secondary items.
 		/// </summary>
-		private sealed class ll
+		private sealed class DraggedPlaceholderStateBuilder
 		{
 			public Windows.UI.Xaml.VisualState c148;
-			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.kq dxj;
+			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxj;
 			internal void dxk()
 			{
 				c148.Name = "DraggedPlaceholder";
@@ -171,7 +171,7 @@ namespace Jalsarex.Droid.__Resources
 				Windows.UI.Xaml.Media.Animation.TimelineCollection e42 = d42.Children;
 				Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation f42 = new Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 				f42.TargetName = "ContentBorder";
-				// This uses its own cache slot, drs, separate from drq in lk, even though the
+				// This uses its own cache slot, drs, separate from drq in MultipleDraggingSecondaryStateBuilder, even though the
 				// handler does the same thing.
 				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g42 = dxj.drs;
 				if (g42 == null)
@@ -190,9 +190,9 @@ namespace Jalsarex.Droid.__Resources
 		/// starts out null and is filled when it is first needed.
 		/// </summary>
 		[global::System.Serializable]
-		private sealed class lm
+		private sealed class CachedHandlers
 		{
-			public static readonly global::Jalsarex.Droid.__Resources._Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.lm dxl = new global::Jalsarex.Droid.__Resources._Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.lm();
+			public static readonly global::Jalsarex.Droid.__Resources._Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.CachedHandlers dxl = new global::Jalsarex.Droid.__Resources._Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.CachedHandlers();
 			public static global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler8 dxm;
 			/// <summary>
 			/// Each of these handlers only refreshes the resource bindings of the object passed in.
