@@ -21,7 +21,7 @@ To = (double?)((double)1),
 , c73 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c73, "MultiSelectCheck");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c73,dwf.doe._MultiSelectCheckSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c73,dwf.owner._MultiSelectCheckSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c73, "Opacity");
 }
 )
@@ -34,7 +34,7 @@ To = (double?)((double)1),
 , c74 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c74, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c74,dwf.doe._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c74,dwf.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c74, "Opacity");
 }
 )
@@ -56,7 +56,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c75, global::Win
 , c76 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c76, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c76,dwf.doe._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c76,dwf.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c76, "Stroke");
 }
 )
@@ -78,7 +78,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c77, global::Win
 , c78 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c78, "ContentPresenter");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c78,dwf.doe._ContentPresenterSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c78,dwf.owner._ContentPresenterSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c78, "Foreground");
 }
 )
@@ -96,7 +96,7 @@ Value = "Transparent",
 , c80 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c80, "FocusVisualBlack");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c80,dwf.doe._FocusVisualBlackSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c80,dwf.owner._FocusVisualBlackSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c80, "Stroke");
 }
 )
@@ -118,7 +118,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Win
 , c82 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c82, "MultiSelectSquare");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c82,dwf.doe._MultiSelectSquareSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c82,dwf.owner._MultiSelectSquareSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c82, "Background");
 }
 )
@@ -128,7 +128,7 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c82, "Backg
 , c83 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c83, "ContentPresenter");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c83,dwf.doe._ContentPresenterSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c83,dwf.owner._ContentPresenterSubject);
 }
 )
 ,}
@@ -162,7 +162,7 @@ To = (double?)((double)1),
 , c85 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c85, "MultiSelectCheck");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c85,dwh.doe._MultiSelectCheckSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c85,dwh.owner._MultiSelectCheckSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c85, "Opacity");
 }
 )
@@ -175,7 +175,7 @@ To = (double?)((double)1),
 , c86 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c86, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c86,dwh.doe._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c86,dwh.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c86, "Opacity");
 }
 )
@@ -197,7 +197,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c87, global::Win
 , c88 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c88, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c88,dwh.doe._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c88,dwh.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c88, "Stroke");
 }
 )
@@ -219,7 +219,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c89, global::Win
 , c90 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c90, "ContentPresenter");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c90,dwh.doe._ContentPresenterSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c90,dwh.owner._ContentPresenterSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c90, "Foreground");
 }
 )
@@ -237,7 +237,7 @@ Value = "Transparent",
 , c92 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c92, "FocusVisualBlack");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92,dwh.doe._FocusVisualBlackSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92,dwh.owner._FocusVisualBlackSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c92, "Stroke");
 }
 )
@@ -259,7 +259,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c93, global::Win
 , c94 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c94, "MultiSelectSquare");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c94,dwh.doe._MultiSelectSquareSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c94,dwh.owner._MultiSelectSquareSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c94, "Background");
 }
 )

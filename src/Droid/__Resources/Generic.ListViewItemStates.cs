@@ -17,7 +17,7 @@ namespace Jalsarex.Droid.__Resources
 				// Registering by name lets the Storyboard.SetTargetName calls elsewhere in this
 				// template resolve "ContentBorder" through the shared name scope.
 				nameScope.RegisterName("ContentBorder", contentBorder);
-				doe.ContentBorder = contentBorder;
+				owner.ContentBorder = contentBorder;
 				// The fill follows the templated parent's Background, so changing the owning
 				// control's Background recolors the entry without touching the template.
 				contentBorder.SetBinding(FrameworkElement.BackgroundProperty, new Binding
@@ -119,7 +119,7 @@ namespace Jalsarex.Droid.__Resources
 			internal void dsf(VisualState normal)
 			{
 				nameScope.RegisterName("Normal", normal);
-				doe.Normal = normal;
+				owner.Normal = normal;
 				// The storyboard is built on first use, so the animations and their resource
 				// lookups cost nothing for states an entry never enters.
 				MarkupHelper.SetVisualStateLazy(normal, () =>
@@ -131,7 +131,7 @@ namespace Jalsarex.Droid.__Resources
 					(dof ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
 					{
 						Storyboard.SetTargetName(animation, "ContentPresenter");
-						Storyboard.SetTarget(animation, doe._ContentPresenterSubject);
+						Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 					}))(pointerUp);
 					storyboard.Children.Add(pointerUp);
 
@@ -142,7 +142,7 @@ namespace Jalsarex.Droid.__Resources
 			internal void dsh(VisualState pointerOver)
 			{
 				nameScope.RegisterName("PointerOver", pointerOver);
-				doe.PointerOver = pointerOver;
+				owner.PointerOver = pointerOver;
 				MarkupHelper.SetVisualStateLazy(pointerOver, () =>
 				{
 					pointerOver.Name = "PointerOver";
@@ -172,7 +172,7 @@ namespace Jalsarex.Droid.__Resources
 					(doh ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
 					{
 						Storyboard.SetTargetName(animation, "BorderRectangle");
-						Storyboard.SetTarget(animation, doe._BorderRectangleSubject);
+						Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
 						Storyboard.SetTargetProperty(animation, "Opacity");
 					}))(borderOpacity);
 					storyboard.Children.Add(borderOpacity);
@@ -182,7 +182,7 @@ namespace Jalsarex.Droid.__Resources
 					(doi ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
 					{
 						Storyboard.SetTargetName(animation, "BorderRectangle");
-						Storyboard.SetTarget(animation, doe._BorderRectangleSubject);
+						Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
 						Storyboard.SetTargetProperty(animation, "Stroke");
 					}))(borderStroke);
 					storyboard.Children.Add(borderStroke);
@@ -192,7 +192,7 @@ namespace Jalsarex.Droid.__Resources
 					(doj ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
 					{
 						Storyboard.SetTargetName(animation, "ContentPresenter");
-						Storyboard.SetTarget(animation, doe._ContentPresenterSubject);
+						Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 						Storyboard.SetTargetProperty(animation, "Foreground");
 					}))(contentForeground);
 					storyboard.Children.Add(contentForeground);
@@ -208,7 +208,7 @@ namespace Jalsarex.Droid.__Resources
 					(dok ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
 					{
 						Storyboard.SetTargetName(animation, "FocusVisualBlack");
-						Storyboard.SetTarget(animation, doe._FocusVisualBlackSubject);
+						Storyboard.SetTarget(animation, owner._FocusVisualBlackSubject);
 						Storyboard.SetTargetProperty(animation, "Stroke");
 					}))(focusStroke);
 					storyboard.Children.Add(focusStroke);
@@ -219,7 +219,7 @@ namespace Jalsarex.Droid.__Resources
 					(dol ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
 					{
 						Storyboard.SetTargetName(animation, "ContentPresenter");
-						Storyboard.SetTarget(animation, doe._ContentPresenterSubject);
+						Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 					}))(pointerUp);
 					storyboard.Children.Add(pointerUp);
 

@@ -27,7 +27,7 @@ namespace Jalsarex.Droid.__Resources
 				{
 					// Target-binding handlers are created once and cached on dwb, so later calls
 					// reuse the same delegate instead of allocating a new closure. The lambda
-					// reads dwb.doe when it runs, not when it is created, so the subjects must be
+					// reads dwb.owner when it runs, not when it is created, so the subjects must be
 					// set before the timeline is applied.
 					dwb.dot = (l = (c49)=>
 					{
@@ -35,7 +35,7 @@ namespace Jalsarex.Droid.__Resources
 						// Both the name and the resolved subject are set; the name on its own
 						// would have to be looked up in the template's name scope, and the subject
 						// gives the storyboard its element directly.
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c49, dwb.doe._MultiSelectCheckSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c49, dwb.owner._MultiSelectCheckSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c49, ("Opacity"));
 					}
 					);
@@ -53,7 +53,7 @@ namespace Jalsarex.Droid.__Resources
 					dwb.dou = (dh = (c50)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c50, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c50, dwb.doe._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c50, dwb.owner._BorderRectangleSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c50, ("Opacity"));
 					}
 					);
@@ -68,7 +68,7 @@ namespace Jalsarex.Droid.__Resources
 					dwb.dov = (@in = (c51)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c51, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c51, dwb.doe._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c51, dwb.owner._BorderRectangleSubject);
 						// Stroke is a Brush-typed property, so it is animated with an object
 						// key-frame animation rather than a DoubleAnimation.
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c51, ("Stroke"));
@@ -85,7 +85,7 @@ namespace Jalsarex.Droid.__Resources
 					dwb.dow = (@and = (c52)=>
 					{
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c52, ("ContentPresenter"));
-						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c52, dwb.doe._ContentPresenterSubject);
+						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c52, dwb.owner._ContentPresenterSubject);
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c52, ("Foreground"));
 					}
 					);
@@ -100,7 +100,7 @@ namespace Jalsarex.Droid.__Resources
 					dwb.dox = (fju = (c56)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c56, ("FocusVisualBlack"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c56, dwb.doe._FocusVisualBlackSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c56, dwb.owner._FocusVisualBlackSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c56, ("Stroke"));
 					}
 					);
@@ -115,7 +115,7 @@ namespace Jalsarex.Droid.__Resources
 					dwb.doy = (fkc = (c58)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c58, (global::System.String) "MultiSelectSquare");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c58, dwb.doe._MultiSelectSquareSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c58, dwb.owner._MultiSelectSquareSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c58, (global::System.String) "Background");
 					}
 					);
@@ -133,7 +133,7 @@ namespace Jalsarex.Droid.__Resources
 					fkh = dwb.doz = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c59) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c59, (global::System.String) "ContentPresenter");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c59, dwb.doe._ContentPresenterSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c59, dwb.owner._ContentPresenterSubject);
 					}
 					;
 				}
@@ -175,7 +175,7 @@ namespace Jalsarex.Droid.__Resources
 					dwd.dpb = (l = (c61)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c61, ("MultiSelectCheck"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c61, dwd.doe._MultiSelectCheckSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c61, dwd.owner._MultiSelectCheckSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c61, ("Opacity"));
 					}
 					);
@@ -191,7 +191,7 @@ namespace Jalsarex.Droid.__Resources
 					dwd.dpc = (dh = (c62)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c62, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c62, dwd.doe._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c62, dwd.owner._BorderRectangleSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c62, ("Opacity"));
 					}
 					);
@@ -206,7 +206,7 @@ namespace Jalsarex.Droid.__Resources
 					dwd.dpd = (@in = (c64)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c64, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c64, dwd.doe._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c64, dwd.owner._BorderRectangleSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c64, ("Stroke"));
 					}
 					);
@@ -221,7 +221,7 @@ namespace Jalsarex.Droid.__Resources
 					dwd.dpe = (@and = (c66)=>
 					{
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c66, ("ContentPresenter"));
-						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c66, dwd.doe._ContentPresenterSubject);
+						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c66, dwd.owner._ContentPresenterSubject);
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c66, ("Foreground"));
 					}
 					);
@@ -236,7 +236,7 @@ namespace Jalsarex.Droid.__Resources
 					dwd.dpf = (fju = (c68)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c68, ("FocusVisualBlack"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c68, dwd.doe._FocusVisualBlackSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c68, dwd.owner._FocusVisualBlackSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c68, ("Stroke"));
 					}
 					);
@@ -251,7 +251,7 @@ namespace Jalsarex.Droid.__Resources
 					dwd.dpg = (fkc = (c70)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c70, (global::System.String) "MultiSelectSquare");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c70, dwd.doe._MultiSelectSquareSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c70, dwd.owner._MultiSelectSquareSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c70, (global::System.String) "Background");
 					}
 					);
@@ -267,7 +267,7 @@ namespace Jalsarex.Droid.__Resources
 					fkh = dwd.dph = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c71) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c71, (global::System.String) "ContentPresenter");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c71, dwd.doe._ContentPresenterSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c71, dwd.owner._ContentPresenterSubject);
 					}
 					;
 				}

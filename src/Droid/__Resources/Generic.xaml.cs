@@ -21,7 +21,7 @@ namespace Jalsarex.Droid.__Resources
                 // resolve "Pressed" in this scope even though its storyboard only exists after the
                 // lazy callback runs.
                 nameScope.RegisterName("Pressed", c39);
-                doe.Pressed = c39;
+                owner.Pressed = c39;
                 // The storyboard is built on first use rather than at template load, so an item
                 // that is never pressed pays nothing for these animations.
                 MarkupHelper.SetVisualStateLazy(c39, () =>
@@ -45,7 +45,7 @@ namespace Jalsarex.Droid.__Resources
                         Storyboard.SetTargetName(animation, "BorderRectangle");
                         // Both a target name and a direct target are set, so the animation still
                         // reaches the rectangle when name resolution through the scope fails.
-                        Storyboard.SetTarget(animation, doe._BorderRectangleSubject);
+                        Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Opacity");
                     });
                     pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderOpacityAnimation, don));
@@ -64,7 +64,7 @@ namespace Jalsarex.Droid.__Resources
                     doo ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "BorderRectangle");
-                        Storyboard.SetTarget(animation, doe._BorderRectangleSubject);
+                        Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
                     pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderStrokeAnimation, doo));
@@ -80,7 +80,7 @@ namespace Jalsarex.Droid.__Resources
                     dop ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "ContentPresenter");
-                        Storyboard.SetTarget(animation, doe._ContentPresenterSubject);
+                        Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
                         Storyboard.SetTargetProperty(animation, "Foreground");
                     });
                     pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(contentForegroundAnimation, dop));
@@ -94,7 +94,7 @@ namespace Jalsarex.Droid.__Resources
                     doq ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "FocusVisualBlack");
-                        Storyboard.SetTarget(animation, doe._FocusVisualBlackSubject);
+                        Storyboard.SetTarget(animation, owner._FocusVisualBlackSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
                     pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(focusStrokeAnimation, doq));
@@ -129,7 +129,7 @@ namespace Jalsarex.Droid.__Resources
                 // As with Pressed, the name is registered before the lazy build so "Selected" is
                 // resolvable straight away.
                 nameScope.RegisterName("Selected", c48);
-                doe.Selected = c48;
+                owner.Selected = c48;
                 MarkupHelper.SetVisualStateLazy(c48, () =>
                 {
                     c48.Name = "Selected";
@@ -148,7 +148,7 @@ namespace Jalsarex.Droid.__Resources
                         Storyboard.SetTargetName(animation, "MultiSelectCheck");
                         // The checkmark starts hidden; setting opacity to 1 here is what shows it
                         // only while selected.
-                        Storyboard.SetTarget(animation, doe._MultiSelectCheckSubject);
+                        Storyboard.SetTarget(animation, owner._MultiSelectCheckSubject);
                         Storyboard.SetTargetProperty(animation, "Opacity");
                     });
                     selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(checkOpacityAnimation, dot));
@@ -162,7 +162,7 @@ namespace Jalsarex.Droid.__Resources
                     dou ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
                     {
                         Storyboard.SetTargetName(animation, "BorderRectangle");
-                        Storyboard.SetTarget(animation, doe._BorderRectangleSubject);
+                        Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Opacity");
                     });
                     selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderOpacityAnimation, dou));
@@ -178,7 +178,7 @@ namespace Jalsarex.Droid.__Resources
                     dov ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "BorderRectangle");
-                        Storyboard.SetTarget(animation, doe._BorderRectangleSubject);
+                        Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
                     selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderStrokeAnimation, dov));
@@ -194,7 +194,7 @@ namespace Jalsarex.Droid.__Resources
                     dow ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "ContentPresenter");
-                        Storyboard.SetTarget(animation, doe._ContentPresenterSubject);
+                        Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
                         Storyboard.SetTargetProperty(animation, "Foreground");
                     });
                     selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(contentForegroundAnimation, dow));
@@ -205,7 +205,7 @@ namespace Jalsarex.Droid.__Resources
                     dox ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "FocusVisualBlack");
-                        Storyboard.SetTarget(animation, doe._FocusVisualBlackSubject);
+                        Storyboard.SetTarget(animation, owner._FocusVisualBlackSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
                     selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(focusStrokeAnimation, dox));
@@ -223,7 +223,7 @@ namespace Jalsarex.Droid.__Resources
                     doy ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "MultiSelectSquare");
-                        Storyboard.SetTarget(animation, doe._MultiSelectSquareSubject);
+                        Storyboard.SetTarget(animation, owner._MultiSelectSquareSubject);
                         Storyboard.SetTargetProperty(animation, "Background");
                     });
                     selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(squareBackgroundAnimation, doy));
@@ -235,7 +235,7 @@ namespace Jalsarex.Droid.__Resources
                     doz ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
                     {
                         Storyboard.SetTargetName(animation, "ContentPresenter");
-                        Storyboard.SetTarget(animation, doe._ContentPresenterSubject);
+                        Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
                     });
                     selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(selectedThemeAnimation, doz));
 

@@ -9,7 +9,7 @@ namespace Jalsarex.Droid.__Resources {
                 // The name is registered before the lazy storyboard exists, so a state manager
                 // looking it up by name finds it even if its storyboard has never been built.
                 nameScope.RegisterName("DataPlaceholder", c117);
-                doe.DataPlaceholder = c117;
+                owner.DataPlaceholder = c117;
                 // The storyboard is not built here. It is built inside the lazy callback, so a
                 // state that is never entered costs only the name registration and the assignment
                 // above.
@@ -54,7 +54,7 @@ namespace Jalsarex.Droid.__Resources {
                                     @"PlaceholderTextBlock");
                                 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(
                                     c119,
-                                    doe._PlaceholderTextBlockSubject);
+                                    owner._PlaceholderTextBlockSubject);
                                 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
                                     c119,
                                     @"Visibility");
@@ -96,7 +96,7 @@ namespace Jalsarex.Droid.__Resources {
                                             @"PlaceholderRect");
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(
                                             c121,
-                                            doe._PlaceholderRectSubject);
+                                            owner._PlaceholderRectSubject);
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
                                             c121,
                                             @"Visibility");
@@ -117,13 +117,13 @@ namespace Jalsarex.Droid.__Resources {
             }
 
             /// <summary>
-            /// Only registers the group and stores it in doe. Its states are wired by their own
+            /// Only registers the group and stores it in owner. Its states are wired by their own
             /// methods.
             /// </summary>
             internal void duu(global::Windows.UI.Xaml.VisualStateGroup c122)
             {
                 nameScope.RegisterName("DataVirtualizationStates", c122);
-                doe.DataVirtualizationStates = c122;
+                owner.DataVirtualizationStates = c122;
             }
 
             /// <summary>
@@ -133,13 +133,13 @@ namespace Jalsarex.Droid.__Resources {
             internal void duv(global::Windows.UI.Xaml.VisualState c124)
             {
                 nameScope.RegisterName("NoReorderHint", c124);
-                doe.NoReorderHint = c124;
+                owner.NoReorderHint = c124;
             }
 
             internal void duw(global::Windows.UI.Xaml.VisualState c125)
             {
                 nameScope.RegisterName("BottomReorderHint", c125);
-                doe.BottomReorderHint = c125;
+                owner.BottomReorderHint = c125;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c125,
                     () =>
@@ -193,7 +193,7 @@ namespace Jalsarex.Droid.__Resources {
             internal void duy(global::Windows.UI.Xaml.VisualState c127)
             {
                 nameScope.RegisterName("TopReorderHint", c127);
-                doe.TopReorderHint = c127;
+                owner.TopReorderHint = c127;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c127,
                     () =>
@@ -239,7 +239,7 @@ namespace Jalsarex.Droid.__Resources {
             internal void dva(global::Windows.UI.Xaml.VisualState c129)
             {
                 nameScope.RegisterName("RightReorderHint", c129);
-                doe.RightReorderHint = c129;
+                owner.RightReorderHint = c129;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c129,
                     () =>
@@ -285,7 +285,7 @@ namespace Jalsarex.Droid.__Resources {
             internal void dvc(global::Windows.UI.Xaml.VisualState c131)
             {
                 nameScope.RegisterName("LeftReorderHint", c131);
-                doe.LeftReorderHint = c131;
+                owner.LeftReorderHint = c131;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c131,
                     () =>
@@ -329,13 +329,13 @@ namespace Jalsarex.Droid.__Resources {
             }
 
             /// <summary>
-            /// Only registers the group and stores it in doe. Its states are wired by the hint
+            /// Only registers the group and stores it in owner. Its states are wired by the hint
             /// methods.
             /// </summary>
             internal void dve(global::Windows.UI.Xaml.VisualStateGroup c133)
             {
                 nameScope.RegisterName("ReorderHintStates", c133);
-                doe.ReorderHintStates = c133;
+                owner.ReorderHintStates = c133;
             }
 
             /// <summary>
@@ -344,13 +344,13 @@ namespace Jalsarex.Droid.__Resources {
             internal void dvf(global::Windows.UI.Xaml.VisualState c135)
             {
                 nameScope.RegisterName("NotDragging", c135);
-                doe.NotDragging = c135;
+                owner.NotDragging = c135;
             }
 
             internal void dvg(global::Windows.UI.Xaml.VisualState c136)
             {
                 nameScope.RegisterName("Dragging", c136);
-                doe.Dragging = c136;
+                owner.Dragging = c136;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c136,
                     () =>
@@ -376,7 +376,7 @@ namespace Jalsarex.Droid.__Resources {
                                             @"ContentBorder");
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(
                                             c137,
-                                            doe._ContentBorderSubject);
+                                            owner._ContentBorderSubject);
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
                                             c137,
                                             @"Opacity");
@@ -432,7 +432,7 @@ namespace Jalsarex.Droid.__Resources {
             internal void dvj(global::Windows.UI.Xaml.VisualState c139)
             {
                 nameScope.RegisterName("DraggingTarget", c139);
-                doe.DraggingTarget = c139;
+                owner.DraggingTarget = c139;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c139,
                     () =>
@@ -473,7 +473,7 @@ namespace Jalsarex.Droid.__Resources {
             internal void dvl(global::Windows.UI.Xaml.VisualState c141)
             {
                 nameScope.RegisterName("MultipleDraggingPrimary", c141);
-                doe.MultipleDraggingPrimary = c141;
+                owner.MultipleDraggingPrimary = c141;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c141,
                     () =>
@@ -504,7 +504,7 @@ namespace Jalsarex.Droid.__Resources {
                                             @"MultiArrangeOverlayBackground");
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(
                                             c142,
-                                            doe._MultiArrangeOverlayBackgroundSubject);
+                                            owner._MultiArrangeOverlayBackgroundSubject);
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
                                             c142,
                                             @"Opacity");
@@ -536,7 +536,7 @@ namespace Jalsarex.Droid.__Resources {
                                             @"ContentBorder");
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(
                                             c143,
-                                            doe._ContentBorderSubject);
+                                            owner._ContentBorderSubject);
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
                                             c143,
                                             @"Opacity");
@@ -607,7 +607,7 @@ namespace Jalsarex.Droid.__Resources {
             internal void dvq(global::Windows.UI.Xaml.VisualState c146)
             {
                 nameScope.RegisterName("MultipleDraggingSecondary", c146);
-                doe.MultipleDraggingSecondary = c146;
+                owner.MultipleDraggingSecondary = c146;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c146,
                     () =>
@@ -646,7 +646,7 @@ namespace Jalsarex.Droid.__Resources {
             internal void dvs(global::Windows.UI.Xaml.VisualState c148)
             {
                 nameScope.RegisterName("DraggedPlaceholder", c148);
-                doe.DraggedPlaceholder = c148;
+                owner.DraggedPlaceholder = c148;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
                     c148,
                     () =>
@@ -679,13 +679,13 @@ namespace Jalsarex.Droid.__Resources {
             }
 
             /// <summary>
-            /// Only registers the group and stores it in doe. Its states are wired by the drag
+            /// Only registers the group and stores it in owner. Its states are wired by the drag
             /// methods above.
             /// </summary>
             internal void dvu(global::Windows.UI.Xaml.VisualStateGroup c150)
             {
                 nameScope.RegisterName("DragStates", c150);
-                doe.DragStates = c150;
+                owner.DragStates = c150;
             }
         }
 

@@ -39,7 +39,7 @@ namespace Jalsarex.Droid.__Resources {
                         // The target is set both by name and by the subject object, so the
                         // animation can find ContentBorder whether or not the name lookup succeeds
                         // inside the template.
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), dwj.doe._ContentBorderSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), dwj.owner._ContentBorderSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), "Opacity");
                         // The To value comes from the theme resource instead of a constant, so
                         // changing ListViewItemDisabledThemeOpacity in the dictionary changes how
@@ -87,7 +87,7 @@ namespace Jalsarex.Droid.__Resources {
                     // so later items reuse it through dwl.dqf.
                     dwl.dqf = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c103) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "FocusVisualWhite");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), dwl.doe._FocusVisualWhiteSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), dwl.owner._FocusVisualWhiteSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "Opacity");
                     }
                     );
@@ -106,7 +106,7 @@ namespace Jalsarex.Droid.__Resources {
                     // holds the FocusVisualBlack handler, not the white one.
                     dwl.dqg = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c104) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "FocusVisualBlack");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), dwl.doe._FocusVisualBlackSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), dwl.owner._FocusVisualBlackSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "Opacity");
                     }
                     );
@@ -158,7 +158,7 @@ namespace Jalsarex.Droid.__Resources {
                 if ((@as == null)) {
                     @as = dwn.dqj = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c109) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "MultiSelectSquare");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), dwn.doe._MultiSelectSquareSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), dwn.owner._MultiSelectSquareSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "Visibility");
                     }
                     );
@@ -211,7 +211,7 @@ namespace Jalsarex.Droid.__Resources {
                 if ((w == null)) {
                     w = dwp.dqm = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c113) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "MultiSelectSquare");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), dwp.doe._MultiSelectSquareSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), dwp.owner._MultiSelectSquareSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "Visibility");
                     }
                     );
@@ -268,7 +268,7 @@ namespace Jalsarex.Droid.__Resources {
                 if ((s == null)) {
                     dwr.dqr = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "PlaceholderTextBlock");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), dwr.doe._PlaceholderTextBlockSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), dwr.owner._PlaceholderTextBlockSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "Visibility");
                     }
                     );
@@ -289,7 +289,7 @@ namespace Jalsarex.Droid.__Resources {
                     // above, so the earlier handler is not lost.
                     dwr.dqs = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c121) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "PlaceholderRect");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), dwr.doe._PlaceholderRectSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), dwr.owner._PlaceholderRectSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "Visibility");
                     }
                     );
@@ -458,7 +458,7 @@ namespace Jalsarex.Droid.__Resources {
                 if ((p == null)) {
                     p = dxb.drg = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c137) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "ContentBorder");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), dxb.doe._ContentBorderSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), dxb.owner._ContentBorderSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "Opacity");
                         // The drag opacity is read from ListViewItemDragThemeOpacity, so the faded
                         // look of a dragged item is set in the theme, not here.

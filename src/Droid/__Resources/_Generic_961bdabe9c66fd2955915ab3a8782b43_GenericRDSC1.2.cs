@@ -26,9 +26,9 @@ namespace Jalsarex.Droid.__Resources {
 		private sealed partial class TemplateElementSetup {
 			internal void dtb(global::Windows.UI.Xaml.VisualState c60) {
 				nameScope.RegisterName("SelectedUnfocused", (object)c60);
-				doe.SelectedUnfocused = c60;
+				owner.SelectedUnfocused = c60;
 				// The storyboard is built only when the state is first needed. The name is
-				// registered and the state stored on doe right away, so the state can be found by
+				// registered and the state stored on owner right away, so the state can be found by
 				// name before its storyboard exists.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c60, () => {
 					// The name is set again inside the lazy block and must match the literal
@@ -50,15 +50,15 @@ namespace Jalsarex.Droid.__Resources {
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 s = dpb;
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 a;
 					if (s == default) {
-						// The handler reads doe when it runs, not when it is created. Reusing the
-						// cached handler therefore always targets whatever subject doe holds at
+						// The handler reads owner when it runs, not when it is created. Reusing the
+						// cached handler therefore always targets whatever subject owner holds at
 						// apply time.
 						dpb = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c61) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c61, "MultiSelectCheck");
 							// Both a target name and a direct target are set. The direct target
 							// points at the subject object, and the name keeps the timeline
 							// resolvable by name as well.
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c61, doe._MultiSelectCheckSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c61, owner._MultiSelectCheckSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c61, (string)("Opacity"));
 							return;
 						});
@@ -76,7 +76,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (dh == default) {
 						dpc = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c62) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c62, "BorderRectangle");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c62, doe._BorderRectangleSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c62, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c62, (string)("Opacity"));
 							return;
 						});
@@ -105,7 +105,7 @@ namespace Jalsarex.Droid.__Resources {
 						// XamlApplyHandler13 blocks.
 						dpd = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c64) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c64, "BorderRectangle");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c64, doe._BorderRectangleSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c64, owner._BorderRectangleSubject);
 							// The border stroke takes the highlight brush, while the Opacity
 							// timeline above makes the border visible. Both are needed for the
 							// selected border to show in the highlight colour.
@@ -125,7 +125,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (@and == default) {
 						dpe = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c66) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c66, "ContentPresenter");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c66, doe._ContentPresenterSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c66, owner._ContentPresenterSubject);
 							// The content foreground is set to the same highlight brush as the
 							// border and the square, so all three change together when the
 							// resource changes.
@@ -147,7 +147,7 @@ namespace Jalsarex.Droid.__Resources {
 						// key frame itself, so no resource callback is attached.
 						dpf = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c68) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c68, "FocusVisualBlack");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c68, doe._FocusVisualBlackSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c68, owner._FocusVisualBlackSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c68, (string)("Stroke"));
 							return;
 						});
@@ -166,7 +166,7 @@ namespace Jalsarex.Droid.__Resources {
 							// The multi-select square's Background uses the highlight brush, so
 							// the check shown by the first timeline sits on the highlight colour.
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c70, "MultiSelectSquare");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c70, doe._MultiSelectSquareSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c70, owner._MultiSelectSquareSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c70, (string)("Background"));
 							return;
 						});
@@ -184,7 +184,7 @@ namespace Jalsarex.Droid.__Resources {
 						// cached on first use.
 						fkh = dph = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((c71) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c71, "ContentPresenter");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c71, doe._ContentPresenterSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c71, owner._ContentPresenterSubject);
 							return;
 						});
 					}
@@ -203,8 +203,8 @@ namespace Jalsarex.Droid.__Resources {
 			/// </summary>
 			internal void dtj(global::Windows.UI.Xaml.VisualState c72) {
 				nameScope.RegisterName("PointerOverSelected", (object)c72);
-				doe.PointerOverSelected = c72;
-				// As in dtb, the name is registered and doe.PointerOverSelected is set at once,
+				owner.PointerOverSelected = c72;
+				// As in dtb, the name is registered and owner.PointerOverSelected is set at once,
 				// while the storyboard is built only on first use.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c72, () => {
 					c72.Name = "PointerOverSelected";
@@ -224,7 +224,7 @@ namespace Jalsarex.Droid.__Resources {
 						// handler.
 						dpj = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c73) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c73, "MultiSelectCheck");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c73, doe._MultiSelectCheckSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c73, owner._MultiSelectCheckSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c73, (string)("Opacity"));
 							return;
 						});
@@ -239,7 +239,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (dh == default) {
 						dpk = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c74) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c74, "BorderRectangle");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c74, doe._BorderRectangleSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c74, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c74, (string)("Opacity"));
 							return;
 						});
@@ -260,7 +260,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (@in == default) {
 						dpl = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c76) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c76, "BorderRectangle");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c76, doe._BorderRectangleSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c76, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c76, (string)("Stroke"));
 							return;
 						});
@@ -277,7 +277,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (@and == default) {
 						dpm = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c78) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c78, "ContentPresenter");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c78, doe._ContentPresenterSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c78, owner._ContentPresenterSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c78, (string)("Foreground"));
 							return;
 						});
@@ -293,7 +293,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (fju == default) {
 						dpn = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c80) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c80, "FocusVisualBlack");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c80, doe._FocusVisualBlackSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c80, owner._FocusVisualBlackSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c80, (string)("Stroke"));
 							return;
 						});
@@ -310,7 +310,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (fkc == default) {
 						dpo = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c82) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c82, "MultiSelectSquare");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c82, doe._MultiSelectSquareSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c82, owner._MultiSelectSquareSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c82, (string)("Background"));
 							return;
 						});
@@ -325,7 +325,7 @@ namespace Jalsarex.Droid.__Resources {
 					if (fkh == default) {
 						fkh = dpp = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((c83) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c83, "ContentPresenter");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c83, doe._ContentPresenterSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c83, owner._ContentPresenterSubject);
 							return;
 						});
 					}

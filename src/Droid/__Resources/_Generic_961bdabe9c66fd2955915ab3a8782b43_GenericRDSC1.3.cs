@@ -20,13 +20,13 @@ namespace Jalsarex.Droid.__Resources
 		private sealed partial class TemplateElementSetup
 		{
 			/// <summary>
-			/// Registers the PressedSelected state under its name and stores it on doe; its
+			/// Registers the PressedSelected state under its name and stores it on owner; its
 			/// storyboard is built only when SetVisualStateLazy runs the delegate, not here.
 			/// </summary>
 			internal void dtr(global::Windows.UI.Xaml.VisualState c84)
 			{
 				nameScope.RegisterName("PressedSelected", c84);
-				doe.PressedSelected = c84;
+				owner.PressedSelected = c84;
 				// Everything inside this delegate runs on first use of the state, so resource
 				// lookups and target resolution happen then rather than at template load.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c84, () =>
@@ -44,9 +44,9 @@ namespace Jalsarex.Droid.__Resources
 						dpr = dpr ?? (c89 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c89, "MultiSelectCheck");
-							// The target is set both by name and by the subject on doe, so it can
+							// The target is set both by name and by the subject on owner, so it can
 							// resolve through either path.
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c89, doe._MultiSelectCheckSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c89, owner._MultiSelectCheckSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c89, "Opacity");
 						})
 					));
@@ -58,7 +58,7 @@ namespace Jalsarex.Droid.__Resources
 						dps = dps ?? (c92 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c92, "BorderRectangle");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92, doe._BorderRectangleSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c92, "Opacity");
 						})
 					));
@@ -77,7 +77,7 @@ namespace Jalsarex.Droid.__Resources
 						dpt = dpt ?? (c95 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c95, "BorderRectangle");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c95, doe._BorderRectangleSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c95, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c95, "Stroke");
 						})
 					));
@@ -91,7 +91,7 @@ namespace Jalsarex.Droid.__Resources
 						dpu = dpu ?? (c98 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c98, "ContentPresenter");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c98, doe._ContentPresenterSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c98, owner._ContentPresenterSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c98, "Foreground");
 						})
 					));
@@ -104,7 +104,7 @@ namespace Jalsarex.Droid.__Resources
 						dpv = dpv ?? (c101 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c101, "FocusVisualBlack");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c101, doe._FocusVisualBlackSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c101, owner._FocusVisualBlackSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c101, "Stroke");
 						})
 					));
@@ -118,7 +118,7 @@ namespace Jalsarex.Droid.__Resources
 						dpw = dpw ?? (c104 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c104, "MultiSelectSquare");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c104, doe._MultiSelectSquareSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c104, owner._MultiSelectSquareSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c104, "Background");
 						})
 					));
@@ -146,7 +146,7 @@ namespace Jalsarex.Droid.__Resources
 			internal void dtz(global::Windows.UI.Xaml.VisualStateGroup c108)
 			{
 				nameScope.RegisterName("CommonStates", c108);
-				doe.CommonStates = c108;
+				owner.CommonStates = c108;
 			}
 
 			/// <summary>
@@ -156,13 +156,13 @@ namespace Jalsarex.Droid.__Resources
 			internal void dua(global::Windows.UI.Xaml.VisualState c109)
 			{
 				nameScope.RegisterName("Enabled", c109);
-				doe.Enabled = c109;
+				owner.Enabled = c109;
 			}
 
 			internal void dub(global::Windows.UI.Xaml.VisualState c110)
 			{
 				nameScope.RegisterName("Disabled", c110);
-				doe.Disabled = c110;
+				owner.Disabled = c110;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c110, () =>
 				{
 					c110.Name = "Disabled";
@@ -177,7 +177,7 @@ namespace Jalsarex.Droid.__Resources
 						dqb = dqb ?? (c115 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c115, "ContentBorder");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c115, doe._ContentBorderSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c115, owner._ContentBorderSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c115, "Opacity");
 							// This resource is applied as a theme resource, so it can follow a
 							// theme change, unlike the SelectedHighlighterBrush lookups above.
@@ -191,7 +191,7 @@ namespace Jalsarex.Droid.__Resources
 			internal void dud(global::Windows.UI.Xaml.VisualStateGroup c116)
 			{
 				nameScope.RegisterName("DisabledStates", c116);
-				doe.DisabledStates = c116;
+				owner.DisabledStates = c116;
 			}
 
 			/// <summary>
@@ -201,13 +201,13 @@ namespace Jalsarex.Droid.__Resources
 			internal void due(global::Windows.UI.Xaml.VisualState c117)
 			{
 				nameScope.RegisterName("Unfocused", c117);
-				doe.Unfocused = c117;
+				owner.Unfocused = c117;
 			}
 
 			internal void duf(global::Windows.UI.Xaml.VisualState c118)
 			{
 				nameScope.RegisterName("Focused", c118);
-				doe.Focused = c118;
+				owner.Focused = c118;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c118, () =>
 				{
 					c118.Name = "Focused";
@@ -223,7 +223,7 @@ namespace Jalsarex.Droid.__Resources
 						dqf = dqf ?? (c123 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c123, "FocusVisualWhite");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c123, doe._FocusVisualWhiteSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c123, owner._FocusVisualWhiteSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c123, "Opacity");
 						})
 					));
@@ -235,7 +235,7 @@ namespace Jalsarex.Droid.__Resources
 						dqg = dqg ?? (c126 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c126, "FocusVisualBlack");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c126, doe._FocusVisualBlackSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c126, owner._FocusVisualBlackSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c126, "Opacity");
 						})
 					));
@@ -246,13 +246,13 @@ namespace Jalsarex.Droid.__Resources
 			internal void dui(global::Windows.UI.Xaml.VisualStateGroup c127)
 			{
 				nameScope.RegisterName("FocusStates", c127);
-				doe.FocusStates = c127;
+				owner.FocusStates = c127;
 			}
 
 			internal void duj(global::Windows.UI.Xaml.VisualState c128)
 			{
 				nameScope.RegisterName("MultiSelectDisabled", c128);
-				doe.MultiSelectDisabled = c128;
+				owner.MultiSelectDisabled = c128;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c128, () =>
 				{
 					c128.Name = "MultiSelectDisabled";
@@ -268,7 +268,7 @@ namespace Jalsarex.Droid.__Resources
 						dqj = dqj ?? (c133 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c133, "MultiSelectSquare");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c133, doe._MultiSelectSquareSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c133, owner._MultiSelectSquareSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c133, "Visibility");
 						})
 					));
@@ -292,7 +292,7 @@ namespace Jalsarex.Droid.__Resources
 			internal void dum(global::Windows.UI.Xaml.VisualState c137)
 			{
 				nameScope.RegisterName("MultiSelectEnabled", c137);
-				doe.MultiSelectEnabled = c137;
+				owner.MultiSelectEnabled = c137;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c137, () =>
 				{
 					c137.Name = "MultiSelectEnabled";
@@ -307,7 +307,7 @@ namespace Jalsarex.Droid.__Resources
 						dqm = dqm ?? (c142 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c142, "MultiSelectSquare");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, doe._MultiSelectSquareSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, owner._MultiSelectSquareSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c142, "Visibility");
 						})
 					));
@@ -329,7 +329,7 @@ namespace Jalsarex.Droid.__Resources
 			internal void dup(global::Windows.UI.Xaml.VisualStateGroup c146)
 			{
 				nameScope.RegisterName("MultiSelectStates", c146);
-				doe.MultiSelectStates = c146;
+				owner.MultiSelectStates = c146;
 			}
 
 			/// <summary>
@@ -338,7 +338,7 @@ namespace Jalsarex.Droid.__Resources
 			internal void duq(global::Windows.UI.Xaml.VisualState c147)
 			{
 				nameScope.RegisterName("DataAvailable", c147);
-				doe.DataAvailable = c147;
+				owner.DataAvailable = c147;
 			}
 		}
 	}

@@ -65,7 +65,7 @@ namespace Jalsarex.Droid.__Resources
 						// property path is set as well. If any of the three is missing, the
 						// animation has nothing to drive.
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c142, "MultiArrangeOverlayBackground");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, dxf.doe._MultiArrangeOverlayBackgroundSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, dxf.owner._MultiArrangeOverlayBackgroundSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c142, "Opacity");
 					};
 					h40 = i39;
@@ -82,7 +82,7 @@ namespace Jalsarex.Droid.__Resources
 					dxf.drm = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c143)
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c143, "ContentBorder");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c143, dxf.doe._ContentBorderSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c143, dxf.owner._ContentBorderSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c143, "Opacity");
 						// The To value is not a literal. It is resolved from the
 						// "ListViewItemDragThemeOpacity" resource through the shared resource
