@@ -128,7 +128,7 @@ namespace Jalsarex.Droid.__Resources
 					var storyboard = new Storyboard();
 
 					var pointerUp = new PointerUpThemeAnimation();
-					(dof ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
+					(applyHandler1 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
 					{
 						Storyboard.SetTargetName(animation, "ContentPresenter");
 						Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
@@ -169,7 +169,7 @@ namespace Jalsarex.Droid.__Resources
 						Duration = new Duration(TimeSpan.Zero),
 						To = 1d
 					};
-					(doh ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
+					(applyHandler3 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
 					{
 						Storyboard.SetTargetName(animation, "BorderRectangle");
 						Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
@@ -179,7 +179,7 @@ namespace Jalsarex.Droid.__Resources
 
 					var borderStroke = new ObjectAnimationUsingKeyFrames();
 					borderStroke.KeyFrames.Add(CreateHighlighterFrame());
-					(doi ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+					(applyHandler4 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
 					{
 						Storyboard.SetTargetName(animation, "BorderRectangle");
 						Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
@@ -189,7 +189,7 @@ namespace Jalsarex.Droid.__Resources
 
 					var contentForeground = new ObjectAnimationUsingKeyFrames();
 					contentForeground.KeyFrames.Add(CreateHighlighterFrame());
-					(doj ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+					(applyHandler5 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
 					{
 						Storyboard.SetTargetName(animation, "ContentPresenter");
 						Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
@@ -205,7 +205,7 @@ namespace Jalsarex.Droid.__Resources
 						KeyTime = KeyTime.FromTimeSpan(TimeSpan.Zero),
 						Value = "Transparent"
 					});
-					(dok ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+					(applyHandler6 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
 					{
 						Storyboard.SetTargetName(animation, "FocusVisualBlack");
 						Storyboard.SetTarget(animation, owner._FocusVisualBlackSubject);
@@ -216,7 +216,7 @@ namespace Jalsarex.Droid.__Resources
 					// This matches the Normal state, so the content has the same pointer-up look
 					// whether the pointer is hovering or not.
 					var pointerUp = new PointerUpThemeAnimation();
-					(dol ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
+					(applyHandler7 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
 					{
 						Storyboard.SetTargetName(animation, "ContentPresenter");
 						Storyboard.SetTarget(animation, owner._ContentPresenterSubject);

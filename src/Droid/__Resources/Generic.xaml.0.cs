@@ -22,14 +22,14 @@ namespace Jalsarex.Droid.__Resources
 				// From, leaving the state lets the property return to its base value.
 				i.To = ((global::System.Nullable<double>)(((double)1.0)));
 				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 l;
-				l = dwb.dot;
+				l = dwb.applyHandler15;
 				if(l == null)
 				{
 					// Target-binding handlers are created once and cached on dwb, so later calls
 					// reuse the same delegate instead of allocating a new closure. The lambda
 					// reads dwb.owner when it runs, not when it is created, so the subjects must be
 					// set before the timeline is applied.
-					dwb.dot = (l = (c49)=>
+					dwb.applyHandler15 = (l = (c49)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c49, ("MultiSelectCheck"));
 						// Both the name and the resolved subject are set; the name on its own
@@ -47,10 +47,10 @@ namespace Jalsarex.Droid.__Resources
 				// The same instant jump to 1.0, here making the border rectangle visible so that
 				// the highlight stroke set below can be seen.
 				x.To = ((global::System.Nullable<double>)(((double)1.0)));
-				var dh = dwb.dou;
+				var dh = dwb.applyHandler16;
 				if(dh == null)
 				{
-					dwb.dou = (dh = (c50)=>
+					dwb.applyHandler16 = (dh = (c50)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c50, ("BorderRectangle"));
 						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c50, dwb.owner._BorderRectangleSubject);
@@ -62,10 +62,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @do = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames dp = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)dp.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				var @in = dwb.dov;
+				var @in = dwb.applyHandler17;
 				if(@in == null)
 				{
-					dwb.dov = (@in = (c51)=>
+					dwb.applyHandler17 = (@in = (c51)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c51, ("BorderRectangle"));
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c51, dwb.owner._BorderRectangleSubject);
@@ -79,10 +79,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @is = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames km = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)km.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dwb.dow;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dwb.applyHandler18;
 				if(@and == null)
 				{
-					dwb.dow = (@and = (c52)=>
+					dwb.applyHandler18 = (@and = (c52)=>
 					{
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c52, ("ContentPresenter"));
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c52, dwb.owner._ContentPresenterSubject);
@@ -94,10 +94,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection col = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames cut = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)cut.KeyFrames).Add(((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (global::Windows.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L), Value = (object)"Transparent"}));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dwb.dox;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dwb.applyHandler19;
 				if(fju == null)
 				{
-					dwb.dox = (fju = (c56)=>
+					dwb.applyHandler19 = (fju = (c56)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c56, ("FocusVisualBlack"));
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c56, dwb.owner._FocusVisualBlackSubject);
@@ -109,10 +109,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @fjv = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fjw = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)fjw.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dwb.doy;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dwb.applyHandler20;
 				if(fkc == null)
 				{
-					dwb.doy = (fkc = (c58)=>
+					dwb.applyHandler20 = (fkc = (c58)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c58, (global::System.String) "MultiSelectSquare");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c58, dwb.owner._MultiSelectSquareSubject);
@@ -125,12 +125,12 @@ namespace Jalsarex.Droid.__Resources
 				// A theme animation: it has no target property, so only the target name and
 				// subject are bound below, with no SetTargetProperty call.
 				Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation fke = new Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dwb.doz;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dwb.applyHandler21;
 				if(fkh == null)
 				{
 					// Unlike the other handlers, this one assigns the cache field and the local
 					// together in a single chained assignment; the result is the same.
-					fkh = dwb.doz = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c59) =>
+					fkh = dwb.applyHandler21 = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c59) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c59, (global::System.String) "ContentPresenter");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c59, dwb.owner._ContentPresenterSubject);
@@ -167,12 +167,12 @@ namespace Jalsarex.Droid.__Resources
 				((global::Windows.UI.Xaml.Media.Animation.Timeline)i).Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 				i.To = ((global::System.Nullable<double>)(((double)1.0)));
 				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 l;
-				// These handlers are cached in their own fields on dwd (dpb to dph), separate from
+				// These handlers are cached in their own fields on dwd (applyHandler23 to applyHandler29), separate from
 				// the ones used for "Selected", even though they bind the same targets.
-				l = dwd.dpb;
+				l = dwd.applyHandler23;
 				if(l == null)
 				{
-					dwd.dpb = (l = (c61)=>
+					dwd.applyHandler23 = (l = (c61)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c61, ("MultiSelectCheck"));
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c61, dwd.owner._MultiSelectCheckSubject);
@@ -185,10 +185,10 @@ namespace Jalsarex.Droid.__Resources
 				Windows.UI.Xaml.Media.Animation.DoubleAnimation x = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
 				((global::Windows.UI.Xaml.Media.Animation.Timeline)x).Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 				x.To = ((global::System.Nullable<double>)(((double)1.0)));
-				var dh = dwd.dpc;
+				var dh = dwd.applyHandler24;
 				if(dh == null)
 				{
-					dwd.dpc = (dh = (c62)=>
+					dwd.applyHandler24 = (dh = (c62)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c62, ("BorderRectangle"));
 						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c62, dwd.owner._BorderRectangleSubject);
@@ -200,10 +200,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @do = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames dp = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)dp.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				var @in = dwd.dpd;
+				var @in = dwd.applyHandler25;
 				if(@in == null)
 				{
-					dwd.dpd = (@in = (c64)=>
+					dwd.applyHandler25 = (@in = (c64)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c64, ("BorderRectangle"));
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c64, dwd.owner._BorderRectangleSubject);
@@ -215,10 +215,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @is = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames km = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)km.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dwd.dpe;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dwd.applyHandler26;
 				if(@and == null)
 				{
-					dwd.dpe = (@and = (c66)=>
+					dwd.applyHandler26 = (@and = (c66)=>
 					{
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c66, ("ContentPresenter"));
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c66, dwd.owner._ContentPresenterSubject);
@@ -230,10 +230,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection col = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames cut = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)cut.KeyFrames).Add(((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (global::Windows.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L), Value = (object)"Transparent"}));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dwd.dpf;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dwd.applyHandler27;
 				if(fju == null)
 				{
-					dwd.dpf = (fju = (c68)=>
+					dwd.applyHandler27 = (fju = (c68)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c68, ("FocusVisualBlack"));
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c68, dwd.owner._FocusVisualBlackSubject);
@@ -245,10 +245,10 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @fjv = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fjw = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)fjw.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dwd.dpg;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dwd.applyHandler28;
 				if(fkc == null)
 				{
-					dwd.dpg = (fkc = (c70)=>
+					dwd.applyHandler28 = (fkc = (c70)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c70, (global::System.String) "MultiSelectSquare");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c70, dwd.owner._MultiSelectSquareSubject);
@@ -261,10 +261,10 @@ namespace Jalsarex.Droid.__Resources
 				// The pointer-up animation also plays when this state is entered, so the content
 				// returns from any pressed transform the same way as in "Selected".
 				Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation fke = new Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dwd.dph;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dwd.applyHandler29;
 				if(fkh == null)
 				{
-					fkh = dwd.dph = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c71) =>
+					fkh = dwd.applyHandler29 = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c71) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c71, (global::System.String) "ContentPresenter");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c71, dwd.owner._ContentPresenterSubject);

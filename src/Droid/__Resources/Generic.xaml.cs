@@ -40,7 +40,7 @@ namespace Jalsarex.Droid.__Resources
                     };
                     // The handler is cached in a field through ??=, so it is built once and shared
                     // by every later realization of this state instead of being allocated again.
-                    don ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
+                    applyHandler9 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
                     {
                         Storyboard.SetTargetName(animation, "BorderRectangle");
                         // Both a target name and a direct target are set, so the animation still
@@ -48,7 +48,7 @@ namespace Jalsarex.Droid.__Resources
                         Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Opacity");
                     });
-                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderOpacityAnimation, don));
+                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderOpacityAnimation, applyHandler9));
 
                     /* BorderRectangle.Stroke */
                     var borderStrokeAnimation = new ObjectAnimationUsingKeyFrames();
@@ -61,13 +61,13 @@ namespace Jalsarex.Droid.__Resources
                             // this colour without touching this code.
                             ResourceResolverSingleton.Instance.ApplyResource(keyFrame, ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", false, GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                         })));
-                    doo ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+                    applyHandler10 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "BorderRectangle");
                         Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
-                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderStrokeAnimation, doo));
+                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderStrokeAnimation, applyHandler10));
 
                     /* ContentPresenter.Foreground */
                     var contentForegroundAnimation = new ObjectAnimationUsingKeyFrames();
@@ -77,13 +77,13 @@ namespace Jalsarex.Droid.__Resources
                         {
                             ResourceResolverSingleton.Instance.ApplyResource(keyFrame, ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", false, GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                         })));
-                    dop ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+                    applyHandler11 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "ContentPresenter");
                         Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
                         Storyboard.SetTargetProperty(animation, "Foreground");
                     });
-                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(contentForegroundAnimation, dop));
+                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(contentForegroundAnimation, applyHandler11));
 
                     /* FocusVisualBlack.Stroke */
                     var focusStrokeAnimation = new ObjectAnimationUsingKeyFrames();
@@ -91,13 +91,13 @@ namespace Jalsarex.Droid.__Resources
                     // zero-tick key frame makes the focus outline vanish at once, so it never
                     // draws over the highlight.
                     focusStrokeAnimation.KeyFrames.Add(new DiscreteObjectKeyFrame { KeyTime = TimeSpan.FromTicks(0L), Value = "Transparent" });
-                    doq ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+                    applyHandler12 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "FocusVisualBlack");
                         Storyboard.SetTarget(animation, owner._FocusVisualBlackSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
-                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(focusStrokeAnimation, doq));
+                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(focusStrokeAnimation, applyHandler12));
 
                     /* PointerDownThemeAnimation on ContentPresenter */
                     var pressedThemeAnimation = new PointerDownThemeAnimation();
@@ -105,13 +105,13 @@ namespace Jalsarex.Droid.__Resources
                     // attached in the handler below; without that scope "ContentPresenter" cannot
                     // be resolved.
                     pressedThemeAnimation.TargetName = "ContentPresenter";
-                    dor ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler16(animation =>
+                    applyHandler13 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler16(animation =>
                     {
                         // Attaching the template's name scope lets the theme animation find its
                         // target by name.
                         NameScope.SetNameScope(animation, nameScope);
                     });
-                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(pressedThemeAnimation, dor));
+                    pressedStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(pressedThemeAnimation, applyHandler13));
 
                     // The storyboard is attached only after every child is added, so the state
                     // never runs with a partial set of animations.
@@ -143,7 +143,7 @@ namespace Jalsarex.Droid.__Resources
                     };
                     // This cache field is separate from the one Pressed uses for the same kind of
                     // handler, because each field is bound to one fixed target and property.
-                    dot ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
+                    applyHandler15 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
                     {
                         Storyboard.SetTargetName(animation, "MultiSelectCheck");
                         // The checkmark starts hidden; setting opacity to 1 here is what shows it
@@ -151,7 +151,7 @@ namespace Jalsarex.Droid.__Resources
                         Storyboard.SetTarget(animation, owner._MultiSelectCheckSubject);
                         Storyboard.SetTargetProperty(animation, "Opacity");
                     });
-                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(checkOpacityAnimation, dot));
+                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(checkOpacityAnimation, applyHandler15));
 
                     /* BorderRectangle.Opacity */
                     var borderOpacityAnimation = new DoubleAnimation
@@ -159,13 +159,13 @@ namespace Jalsarex.Droid.__Resources
                         Duration = new Duration(TimeSpan.FromTicks(0L)),
                         To = 1d,
                     };
-                    dou ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
+                    applyHandler16 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13(animation =>
                     {
                         Storyboard.SetTargetName(animation, "BorderRectangle");
                         Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Opacity");
                     });
-                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderOpacityAnimation, dou));
+                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderOpacityAnimation, applyHandler16));
 
                     /* BorderRectangle.Stroke */
                     var borderStrokeAnimation = new ObjectAnimationUsingKeyFrames();
@@ -175,13 +175,13 @@ namespace Jalsarex.Droid.__Resources
                         {
                             ResourceResolverSingleton.Instance.ApplyResource(keyFrame, ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", false, GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                         })));
-                    dov ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+                    applyHandler17 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "BorderRectangle");
                         Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
-                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderStrokeAnimation, dov));
+                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(borderStrokeAnimation, applyHandler17));
 
                     /* ContentPresenter.Foreground */
                     var contentForegroundAnimation = new ObjectAnimationUsingKeyFrames();
@@ -191,24 +191,24 @@ namespace Jalsarex.Droid.__Resources
                         {
                             ResourceResolverSingleton.Instance.ApplyResource(keyFrame, ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", false, GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                         })));
-                    dow ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+                    applyHandler18 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "ContentPresenter");
                         Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
                         Storyboard.SetTargetProperty(animation, "Foreground");
                     });
-                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(contentForegroundAnimation, dow));
+                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(contentForegroundAnimation, applyHandler18));
 
                     /* FocusVisualBlack.Stroke */
                     var focusStrokeAnimation = new ObjectAnimationUsingKeyFrames();
                     focusStrokeAnimation.KeyFrames.Add(new DiscreteObjectKeyFrame { KeyTime = TimeSpan.FromTicks(0L), Value = "Transparent" });
-                    dox ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+                    applyHandler19 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "FocusVisualBlack");
                         Storyboard.SetTarget(animation, owner._FocusVisualBlackSubject);
                         Storyboard.SetTargetProperty(animation, "Stroke");
                     });
-                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(focusStrokeAnimation, dox));
+                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(focusStrokeAnimation, applyHandler19));
 
                     /* MultiSelectSquare.Background */
                     var squareBackgroundAnimation = new ObjectAnimationUsingKeyFrames();
@@ -220,24 +220,24 @@ namespace Jalsarex.Droid.__Resources
                         {
                             ResourceResolverSingleton.Instance.ApplyResource(keyFrame, ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", false, GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                         })));
-                    doy ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
+                    applyHandler20 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15(animation =>
                     {
                         Storyboard.SetTargetName(animation, "MultiSelectSquare");
                         Storyboard.SetTarget(animation, owner._MultiSelectSquareSubject);
                         Storyboard.SetTargetProperty(animation, "Background");
                     });
-                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(squareBackgroundAnimation, doy));
+                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(squareBackgroundAnimation, applyHandler20));
 
                     /* PointerUpThemeAnimation on ContentPresenter */
                     var selectedThemeAnimation = new PointerUpThemeAnimation();
                     // Unlike the pressed effect, this one is given both a target name and a direct
                     // target and needs no name scope.
-                    doz ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
+                    applyHandler21 ??= new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12(animation =>
                     {
                         Storyboard.SetTargetName(animation, "ContentPresenter");
                         Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
                     });
-                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(selectedThemeAnimation, doz));
+                    selectingStoryboard.Children.Add(Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(selectedThemeAnimation, applyHandler21));
 
                     // As in Pressed, the storyboard is assigned last so the finished set of
                     // animations takes effect together.

@@ -36,15 +36,15 @@ namespace Jalsarex.Droid.__Resources {
                                     Value = (object) "Visible"
                                 });
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler15 s = dqr;
+                                XamlApplyHandler15 s = applyHandler65;
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
                                 XamlApplyHandler15 a;
-                        // The handler is built only on the first pass and cached in dqr, so every
+                        // The handler is built only on the first pass and cached in applyHandler65, so every
                         // later build of this state reuses the same delegate instead of allocating
                         // a new one.
                         if (s == null)
                         {
-                            dqr = a = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) =>
+                            applyHandler65 = a = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) =>
                             {
                                 // Both the target name and the direct subject are set, so the
                                 // animation can resolve its target by reference as well as by
@@ -82,13 +82,13 @@ namespace Jalsarex.Droid.__Resources {
                                     Value = (object) "Visible"
                                 });
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler15 dp = dqs;
-                        // This cache is kept apart from dqr because it targets a different
+                                XamlApplyHandler15 dp = applyHandler66;
+                        // This cache is kept apart from applyHandler65 because it targets a different
                         // element; sharing one handler would point both animations at the same
                         // text block.
                         if (dp == null)
                         {
-                            dqs = a =
+                            applyHandler66 = a =
                                 (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c121) =>
                                     {
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
@@ -156,12 +156,12 @@ namespace Jalsarex.Droid.__Resources {
                         // caches its own handler.
                         e.Direction = global::Windows.UI.Xaml.Controls.Primitives.AnimationDirection.Bottom;
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler21 o = dqw;
-                        // The handler is cached in dqw, so the name scope and resource binding are
+                                XamlApplyHandler21 o = applyHandler70;
+                        // The handler is cached in applyHandler70, so the name scope and resource binding are
                         // set up once and then reused on every later build of this state.
                         if (o == null)
                         {
-                            dqw = o =
+                            applyHandler70 = o =
                                 (global::Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c126) =>
                                     {
                                         // The theme animation finds "ContentBorder" by TargetName
@@ -207,13 +207,13 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                         e.TargetName = "ContentBorder";
                         // Same as the bottom hint except for the direction, with the handler
-                        // cached in dqy.
+                        // cached in applyHandler72.
                         e.Direction = global::Windows.UI.Xaml.Controls.Primitives.AnimationDirection.Top;
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler21 o = dqy;
+                                XamlApplyHandler21 o = applyHandler72;
                         if (o == null)
                         {
-                            dqy = o =
+                            applyHandler72 = o =
                                 (global::Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c128) =>
                                     {
                                         global::Windows.UI.Xaml.NameScope.SetNameScope(c128, nameScope);
@@ -253,13 +253,13 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                         e.TargetName = "ContentBorder";
                         // Same as the bottom hint except for the direction, with the handler
-                        // cached in dra.
+                        // cached in applyHandler74.
                         e.Direction = global::Windows.UI.Xaml.Controls.Primitives.AnimationDirection.Right;
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler21 o = dra;
+                                XamlApplyHandler21 o = applyHandler74;
                         if (o == null)
                         {
-                            dra = o =
+                            applyHandler74 = o =
                                 (global::Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c130) =>
                                     {
                                         global::Windows.UI.Xaml.NameScope.SetNameScope(c130, nameScope);
@@ -299,13 +299,13 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                         e.TargetName = "ContentBorder";
                         // Same as the bottom hint except for the direction, with the handler
-                        // cached in drc.
+                        // cached in applyHandler76.
                         e.Direction = global::Windows.UI.Xaml.Controls.Primitives.AnimationDirection.Left;
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler21 o = drc;
+                                XamlApplyHandler21 o = applyHandler76;
                         if (o == null)
                         {
-                            drc = o =
+                            applyHandler76 = o =
                                 (global::Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c132) =>
                                     {
                                         global::Windows.UI.Xaml.NameScope.SetNameScope(c132, nameScope);
@@ -365,10 +365,10 @@ namespace Jalsarex.Droid.__Resources {
                         ((global::Windows.UI.Xaml.Media.Animation.Timeline)h)
                             .Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler13 p = drg;
+                                XamlApplyHandler13 p = applyHandler80;
                         if (p == null)
                         {
-                            drg = p =
+                            applyHandler80 = p =
                                 (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c137) =>
                                     {
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
@@ -404,12 +404,12 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation();
                         w.TargetName = "ContentBorder";
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler22 by = drh;
+                                XamlApplyHandler22 by = applyHandler81;
                         if (by == null)
                         {
                             // This handler only attaches the name scope, because the drag
                             // animation resolves its target through TargetName.
-                            drh = by =
+                            applyHandler81 = by =
                                 (global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c138) =>
                                     global::Windows.UI.Xaml.NameScope.SetNameScope(c138, nameScope);
                         }
@@ -446,11 +446,11 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation();
                         e.TargetName = "ContentBorder";
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler23 o = drj;
+                                XamlApplyHandler23 o = applyHandler83;
                         if (o == null)
                         {
                             // The name scope is needed so TargetName can resolve "ContentBorder".
-                            drj = o =
+                            applyHandler83 = o =
                                 (global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation c140) =>
                                     global::Windows.UI.Xaml.NameScope.SetNameScope(c140, nameScope);
                         }
@@ -491,12 +491,12 @@ namespace Jalsarex.Droid.__Resources {
                         // given the zero duration.
                         i.To = 1.0;
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler13 s = drl;
+                                XamlApplyHandler13 s = applyHandler85;
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
                                 XamlApplyHandler13 a;
                         if (s == null)
                         {
-                            drl = a =
+                            applyHandler85 = a =
                                 (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c142) =>
                                     {
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
@@ -523,12 +523,12 @@ namespace Jalsarex.Droid.__Resources {
                         ((global::Windows.UI.Xaml.Media.Animation.Timeline)x)
                             .Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler13 dh = drm;
+                                XamlApplyHandler13 dh = applyHandler86;
                         if (dh == null)
                         {
-                            // The handler is stored in both drm and dh before it is applied, and
-                            // later builds reuse the value cached in drm.
-                            drm = a = dh =
+                            // The handler is stored in both applyHandler86 and dh before it is applied, and
+                            // later builds reuse the value cached in applyHandler86.
+                            applyHandler86 = a = dh =
                                 (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c143) =>
                                     {
                                         global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
@@ -565,10 +565,10 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation();
                         dy.TargetName = "MultiArrangeOverlayBackground";
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler19 ex = drn;
+                                XamlApplyHandler19 ex = applyHandler87;
                         if (ex == null)
                         {
-                            drn = ex =
+                            applyHandler87 = ex =
                                 (global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c144) =>
                                     global::Windows.UI.Xaml.NameScope.SetNameScope(c144, nameScope);
                         }
@@ -583,10 +583,10 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation();
                         @if.TargetName = "ContentBorder";
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler22 km = dro;
+                                XamlApplyHandler22 km = applyHandler88;
                         if (km == null)
                         {
-                            dro = km =
+                            applyHandler88 = km =
                                 (global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c145) =>
                                     global::Windows.UI.Xaml.NameScope.SetNameScope(c145, nameScope);
                         }
@@ -621,10 +621,10 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
                         e.TargetName = "ContentBorder";
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler18 o = drq;
+                                XamlApplyHandler18 o = applyHandler90;
                         if (o == null)
                         {
-                            drq = o =
+                            applyHandler90 = o =
                                 (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c147) =>
                                     global::Windows.UI.Xaml.NameScope.SetNameScope(c147, nameScope);
                         }
@@ -660,10 +660,10 @@ namespace Jalsarex.Droid.__Resources {
                             new global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
                         e.TargetName = "ContentBorder";
                         global::Jalsarex.Droid.__Resources.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.
-                                XamlApplyHandler18 o = drs;
+                                XamlApplyHandler18 o = applyHandler92;
                         if (o == null)
                         {
-                            drs = o =
+                            applyHandler92 = o =
                                 (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c149) =>
                                     global::Windows.UI.Xaml.NameScope.SetNameScope(c149, nameScope);
                         }

@@ -29,12 +29,12 @@ namespace Jalsarex.Droid.__Resources {
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 Windows.UI.Xaml.Media.Animation.DoubleAnimation e = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
                 ((Windows.UI.Xaml.Media.Animation.Timeline)(e)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwj.dqb;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwj.applyHandler49;
                 if ((o == null)) {
                     // The handler is built once and cached on the shared TemplateElementSetup instance, so every
                     // item that uses this template reuses the same delegate instead of allocating
                     // a new lambda each time.
-                    o = dwj.dqb = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c99) => {
+                    o = dwj.applyHandler49 = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c99) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), "ContentBorder");
                         // The target is set both by name and by the subject object, so the
                         // animation can find ContentBorder whether or not the name lookup succeeds
@@ -80,12 +80,12 @@ namespace Jalsarex.Droid.__Resources {
                 // Opacity 1 makes the white focus outline fully visible; it is paired with the
                 // black outline below so the focus ring shows against both light and dark content.
                 e.To = 1D;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwl.dqf;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwl.applyHandler53;
                 Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 a;
                 if ((o == null)) {
                     // The new delegate is stored in the cache and in a before it is assigned to o,
-                    // so later items reuse it through dwl.dqf.
-                    dwl.dqf = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c103) => {
+                    // so later items reuse it through dwl.applyHandler53.
+                    dwl.applyHandler53 = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c103) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "FocusVisualWhite");
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), dwl.owner._FocusVisualWhiteSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "Opacity");
@@ -100,11 +100,11 @@ namespace Jalsarex.Droid.__Resources {
                 // The black outline gets the same instant full opacity, so both focus outlines
                 // always appear together.
                 s.To = 1D;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 @as = dwl.dqg;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 @as = dwl.applyHandler54;
                 if ((@as == null)) {
                     // The variable a is reused here for the second handler, so after this block it
                     // holds the FocusVisualBlack handler, not the white one.
-                    dwl.dqg = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c104) => {
+                    dwl.applyHandler54 = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c104) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "FocusVisualBlack");
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), dwl.owner._FocusVisualBlackSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "Opacity");
@@ -154,9 +154,9 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(3330000L), 
                     Value = "Collapsed",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @as = dwn.dqj;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @as = dwn.applyHandler57;
                 if ((@as == null)) {
-                    @as = dwn.dqj = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c109) => {
+                    @as = dwn.applyHandler57 = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c109) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "MultiSelectSquare");
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), dwn.owner._MultiSelectSquareSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "Visibility");
@@ -169,9 +169,9 @@ namespace Jalsarex.Droid.__Resources {
                 // Theme animations target by name only, so the handler below gives them the
                 // template's name scope; without it MultiSelectSquare could not be resolved.
                 dh.TargetName = "MultiSelectSquare";
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 dw = dwn.dqk;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 dw = dwn.applyHandler58;
                 if ((dw == null)) {
-                    dw = dwn.dqk = ((Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c110) => {
+                    dw = dwn.applyHandler58 = ((Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c110) => {
                         // The name scope comes from the shared TemplateElementSetup object, so the lookup runs in
                         // the template instance's scope.
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c110)), dwn.nameScope);
@@ -207,9 +207,9 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(0L), 
                     Value = "Visible",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 w = dwp.dqm;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 w = dwp.applyHandler60;
                 if ((w == null)) {
-                    w = dwp.dqm = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c113) => {
+                    w = dwp.applyHandler60 = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c113) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "MultiSelectSquare");
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), dwp.owner._MultiSelectSquareSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "Visibility");
@@ -222,9 +222,9 @@ namespace Jalsarex.Droid.__Resources {
                 // frame a collapsed square would fade in without ever showing.
                 Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation @as = new Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation();
                 @as.TargetName = "MultiSelectSquare";
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 @do = dwp.dqn;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 @do = dwp.applyHandler61;
                 if ((@do == null)) {
-                    @do = dwp.dqn = ((Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c114) => {
+                    @do = dwp.applyHandler61 = ((Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c114) => {
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c114)), dwp.nameScope);
                     }
                     );
@@ -263,10 +263,10 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(0L), 
                     Value = "Visible",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 s = dwr.dqr;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 s = dwr.applyHandler65;
                 Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 a;
                 if ((s == null)) {
-                    dwr.dqr = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) => {
+                    dwr.applyHandler65 = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "PlaceholderTextBlock");
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), dwr.owner._PlaceholderTextBlockSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "Visibility");
@@ -283,11 +283,11 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(0L), 
                     Value = "Visible",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 dp = dwr.dqs;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 dp = dwr.applyHandler66;
                 if ((dp == null)) {
                     // The shared variable a is overwritten here; s has already been taken from it
                     // above, so the earlier handler is not lost.
-                    dwr.dqs = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c121) => {
+                    dwr.applyHandler66 = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c121) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "PlaceholderRect");
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), dwr.owner._PlaceholderRectSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "Visibility");
@@ -325,9 +325,9 @@ namespace Jalsarex.Droid.__Resources {
                 // Only Direction differs between the four reorder-hint states; target, offset
                 // resource and cache pattern are the same in each.
                 e.Direction = AnimationDirection.Bottom;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwt.dqw;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwt.applyHandler70;
                 if ((o == null)) {
-                    o = dwt.dqw = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c126) => {
+                    o = dwt.applyHandler70 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c126) => {
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c126)), dwt.nameScope);
                         // The offset is resolved from GridViewItemReorderHintThemeOffset, so all
                         // four reorder hints move the same distance and change together when that
@@ -358,9 +358,9 @@ namespace Jalsarex.Droid.__Resources {
                 Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                 e.TargetName = "ContentBorder";
                 e.Direction = AnimationDirection.Top;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwv.dqy;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwv.applyHandler72;
                 if ((o == null)) {
-                    o = dwv.dqy = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c128) => {
+                    o = dwv.applyHandler72 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c128) => {
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c128)), dwv.nameScope);
                         // Same offset resource as the bottom hint; only the direction is Top.
                         Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c128)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
@@ -389,9 +389,9 @@ namespace Jalsarex.Droid.__Resources {
                 Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                 e.TargetName = "ContentBorder";
                 e.Direction = AnimationDirection.Right;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwx.dra;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwx.applyHandler74;
                 if ((o == null)) {
-                    o = dwx.dra = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c130) => {
+                    o = dwx.applyHandler74 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c130) => {
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c130)), dwx.nameScope);
                         // Same offset resource as the other hints; only the direction is Right.
                         Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c130)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
@@ -420,9 +420,9 @@ namespace Jalsarex.Droid.__Resources {
                 Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                 e.TargetName = "ContentBorder";
                 e.Direction = AnimationDirection.Left;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwz.drc;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwz.applyHandler76;
                 if ((o == null)) {
-                    o = dwz.drc = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c132) => {
+                    o = dwz.applyHandler76 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c132) => {
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c132)), dwz.nameScope);
                         // Same offset resource as the other hints; only the direction is Left.
                         Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c132)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
@@ -454,9 +454,9 @@ namespace Jalsarex.Droid.__Resources {
                 Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
                 Windows.UI.Xaml.Media.Animation.DoubleAnimation h = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
                 ((Windows.UI.Xaml.Media.Animation.Timeline)(h)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 p = dxb.drg;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 p = dxb.applyHandler80;
                 if ((p == null)) {
-                    p = dxb.drg = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c137) => {
+                    p = dxb.applyHandler80 = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c137) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "ContentBorder");
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), dxb.owner._ContentBorderSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "Opacity");
@@ -472,9 +472,9 @@ namespace Jalsarex.Droid.__Resources {
                 // ContentBorder, so both effects apply while dragging.
                 Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation w = new Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation();
                 w.TargetName = "ContentBorder";
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 by = dxb.drh;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 by = dxb.applyHandler81;
                 if ((by == null)) {
-                    by = dxb.drh = ((Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c138) => {
+                    by = dxb.applyHandler81 = ((Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c138) => {
                         // The drag animation targets ContentBorder by name, so it needs the
                         // template's name scope to resolve it.
                         Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c138)), dxb.nameScope);

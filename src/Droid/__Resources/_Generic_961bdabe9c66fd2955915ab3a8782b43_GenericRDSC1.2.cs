@@ -45,15 +45,15 @@ namespace Jalsarex.Droid.__Resources {
 					i.Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 					i.To = (double?)(1.0);
 					// Each target handler is cached in its own field. It is built on the first
-					// call and reused after that. Each state uses separate fields (dpb to dph
-					// here, dpj to dpp below), so the two states never share a handler instance.
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 s = dpb;
+					// call and reused after that. Each state uses separate fields (applyHandler23 to applyHandler29
+					// here, applyHandler31 to applyHandler37 below), so the two states never share a handler instance.
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 s = applyHandler23;
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 a;
 					if (s == default) {
 						// The handler reads owner when it runs, not when it is created. Reusing the
 						// cached handler therefore always targets whatever subject owner holds at
 						// apply time.
-						dpb = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c61) => {
+						applyHandler23 = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c61) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c61, "MultiSelectCheck");
 							// Both a target name and a direct target are set. The direct target
 							// points at the subject object, and the name keeps the timeline
@@ -72,9 +72,9 @@ namespace Jalsarex.Droid.__Resources {
 					// The variable a is reused for the second handler. After this block, s still
 					// holds the first handler and dh holds the second, so each Add below gets its
 					// own target.
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh = dpc;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh = applyHandler24;
 					if (dh == default) {
-						dpc = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c62) => {
+						applyHandler24 = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c62) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c62, "BorderRectangle");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c62, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c62, (string)("Opacity"));
@@ -96,14 +96,14 @@ namespace Jalsarex.Droid.__Resources {
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c63, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SelectedHighlighterBrush", isThemeResourceExtension: false, (object)global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 						return;
 					}));
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @in = dpd;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @in = applyHandler25;
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 b;
 					if (@in == default) {
 						// XamlApplyHandler15 is used for object animations and XamlApplyHandler13
 						// for double animations. The variable b is shared across the three
 						// XamlApplyHandler15 blocks, just as a is shared across the
 						// XamlApplyHandler13 blocks.
-						dpd = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c64) => {
+						applyHandler25 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c64) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c64, "BorderRectangle");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c64, owner._BorderRectangleSubject);
 							// The border stroke takes the highlight brush, while the Opacity
@@ -121,9 +121,9 @@ namespace Jalsarex.Droid.__Resources {
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c65, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SelectedHighlighterBrush", isThemeResourceExtension: false, (object)global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 						return;
 					}));
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dpe;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = applyHandler26;
 					if (@and == default) {
-						dpe = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c66) => {
+						applyHandler26 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c66) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c66, "ContentPresenter");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c66, owner._ContentPresenterSubject);
 							// The content foreground is set to the same highlight brush as the
@@ -141,11 +141,11 @@ namespace Jalsarex.Droid.__Resources {
 					// the focus outline in both selected states. The string has to convert to a
 					// brush for Stroke.
 					cut.KeyFrames.Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = (global::Windows.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0L)), Value = (object)"Transparent" });
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dpf;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = applyHandler27;
 					if (fju == default) {
 						// This handler sets only the target. The Transparent value is fixed on the
 						// key frame itself, so no resource callback is attached.
-						dpf = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c68) => {
+						applyHandler27 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c68) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c68, "FocusVisualBlack");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c68, owner._FocusVisualBlackSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c68, (string)("Stroke"));
@@ -160,9 +160,9 @@ namespace Jalsarex.Droid.__Resources {
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c69, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SelectedHighlighterBrush", isThemeResourceExtension: false, (object)global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 						return;
 					}));
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dpg;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = applyHandler28;
 					if (fkc == default) {
-						dpg = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c70) => {
+						applyHandler28 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c70) => {
 							// The multi-select square's Background uses the highlight brush, so
 							// the check shown by the first timeline sits on the highlight colour.
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c70, "MultiSelectSquare");
@@ -177,12 +177,12 @@ namespace Jalsarex.Droid.__Resources {
 					// PointerUpThemeAnimation is given only a target and no target property. It
 					// animates the content presenter as a whole, not a single property.
 					global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation fke = new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dph;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = applyHandler29;
 					if (fkh == default) {
 						// Here the field and local are assigned in one statement, unlike the other
 						// blocks, which go through a or b. The effect is the same: the handler is
 						// cached on first use.
-						fkh = dph = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((c71) => {
+						fkh = applyHandler29 = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((c71) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c71, "ContentPresenter");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c71, owner._ContentPresenterSubject);
 							return;
@@ -216,13 +216,13 @@ namespace Jalsarex.Droid.__Resources {
 					// check and border at full opacity at once.
 					i.Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 					i.To = (double?)(1.0);
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 s = dpj;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 s = applyHandler31;
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 a;
 					if (s == default) {
-						// The handler is cached in dpj, not in dtb's dpb. Sharing one field
+						// The handler is cached in applyHandler31, not in dtb's applyHandler23. Sharing one field
 						// between the states would make the second state reuse the first state's
 						// handler.
-						dpj = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c73) => {
+						applyHandler31 = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c73) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c73, "MultiSelectCheck");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c73, owner._MultiSelectCheckSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c73, (string)("Opacity"));
@@ -235,9 +235,9 @@ namespace Jalsarex.Droid.__Resources {
 					global::Windows.UI.Xaml.Media.Animation.DoubleAnimation x = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation();
 					x.Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 					x.To = (double?)(1.0);
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh = dpk;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh = applyHandler32;
 					if (dh == default) {
-						dpk = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c74) => {
+						applyHandler32 = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c74) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c74, "BorderRectangle");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c74, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c74, (string)("Opacity"));
@@ -255,10 +255,10 @@ namespace Jalsarex.Droid.__Resources {
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c75, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SelectedHighlighterBrush", isThemeResourceExtension: false, (object)global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 						return;
 					}));
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @in = dpl;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @in = applyHandler33;
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 b;
 					if (@in == default) {
-						dpl = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c76) => {
+						applyHandler33 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c76) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c76, "BorderRectangle");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c76, owner._BorderRectangleSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c76, (string)("Stroke"));
@@ -273,9 +273,9 @@ namespace Jalsarex.Droid.__Resources {
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c77, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SelectedHighlighterBrush", isThemeResourceExtension: false, (object)global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 						return;
 					}));
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dpm;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = applyHandler34;
 					if (@and == default) {
-						dpm = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c78) => {
+						applyHandler34 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c78) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c78, "ContentPresenter");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c78, owner._ContentPresenterSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c78, (string)("Foreground"));
@@ -289,9 +289,9 @@ namespace Jalsarex.Droid.__Resources {
 					// The focus outline is hidden in this state too. Pointer-over on a selected
 					// item never shows the black focus stroke.
 					cut.KeyFrames.Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = (global::Windows.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0L)), Value = (object)"Transparent" });
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dpn;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = applyHandler35;
 					if (fju == default) {
-						dpn = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c80) => {
+						applyHandler35 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c80) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c80, "FocusVisualBlack");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c80, owner._FocusVisualBlackSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c80, (string)("Stroke"));
@@ -306,9 +306,9 @@ namespace Jalsarex.Droid.__Resources {
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c81, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SelectedHighlighterBrush", isThemeResourceExtension: false, (object)global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 						return;
 					}));
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dpo;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = applyHandler36;
 					if (fkc == default) {
-						dpo = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c82) => {
+						applyHandler36 = b = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15((c82) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c82, "MultiSelectSquare");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c82, owner._MultiSelectSquareSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c82, (string)("Background"));
@@ -321,9 +321,9 @@ namespace Jalsarex.Droid.__Resources {
 					// The release animation runs on the content presenter, matching the unfocused
 					// selected state.
 					global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation fke = new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dpp;
+					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = applyHandler37;
 					if (fkh == default) {
-						fkh = dpp = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((c83) => {
+						fkh = applyHandler37 = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((c83) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c83, "ContentPresenter");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c83, owner._ContentPresenterSubject);
 							return;

@@ -41,7 +41,7 @@ namespace Jalsarex.Droid.__Resources
 					c88.Duration = new global::Windows.UI.Xaml.Duration(new global::System.TimeSpan(0L));
 					c88.To = (global::System.Double)(1d);
 					c87.Add(c88.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dpr = dpr ?? (c89 =>
+						applyHandler39 = applyHandler39 ?? (c89 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c89, "MultiSelectCheck");
 							// The target is set both by name and by the subject on owner, so it can
@@ -55,7 +55,7 @@ namespace Jalsarex.Droid.__Resources
 					c91.Duration = new global::Windows.UI.Xaml.Duration(new global::System.TimeSpan(0L));
 					c91.To = (global::System.Double)(1d);
 					c90.Add(c91.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dps = dps ?? (c92 =>
+						applyHandler40 = applyHandler40 ?? (c92 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c92, "BorderRectangle");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92, owner._BorderRectangleSubject);
@@ -74,7 +74,7 @@ namespace Jalsarex.Droid.__Resources
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c95, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 					}));
 					c93.Add(c94.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dpt = dpt ?? (c95 =>
+						applyHandler41 = applyHandler41 ?? (c95 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c95, "BorderRectangle");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c95, owner._BorderRectangleSubject);
@@ -88,7 +88,7 @@ namespace Jalsarex.Droid.__Resources
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c98, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 					}));
 					c96.Add(c97.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dpu = dpu ?? (c98 =>
+						applyHandler42 = applyHandler42 ?? (c98 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c98, "ContentPresenter");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c98, owner._ContentPresenterSubject);
@@ -101,7 +101,7 @@ namespace Jalsarex.Droid.__Resources
 					// the Stroke type when the frame is applied.
 					c100.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime = new global::System.TimeSpan(0L), Value = "Transparent"});
 					c99.Add(c100.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dpv = dpv ?? (c101 =>
+						applyHandler43 = applyHandler43 ?? (c101 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c101, "FocusVisualBlack");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c101, owner._FocusVisualBlackSubject);
@@ -115,7 +115,7 @@ namespace Jalsarex.Droid.__Resources
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SelectedHighlighterBrush", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
 					}));
 					c102.Add(c103.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dpw = dpw ?? (c104 =>
+						applyHandler44 = applyHandler44 ?? (c104 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c104, "MultiSelectSquare");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c104, owner._MultiSelectSquareSubject);
@@ -128,7 +128,7 @@ namespace Jalsarex.Droid.__Resources
 					var c106 = new global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation();
 					c106.TargetName = "ContentPresenter";
 					c105.Add(c106.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dpx = dpx ?? (c107 =>
+						applyHandler45 = applyHandler45 ?? (c107 =>
 						{
 							// Without this name scope the theme animation cannot resolve
 							// "ContentPresenter", because it has no direct target set.
@@ -174,7 +174,7 @@ namespace Jalsarex.Droid.__Resources
 					// when the target setter runs.
 					c114.Duration = new global::Windows.UI.Xaml.Duration(new global::System.TimeSpan(0L));
 					c113.Add(c114.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dqb = dqb ?? (c115 =>
+						applyHandler49 = applyHandler49 ?? (c115 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c115, "ContentBorder");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c115, owner._ContentBorderSubject);
@@ -220,7 +220,7 @@ namespace Jalsarex.Droid.__Resources
 					c122.Duration = new global::Windows.UI.Xaml.Duration(new global::System.TimeSpan(0L));
 					c122.To = (global::System.Double)(1d);
 					c121.Add(c122.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dqf = dqf ?? (c123 =>
+						applyHandler53 = applyHandler53 ?? (c123 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c123, "FocusVisualWhite");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c123, owner._FocusVisualWhiteSubject);
@@ -232,7 +232,7 @@ namespace Jalsarex.Droid.__Resources
 					c125.Duration = new global::Windows.UI.Xaml.Duration(new global::System.TimeSpan(0L));
 					c125.To = (global::System.Double)(1d);
 					c124.Add(c125.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dqg = dqg ?? (c126 =>
+						applyHandler54 = applyHandler54 ?? (c126 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c126, "FocusVisualBlack");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c126, owner._FocusVisualBlackSubject);
@@ -265,7 +265,7 @@ namespace Jalsarex.Droid.__Resources
 					// that long so the fade-out below can play before it collapses.
 					c132.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime = new global::System.TimeSpan(3330000L), Value = "Collapsed"});
 					c131.Add(c132.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dqj = dqj ?? (c133 =>
+						applyHandler57 = applyHandler57 ?? (c133 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c133, "MultiSelectSquare");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c133, owner._MultiSelectSquareSubject);
@@ -278,7 +278,7 @@ namespace Jalsarex.Droid.__Resources
 					var c135 = new global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 					c135.TargetName = "MultiSelectSquare";
 					c134.Add(c135.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dqk = dqk ?? (c136 =>
+						applyHandler58 = applyHandler58 ?? (c136 =>
 						{
 							// FadeOutThemeAnimation finds MultiSelectSquare only by name, which
 							// requires this name scope.
@@ -304,7 +304,7 @@ namespace Jalsarex.Droid.__Resources
 					// can be seen while it fades in; there is no later Collapsed frame.
 					c141.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime = new global::System.TimeSpan(0L), Value = "Visible"});
 					c140.Add(c141.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dqm = dqm ?? (c142 =>
+						applyHandler60 = applyHandler60 ?? (c142 =>
 						{
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c142, "MultiSelectSquare");
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, owner._MultiSelectSquareSubject);
@@ -317,7 +317,7 @@ namespace Jalsarex.Droid.__Resources
 					var c144 = new global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation();
 					c144.TargetName = "MultiSelectSquare";
 					c143.Add(c144.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(
-						dqn = dqn ?? (c145 =>
+						applyHandler61 = applyHandler61 ?? (c145 =>
 						{
 							global::Windows.UI.Xaml.NameScope.SetNameScope(c145, nameScope);
 						})

@@ -17,10 +17,10 @@ namespace Jalsarex.Droid.__Resources
 				f39.TargetName = "ContentBorder";
 				// The apply handler is built once and cached on dxd. Later calls reuse the same
 				// delegate instead of allocating a new one each time.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler23 g39 = dxd.drj;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler23 g39 = dxd.applyHandler83;
 				if (g39 == null)
 				{
-					g39 = dxd.drj = delegate (global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation c140)
+					g39 = dxd.applyHandler83 = delegate (global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation c140)
 					{
 						// Theme animations find their target by TargetName, so each one needs the
 						// owner's name scope to resolve "ContentBorder". The lambda reads
@@ -54,12 +54,12 @@ namespace Jalsarex.Droid.__Resources
 				// An opacity of 1 makes the overlay background fully opaque.
 				g40.To = new global::System.Nullable<double>(1d);
 				// The same caching pattern as the other handlers. The delegate is stored in
-				// dxf.drl the first time and reused on every later call.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 h40 = dxf.drl;
+				// dxf.applyHandler85 the first time and reused on every later call.
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 h40 = dxf.applyHandler85;
 				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 i39;
 				if (h40 == null)
 				{
-					dxf.drl = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c142)
+					dxf.applyHandler85 = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c142)
 					{
 						// The target is set both by name and by direct object reference, and the
 						// property path is set as well. If any of the three is missing, the
@@ -76,10 +76,10 @@ namespace Jalsarex.Droid.__Resources
 				((Windows.UI.Xaml.Media.Animation.Timeline)x38).Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 				// i39 is reused here only as a temporary for the new delegate. dh39 is the value
 				// actually passed on, so the earlier use of i39 has no effect on this handler.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh39 = dxf.drm;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh39 = dxf.applyHandler86;
 				if (dh39 == null)
 				{
-					dxf.drm = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c143)
+					dxf.applyHandler86 = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c143)
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c143, "ContentBorder");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c143, dxf.owner._ContentBorderSubject);
@@ -99,10 +99,10 @@ namespace Jalsarex.Droid.__Resources
 				// This fades in the same overlay that the first animation snaps to opacity 1, so
 				// both animations act on MultiArrangeOverlayBackground.
 				dj39.TargetName = "MultiArrangeOverlayBackground";
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 dk39 = dxf.drn;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 dk39 = dxf.applyHandler87;
 				if (dk39 == null)
 				{
-					dk39 = dxf.drn = delegate (global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c144)
+					dk39 = dxf.applyHandler87 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c144)
 					{
 						global::Windows.UI.Xaml.NameScope.SetNameScope(c144, (Windows.UI.Xaml.Markup.INameScope)dxf.nameScope);
 					};
@@ -111,10 +111,10 @@ namespace Jalsarex.Droid.__Resources
 				Windows.UI.Xaml.Media.Animation.TimelineCollection del39 = e40.Children;
 				Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation dm39 = new Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation();
 				dm39.TargetName = "ContentBorder";
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 dn39 = dxf.dro;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 dn39 = dxf.applyHandler88;
 				if (dn39 == null)
 				{
-					dn39 = dxf.dro = delegate (global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c145)
+					dn39 = dxf.applyHandler88 = delegate (global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c145)
 					{
 						global::Windows.UI.Xaml.NameScope.SetNameScope(c145, (Windows.UI.Xaml.Markup.INameScope)dxf.nameScope);
 					};
@@ -143,10 +143,10 @@ namespace Jalsarex.Droid.__Resources
 				// keeps its layout slot.
 				Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation f41 = new Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 				f41.TargetName = "ContentBorder";
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g41 = dxh.drq;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g41 = dxh.applyHandler90;
 				if (g41 == null)
 				{
-					g41 = dxh.drq = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c147)
+					g41 = dxh.applyHandler90 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c147)
 					{
 						global::Windows.UI.Xaml.NameScope.SetNameScope(c147, (Windows.UI.Xaml.Markup.INameScope)dxh.nameScope);
 					};
@@ -171,12 +171,12 @@ namespace Jalsarex.Droid.__Resources
 				Windows.UI.Xaml.Media.Animation.TimelineCollection e42 = d42.Children;
 				Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation f42 = new Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 				f42.TargetName = "ContentBorder";
-				// This uses its own cache slot, drs, separate from drq in MultipleDraggingSecondaryStateBuilder, even though the
+				// This uses its own cache slot, applyHandler92, separate from applyHandler90 in MultipleDraggingSecondaryStateBuilder, even though the
 				// handler does the same thing.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g42 = dxj.drs;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g42 = dxj.applyHandler92;
 				if (g42 == null)
 				{
-					g42 = dxj.drs = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c149)
+					g42 = dxj.applyHandler92 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c149)
 					{
 						global::Windows.UI.Xaml.NameScope.SetNameScope(c149, (Windows.UI.Xaml.Markup.INameScope)dxj.nameScope);
 					};
