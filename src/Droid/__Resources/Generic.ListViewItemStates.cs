@@ -12,7 +12,7 @@ namespace Jalsarex.Droid.__Resources
 	{
 		private sealed partial class TemplateElementSetup
 		{
-			internal void dse(Grid contentBorder)
+			internal void SetupContentBorder(Grid contentBorder)
 			{
 				// Registering by name lets the Storyboard.SetTargetName calls elsewhere in this
 				// template resolve "ContentBorder" through the shared name scope.
@@ -36,36 +36,36 @@ namespace Jalsarex.Droid.__Resources
 				}
 
 				var commonStates = new VisualStateGroup { Name = "CommonStates" };
-				AddState(commonStates, "Normal", dsf);
-				AddState(commonStates, "PointerOver", dsh);
-				AddState(commonStates, "Pressed", dsn);
-				AddState(commonStates, "Selected", dst);
-				AddState(commonStates, "SelectedUnfocused", dtb);
-				AddState(commonStates, "PointerOverSelected", dtj);
-				AddState(commonStates, "PressedSelected", dtr);
+				AddState(commonStates, "Normal", SetupNormalState);
+				AddState(commonStates, "PointerOver", SetupPointerOverState);
+				AddState(commonStates, "Pressed", SetupPressedState);
+				AddState(commonStates, "Selected", SetupSelectedState);
+				AddState(commonStates, "SelectedUnfocused", SetupSelectedUnfocusedState);
+				AddState(commonStates, "PointerOverSelected", SetupPointerOverSelectedState);
+				AddState(commonStates, "PressedSelected", SetupPressedSelectedState);
 				// The group is passed on only after all seven states are added, so anything done
 				// with it there sees the full set.
-				dtz(commonStates);
+				SetupCommonStates(commonStates);
 
 				var disabledStates = new VisualStateGroup { Name = "DisabledStates" };
-				AddState(disabledStates, "Enabled", dua);
-				AddState(disabledStates, "Disabled", dub);
-				dud(disabledStates);
+				AddState(disabledStates, "Enabled", SetupEnabledState);
+				AddState(disabledStates, "Disabled", SetupDisabledState);
+				SetupDisabledStates(disabledStates);
 
 				var focusStates = new VisualStateGroup { Name = "FocusStates" };
-				AddState(focusStates, "Unfocused", due);
-				AddState(focusStates, "Focused", duf);
-				dui(focusStates);
+				AddState(focusStates, "Unfocused", SetupUnfocusedState);
+				AddState(focusStates, "Focused", SetupFocusedState);
+				SetupFocusStates(focusStates);
 
 				var multiSelectStates = new VisualStateGroup { Name = "MultiSelectStates" };
-				AddState(multiSelectStates, "MultiSelectDisabled", duj);
-				AddState(multiSelectStates, "MultiSelectEnabled", dum);
-				dup(multiSelectStates);
+				AddState(multiSelectStates, "MultiSelectDisabled", SetupMultiSelectDisabledState);
+				AddState(multiSelectStates, "MultiSelectEnabled", SetupMultiSelectEnabledState);
+				SetupMultiSelectStates(multiSelectStates);
 
 				var dataVirtualizationStates = new VisualStateGroup { Name = "DataVirtualizationStates" };
-				AddState(dataVirtualizationStates, "DataAvailable", duq);
-				AddState(dataVirtualizationStates, "DataPlaceholder", dur);
-				duu(dataVirtualizationStates);
+				AddState(dataVirtualizationStates, "DataAvailable", SetupDataAvailableState);
+				AddState(dataVirtualizationStates, "DataPlaceholder", SetupDataPlaceholderState);
+				SetupDataVirtualizationStates(dataVirtualizationStates);
 
 				var reorderHintStates = new VisualStateGroup { Name = "ReorderHintStates" };
 				// A transition whose To is set plays only when entering NoReorderHint, so clearing
@@ -75,12 +75,12 @@ namespace Jalsarex.Droid.__Resources
 					To = "NoReorderHint",
 					GeneratedDuration = new Duration(TimeSpan.FromMilliseconds(200))
 				});
-				AddState(reorderHintStates, "NoReorderHint", duv);
-				AddState(reorderHintStates, "BottomReorderHint", duw);
-				AddState(reorderHintStates, "TopReorderHint", duy);
-				AddState(reorderHintStates, "RightReorderHint", dva);
-				AddState(reorderHintStates, "LeftReorderHint", dvc);
-				dve(reorderHintStates);
+				AddState(reorderHintStates, "NoReorderHint", SetupNoReorderHintState);
+				AddState(reorderHintStates, "BottomReorderHint", SetupBottomReorderHintState);
+				AddState(reorderHintStates, "TopReorderHint", SetupTopReorderHintState);
+				AddState(reorderHintStates, "RightReorderHint", SetupRightReorderHintState);
+				AddState(reorderHintStates, "LeftReorderHint", SetupLeftReorderHintState);
+				SetupReorderHintStates(reorderHintStates);
 
 				var dragStates = new VisualStateGroup { Name = "DragStates" };
 				// As with the reorder hints, only the return to NotDragging is animated over 200
@@ -90,13 +90,13 @@ namespace Jalsarex.Droid.__Resources
 					To = "NotDragging",
 					GeneratedDuration = new Duration(TimeSpan.FromMilliseconds(200))
 				});
-				AddState(dragStates, "NotDragging", dvf);
-				AddState(dragStates, "Dragging", dvg);
-				AddState(dragStates, "DraggingTarget", dvj);
-				AddState(dragStates, "MultipleDraggingPrimary", dvl);
-				AddState(dragStates, "MultipleDraggingSecondary", dvq);
-				AddState(dragStates, "DraggedPlaceholder", dvs);
-				dvu(dragStates);
+				AddState(dragStates, "NotDragging", SetupNotDraggingState);
+				AddState(dragStates, "Dragging", SetupDraggingState);
+				AddState(dragStates, "DraggingTarget", SetupDraggingTargetState);
+				AddState(dragStates, "MultipleDraggingPrimary", SetupMultipleDraggingPrimaryState);
+				AddState(dragStates, "MultipleDraggingSecondary", SetupMultipleDraggingSecondaryState);
+				AddState(dragStates, "DraggedPlaceholder", SetupDraggedPlaceholderState);
+				SetupDragStates(dragStates);
 
 				// The group order here is the order handed to the visual state manager; keep
 				// CommonStates first if code reads the groups by position.
@@ -116,7 +116,7 @@ namespace Jalsarex.Droid.__Resources
 				contentBorder.CreationComplete();
 			}
 
-			internal void dsf(VisualState normal)
+			internal void SetupNormalState(VisualState normal)
 			{
 				nameScope.RegisterName("Normal", normal);
 				owner.Normal = normal;
@@ -139,7 +139,7 @@ namespace Jalsarex.Droid.__Resources
 				});
 			}
 
-			internal void dsh(VisualState pointerOver)
+			internal void SetupPointerOverState(VisualState pointerOver)
 			{
 				nameScope.RegisterName("PointerOver", pointerOver);
 				owner.PointerOver = pointerOver;

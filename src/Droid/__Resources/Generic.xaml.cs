@@ -15,7 +15,7 @@ namespace Jalsarex.Droid.__Resources
             /// outline cleared, plus a pointer-down effect. All value changes use zero-length
             /// timing, so they snap rather than fade.
             /// </summary>
-            internal void dsn(VisualState c39)
+            internal void SetupPressedState(VisualState c39)
             {
                 // Registering the name before the state is built lets storyboards and lookups
                 // resolve "Pressed" in this scope even though its storyboard only exists after the
@@ -124,7 +124,7 @@ namespace Jalsarex.Droid.__Resources
             /// the multi-select checkmark and fills its square, so a selected item looks pressed
             /// with a checkmark.
             /// </summary>
-            internal void dst(VisualState c48)
+            internal void SetupSelectedState(VisualState c48)
             {
                 // As with Pressed, the name is registered before the lazy build so "Selected" is
                 // resolvable straight away.

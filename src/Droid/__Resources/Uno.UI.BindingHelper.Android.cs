@@ -4,7 +4,7 @@ namespace Jalsarex.Droid.__Resources {
     {
         private sealed partial class TemplateElementSetup
         {
-            internal void dur(global::Windows.UI.Xaml.VisualState c117)
+            internal void SetupDataPlaceholderState(global::Windows.UI.Xaml.VisualState c117)
             {
                 // The name is registered before the lazy storyboard exists, so a state manager
                 // looking it up by name finds it even if its storyboard has never been built.
@@ -120,7 +120,7 @@ namespace Jalsarex.Droid.__Resources {
             /// Only registers the group and stores it in owner. Its states are wired by their own
             /// methods.
             /// </summary>
-            internal void duu(global::Windows.UI.Xaml.VisualStateGroup c122)
+            internal void SetupDataVirtualizationStates(global::Windows.UI.Xaml.VisualStateGroup c122)
             {
                 nameScope.RegisterName("DataVirtualizationStates", c122);
                 owner.DataVirtualizationStates = c122;
@@ -130,13 +130,13 @@ namespace Jalsarex.Droid.__Resources {
             /// NoReorderHint has no storyboard, so entering it just stops whichever reorder hint
             /// animation was playing.
             /// </summary>
-            internal void duv(global::Windows.UI.Xaml.VisualState c124)
+            internal void SetupNoReorderHintState(global::Windows.UI.Xaml.VisualState c124)
             {
                 nameScope.RegisterName("NoReorderHint", c124);
                 owner.NoReorderHint = c124;
             }
 
-            internal void duw(global::Windows.UI.Xaml.VisualState c125)
+            internal void SetupBottomReorderHintState(global::Windows.UI.Xaml.VisualState c125)
             {
                 nameScope.RegisterName("BottomReorderHint", c125);
                 owner.BottomReorderHint = c125;
@@ -190,7 +190,7 @@ namespace Jalsarex.Droid.__Resources {
                     });
             }
 
-            internal void duy(global::Windows.UI.Xaml.VisualState c127)
+            internal void SetupTopReorderHintState(global::Windows.UI.Xaml.VisualState c127)
             {
                 nameScope.RegisterName("TopReorderHint", c127);
                 owner.TopReorderHint = c127;
@@ -236,7 +236,7 @@ namespace Jalsarex.Droid.__Resources {
                     });
             }
 
-            internal void dva(global::Windows.UI.Xaml.VisualState c129)
+            internal void SetupRightReorderHintState(global::Windows.UI.Xaml.VisualState c129)
             {
                 nameScope.RegisterName("RightReorderHint", c129);
                 owner.RightReorderHint = c129;
@@ -282,7 +282,7 @@ namespace Jalsarex.Droid.__Resources {
                     });
             }
 
-            internal void dvc(global::Windows.UI.Xaml.VisualState c131)
+            internal void SetupLeftReorderHintState(global::Windows.UI.Xaml.VisualState c131)
             {
                 nameScope.RegisterName("LeftReorderHint", c131);
                 owner.LeftReorderHint = c131;
@@ -332,7 +332,7 @@ namespace Jalsarex.Droid.__Resources {
             /// Only registers the group and stores it in owner. Its states are wired by the hint
             /// methods.
             /// </summary>
-            internal void dve(global::Windows.UI.Xaml.VisualStateGroup c133)
+            internal void SetupReorderHintStates(global::Windows.UI.Xaml.VisualStateGroup c133)
             {
                 nameScope.RegisterName("ReorderHintStates", c133);
                 owner.ReorderHintStates = c133;
@@ -341,13 +341,13 @@ namespace Jalsarex.Droid.__Resources {
             /// <summary>
             /// NotDragging has no storyboard, so entering it drops the dragging animations.
             /// </summary>
-            internal void dvf(global::Windows.UI.Xaml.VisualState c135)
+            internal void SetupNotDraggingState(global::Windows.UI.Xaml.VisualState c135)
             {
                 nameScope.RegisterName("NotDragging", c135);
                 owner.NotDragging = c135;
             }
 
-            internal void dvg(global::Windows.UI.Xaml.VisualState c136)
+            internal void SetupDraggingState(global::Windows.UI.Xaml.VisualState c136)
             {
                 nameScope.RegisterName("Dragging", c136);
                 owner.Dragging = c136;
@@ -429,7 +429,7 @@ namespace Jalsarex.Droid.__Resources {
             /// <summary>
             /// Marks an item as a drop target with a theme animation on "ContentBorder".
             /// </summary>
-            internal void dvj(global::Windows.UI.Xaml.VisualState c139)
+            internal void SetupDraggingTargetState(global::Windows.UI.Xaml.VisualState c139)
             {
                 nameScope.RegisterName("DraggingTarget", c139);
                 owner.DraggingTarget = c139;
@@ -470,7 +470,7 @@ namespace Jalsarex.Droid.__Resources {
             /// to the themed drag opacity, fades the overlay in and plays the drag item animation.
             /// All four children run in one storyboard.
             /// </summary>
-            internal void dvl(global::Windows.UI.Xaml.VisualState c141)
+            internal void SetupMultipleDraggingPrimaryState(global::Windows.UI.Xaml.VisualState c141)
             {
                 nameScope.RegisterName("MultipleDraggingPrimary", c141);
                 owner.MultipleDraggingPrimary = c141;
@@ -604,7 +604,7 @@ namespace Jalsarex.Droid.__Resources {
             /// <summary>
             /// Items that are dragged but not the primary item fade their content out.
             /// </summary>
-            internal void dvq(global::Windows.UI.Xaml.VisualState c146)
+            internal void SetupMultipleDraggingSecondaryState(global::Windows.UI.Xaml.VisualState c146)
             {
                 nameScope.RegisterName("MultipleDraggingSecondary", c146);
                 owner.MultipleDraggingSecondary = c146;
@@ -643,7 +643,7 @@ namespace Jalsarex.Droid.__Resources {
             /// The slot left behind by a dragged item fades its content out in the same way as the
             /// secondary items.
             /// </summary>
-            internal void dvs(global::Windows.UI.Xaml.VisualState c148)
+            internal void SetupDraggedPlaceholderState(global::Windows.UI.Xaml.VisualState c148)
             {
                 nameScope.RegisterName("DraggedPlaceholder", c148);
                 owner.DraggedPlaceholder = c148;
@@ -682,7 +682,7 @@ namespace Jalsarex.Droid.__Resources {
             /// Only registers the group and stores it in owner. Its states are wired by the drag
             /// methods above.
             /// </summary>
-            internal void dvu(global::Windows.UI.Xaml.VisualStateGroup c150)
+            internal void SetupDragStates(global::Windows.UI.Xaml.VisualStateGroup c150)
             {
                 nameScope.RegisterName("DragStates", c150);
                 owner.DragStates = c150;

@@ -24,7 +24,7 @@ using Windows.Foundation.Metadata;
 namespace Jalsarex.Droid.__Resources {
 	internal partial class _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1 {
 		private sealed partial class TemplateElementSetup {
-			internal void dtb(global::Windows.UI.Xaml.VisualState c60) {
+			internal void SetupSelectedUnfocusedState(global::Windows.UI.Xaml.VisualState c60) {
 				nameScope.RegisterName("SelectedUnfocused", (object)c60);
 				owner.SelectedUnfocused = c60;
 				// The storyboard is built only when the state is first needed. The name is
@@ -197,14 +197,14 @@ namespace Jalsarex.Droid.__Resources {
 			}
 
 			/// <summary>
-			/// This state must stay in step with dtb. It builds the same seven timelines, with the
+			/// This state must stay in step with SetupSelectedUnfocusedState. It builds the same seven timelines, with the
 			/// same targets, properties and values. Only the state name and the cache fields
 			/// differ. A change to one state usually has to be made in both.
 			/// </summary>
-			internal void dtj(global::Windows.UI.Xaml.VisualState c72) {
+			internal void SetupPointerOverSelectedState(global::Windows.UI.Xaml.VisualState c72) {
 				nameScope.RegisterName("PointerOverSelected", (object)c72);
 				owner.PointerOverSelected = c72;
-				// As in dtb, the name is registered and owner.PointerOverSelected is set at once,
+				// As in SetupSelectedUnfocusedState, the name is registered and owner.PointerOverSelected is set at once,
 				// while the storyboard is built only on first use.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c72, () => {
 					c72.Name = "PointerOverSelected";
@@ -219,7 +219,7 @@ namespace Jalsarex.Droid.__Resources {
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 s = applyHandler31;
 					global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 a;
 					if (s == default) {
-						// The handler is cached in applyHandler31, not in dtb's applyHandler23. Sharing one field
+						// The handler is cached in applyHandler31, not in SetupSelectedUnfocusedState's applyHandler23. Sharing one field
 						// between the states would make the second state reuse the first state's
 						// handler.
 						applyHandler31 = a = new global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13((c73) => {
@@ -249,7 +249,7 @@ namespace Jalsarex.Droid.__Resources {
 					global::Windows.UI.Xaml.Media.Animation.TimelineCollection @do = e.Children;
 					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames dp = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 					dp.KeyFrames.Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = (global::Windows.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0L)) }, (c75) => {
-						// The brush is resolved from the same resource context as in dtb. Keep the
+						// The brush is resolved from the same resource context as in SetupSelectedUnfocusedState. Keep the
 						// key in both states the same, or they will show different highlight
 						// colours.
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c75, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SelectedHighlighterBrush", isThemeResourceExtension: false, (object)global::GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);

@@ -23,7 +23,7 @@ namespace Jalsarex.Droid.__Resources
 			/// Registers the PressedSelected state under its name and stores it on owner; its
 			/// storyboard is built only when SetVisualStateLazy runs the delegate, not here.
 			/// </summary>
-			internal void dtr(global::Windows.UI.Xaml.VisualState c84)
+			internal void SetupPressedSelectedState(global::Windows.UI.Xaml.VisualState c84)
 			{
 				nameScope.RegisterName("PressedSelected", c84);
 				owner.PressedSelected = c84;
@@ -143,7 +143,7 @@ namespace Jalsarex.Droid.__Resources
 			/// The group holding the states is registered the same way as the states, so
 			/// VisualStateManager can reach it by name.
 			/// </summary>
-			internal void dtz(global::Windows.UI.Xaml.VisualStateGroup c108)
+			internal void SetupCommonStates(global::Windows.UI.Xaml.VisualStateGroup c108)
 			{
 				nameScope.RegisterName("CommonStates", c108);
 				owner.CommonStates = c108;
@@ -153,13 +153,13 @@ namespace Jalsarex.Droid.__Resources
 			/// Enabled has no storyboard; entering it just drops the Disabled animations and
 			/// returns to the template's base values.
 			/// </summary>
-			internal void dua(global::Windows.UI.Xaml.VisualState c109)
+			internal void SetupEnabledState(global::Windows.UI.Xaml.VisualState c109)
 			{
 				nameScope.RegisterName("Enabled", c109);
 				owner.Enabled = c109;
 			}
 
-			internal void dub(global::Windows.UI.Xaml.VisualState c110)
+			internal void SetupDisabledState(global::Windows.UI.Xaml.VisualState c110)
 			{
 				nameScope.RegisterName("Disabled", c110);
 				owner.Disabled = c110;
@@ -188,7 +188,7 @@ namespace Jalsarex.Droid.__Resources
 				});
 			}
 
-			internal void dud(global::Windows.UI.Xaml.VisualStateGroup c116)
+			internal void SetupDisabledStates(global::Windows.UI.Xaml.VisualStateGroup c116)
 			{
 				nameScope.RegisterName("DisabledStates", c116);
 				owner.DisabledStates = c116;
@@ -198,13 +198,13 @@ namespace Jalsarex.Droid.__Resources
 			/// Unfocused has no storyboard, so leaving Focused returns both focus outlines to their
 			/// base opacity.
 			/// </summary>
-			internal void due(global::Windows.UI.Xaml.VisualState c117)
+			internal void SetupUnfocusedState(global::Windows.UI.Xaml.VisualState c117)
 			{
 				nameScope.RegisterName("Unfocused", c117);
 				owner.Unfocused = c117;
 			}
 
-			internal void duf(global::Windows.UI.Xaml.VisualState c118)
+			internal void SetupFocusedState(global::Windows.UI.Xaml.VisualState c118)
 			{
 				nameScope.RegisterName("Focused", c118);
 				owner.Focused = c118;
@@ -243,13 +243,13 @@ namespace Jalsarex.Droid.__Resources
 				});
 			}
 
-			internal void dui(global::Windows.UI.Xaml.VisualStateGroup c127)
+			internal void SetupFocusStates(global::Windows.UI.Xaml.VisualStateGroup c127)
 			{
 				nameScope.RegisterName("FocusStates", c127);
 				owner.FocusStates = c127;
 			}
 
-			internal void duj(global::Windows.UI.Xaml.VisualState c128)
+			internal void SetupMultiSelectDisabledState(global::Windows.UI.Xaml.VisualState c128)
 			{
 				nameScope.RegisterName("MultiSelectDisabled", c128);
 				owner.MultiSelectDisabled = c128;
@@ -289,7 +289,7 @@ namespace Jalsarex.Droid.__Resources
 				});
 			}
 
-			internal void dum(global::Windows.UI.Xaml.VisualState c137)
+			internal void SetupMultiSelectEnabledState(global::Windows.UI.Xaml.VisualState c137)
 			{
 				nameScope.RegisterName("MultiSelectEnabled", c137);
 				owner.MultiSelectEnabled = c137;
@@ -326,7 +326,7 @@ namespace Jalsarex.Droid.__Resources
 				});
 			}
 
-			internal void dup(global::Windows.UI.Xaml.VisualStateGroup c146)
+			internal void SetupMultiSelectStates(global::Windows.UI.Xaml.VisualStateGroup c146)
 			{
 				nameScope.RegisterName("MultiSelectStates", c146);
 				owner.MultiSelectStates = c146;
@@ -335,7 +335,7 @@ namespace Jalsarex.Droid.__Resources
 			/// <summary>
 			/// DataAvailable only registers the state here; no storyboard is attached to it.
 			/// </summary>
-			internal void duq(global::Windows.UI.Xaml.VisualState c147)
+			internal void SetupDataAvailableState(global::Windows.UI.Xaml.VisualState c147)
 			{
 				nameScope.RegisterName("DataAvailable", c147);
 				owner.DataAvailable = c147;
