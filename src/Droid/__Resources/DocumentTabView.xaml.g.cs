@@ -4,10 +4,10 @@ namespace Jalsarex.Droid.__Resources {
     {
         private sealed partial class PointerOverSelectedStateBuilder
         {
-            internal void dwg()
+            internal void Build()
             {
-c72.Name = "PointerOverSelected";
-c72.Storyboard =
+State.Name = "PointerOverSelected";
+State.Storyboard =
  new global::Windows.UI.Xaml.Media.Animation.Storyboard
 {
 Children =
@@ -21,7 +21,7 @@ To = (double?)((double)1),
 , c73 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c73, "MultiSelectCheck");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c73,dwf.owner._MultiSelectCheckSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c73,Scope.owner._MultiSelectCheckSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c73, "Opacity");
 }
 )
@@ -34,7 +34,7 @@ To = (double?)((double)1),
 , c74 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c74, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c74,dwf.owner._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c74,Scope.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c74, "Opacity");
 }
 )
@@ -56,7 +56,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c75, global::Win
 , c76 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c76, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c76,dwf.owner._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c76,Scope.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c76, "Stroke");
 }
 )
@@ -78,7 +78,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c77, global::Win
 , c78 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c78, "ContentPresenter");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c78,dwf.owner._ContentPresenterSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c78,Scope.owner._ContentPresenterSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c78, "Foreground");
 }
 )
@@ -96,7 +96,7 @@ Value = "Transparent",
 , c80 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c80, "FocusVisualBlack");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c80,dwf.owner._FocusVisualBlackSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c80,Scope.owner._FocusVisualBlackSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c80, "Stroke");
 }
 )
@@ -118,7 +118,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Win
 , c82 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c82, "MultiSelectSquare");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c82,dwf.owner._MultiSelectSquareSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c82,Scope.owner._MultiSelectSquareSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c82, "Background");
 }
 )
@@ -128,7 +128,7 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c82, "Backg
 , c83 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c83, "ContentPresenter");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c83,dwf.owner._ContentPresenterSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c83,Scope.owner._ContentPresenterSubject);
 }
 )
 ,}
@@ -138,17 +138,17 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c83,dwf.owner._Cont
         }
         private sealed class PressedSelectedStateBuilder
         {
-            public global::Windows.UI.Xaml.VisualState c84;
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwh;
+            public global::Windows.UI.Xaml.VisualState State;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
 
             public PressedSelectedStateBuilder()
             {
             }
 
-            internal void dwi()
+            internal void Build()
             {
-c84.Name = "PressedSelected";
-c84.Storyboard =
+State.Name = "PressedSelected";
+State.Storyboard =
  new global::Windows.UI.Xaml.Media.Animation.Storyboard
 {
 Children =
@@ -162,7 +162,7 @@ To = (double?)((double)1),
 , c85 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c85, "MultiSelectCheck");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c85,dwh.owner._MultiSelectCheckSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c85,Scope.owner._MultiSelectCheckSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c85, "Opacity");
 }
 )
@@ -175,7 +175,7 @@ To = (double?)((double)1),
 , c86 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c86, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c86,dwh.owner._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c86,Scope.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c86, "Opacity");
 }
 )
@@ -197,7 +197,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c87, global::Win
 , c88 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c88, "BorderRectangle");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c88,dwh.owner._BorderRectangleSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c88,Scope.owner._BorderRectangleSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c88, "Stroke");
 }
 )
@@ -219,7 +219,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c89, global::Win
 , c90 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c90, "ContentPresenter");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c90,dwh.owner._ContentPresenterSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c90,Scope.owner._ContentPresenterSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c90, "Foreground");
 }
 )
@@ -237,7 +237,7 @@ Value = "Transparent",
 , c92 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c92, "FocusVisualBlack");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92,dwh.owner._FocusVisualBlackSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92,Scope.owner._FocusVisualBlackSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c92, "Stroke");
 }
 )
@@ -259,7 +259,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c93, global::Win
 , c94 =>
 {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c94, "MultiSelectSquare");
-global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c94,dwh.owner._MultiSelectSquareSubject);
+global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c94,Scope.owner._MultiSelectSquareSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c94, "Background");
 }
 )
@@ -269,7 +269,7 @@ TargetName = "ContentPresenter",
 }
 , c95 =>
 {
-global::Windows.UI.Xaml.NameScope.SetNameScope(c95, dwh.nameScope);
+global::Windows.UI.Xaml.NameScope.SetNameScope(c95, Scope.nameScope);
 }
 )
 ,}
@@ -279,8 +279,8 @@ global::Windows.UI.Xaml.NameScope.SetNameScope(c95, dwh.nameScope);
         }
         private sealed partial class DisabledStateBuilder
         {
-            public global::Windows.UI.Xaml.VisualState c98;
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwj;
+            public global::Windows.UI.Xaml.VisualState State;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
 
             public DisabledStateBuilder()
             {

@@ -10,10 +10,10 @@ namespace Jalsarex.Droid.__Resources
 			/// target different properties, so their order in the storyboard does not change the
 			/// result.
 			/// </summary>
-			internal void dwc()
+			internal void Build()
 			{
-				c48.Name = ("Selected");
-				Windows.UI.Xaml.VisualState d = c48;
+				State.Name = ("Selected");
+				Windows.UI.Xaml.VisualState d = State;
 				Windows.UI.Xaml.Media.Animation.Storyboard e = new Windows.UI.Xaml.Media.Animation.Storyboard();
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection h = e.Children;
 				Windows.UI.Xaml.Media.Animation.DoubleAnimation i = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -22,20 +22,20 @@ namespace Jalsarex.Droid.__Resources
 				// From, leaving the state lets the property return to its base value.
 				i.To = ((global::System.Nullable<double>)(((double)1.0)));
 				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 l;
-				l = dwb.applyHandler15;
+				l = Scope.applyHandler15;
 				if(l == null)
 				{
-					// Target-binding handlers are created once and cached on dwb, so later calls
+					// Target-binding handlers are created once and cached on Scope, so later calls
 					// reuse the same delegate instead of allocating a new closure. The lambda
-					// reads dwb.owner when it runs, not when it is created, so the subjects must be
+					// reads Scope.owner when it runs, not when it is created, so the subjects must be
 					// set before the timeline is applied.
-					dwb.applyHandler15 = (l = (c49)=>
+					Scope.applyHandler15 = (l = (c49)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c49, ("MultiSelectCheck"));
 						// Both the name and the resolved subject are set; the name on its own
 						// would have to be looked up in the template's name scope, and the subject
 						// gives the storyboard its element directly.
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c49, dwb.owner._MultiSelectCheckSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c49, Scope.owner._MultiSelectCheckSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c49, ("Opacity"));
 					}
 					);
@@ -47,13 +47,13 @@ namespace Jalsarex.Droid.__Resources
 				// The same instant jump to 1.0, here making the border rectangle visible so that
 				// the highlight stroke set below can be seen.
 				x.To = ((global::System.Nullable<double>)(((double)1.0)));
-				var dh = dwb.applyHandler16;
+				var dh = Scope.applyHandler16;
 				if(dh == null)
 				{
-					dwb.applyHandler16 = (dh = (c50)=>
+					Scope.applyHandler16 = (dh = (c50)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c50, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c50, dwb.owner._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c50, Scope.owner._BorderRectangleSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c50, ("Opacity"));
 					}
 					);
@@ -62,13 +62,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @do = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames dp = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)dp.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				var @in = dwb.applyHandler17;
+				var @in = Scope.applyHandler17;
 				if(@in == null)
 				{
-					dwb.applyHandler17 = (@in = (c51)=>
+					Scope.applyHandler17 = (@in = (c51)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c51, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c51, dwb.owner._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c51, Scope.owner._BorderRectangleSubject);
 						// Stroke is a Brush-typed property, so it is animated with an object
 						// key-frame animation rather than a DoubleAnimation.
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c51, ("Stroke"));
@@ -79,13 +79,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @is = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames km = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)km.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dwb.applyHandler18;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = Scope.applyHandler18;
 				if(@and == null)
 				{
-					dwb.applyHandler18 = (@and = (c52)=>
+					Scope.applyHandler18 = (@and = (c52)=>
 					{
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c52, ("ContentPresenter"));
-						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c52, dwb.owner._ContentPresenterSubject);
+						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c52, Scope.owner._ContentPresenterSubject);
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c52, ("Foreground"));
 					}
 					);
@@ -94,13 +94,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection col = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames cut = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)cut.KeyFrames).Add(((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (global::Windows.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L), Value = (object)"Transparent"}));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dwb.applyHandler19;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = Scope.applyHandler19;
 				if(fju == null)
 				{
-					dwb.applyHandler19 = (fju = (c56)=>
+					Scope.applyHandler19 = (fju = (c56)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c56, ("FocusVisualBlack"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c56, dwb.owner._FocusVisualBlackSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c56, Scope.owner._FocusVisualBlackSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c56, ("Stroke"));
 					}
 					);
@@ -109,13 +109,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @fjv = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fjw = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)fjw.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dwb.applyHandler20;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = Scope.applyHandler20;
 				if(fkc == null)
 				{
-					dwb.applyHandler20 = (fkc = (c58)=>
+					Scope.applyHandler20 = (fkc = (c58)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c58, (global::System.String) "MultiSelectSquare");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c58, dwb.owner._MultiSelectSquareSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c58, Scope.owner._MultiSelectSquareSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c58, (global::System.String) "Background");
 					}
 					);
@@ -125,15 +125,15 @@ namespace Jalsarex.Droid.__Resources
 				// A theme animation: it has no target property, so only the target name and
 				// subject are bound below, with no SetTargetProperty call.
 				Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation fke = new Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dwb.applyHandler21;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = Scope.applyHandler21;
 				if(fkh == null)
 				{
 					// Unlike the other handlers, this one assigns the cache field and the local
 					// together in a single chained assignment; the result is the same.
-					fkh = dwb.applyHandler21 = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c59) =>
+					fkh = Scope.applyHandler21 = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c59) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c59, (global::System.String) "ContentPresenter");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c59, dwb.owner._ContentPresenterSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c59, Scope.owner._ContentPresenterSubject);
 					}
 					;
 				}
@@ -151,31 +151,31 @@ namespace Jalsarex.Droid.__Resources
 		/// </summary>
 		private sealed class SelectedUnfocusedStateBuilder
 		{
-			public Windows.UI.Xaml.VisualState c60;
-			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwd;
+			public Windows.UI.Xaml.VisualState State;
+			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
 			/// <summary>
-			/// c60 and dwd must be assigned before this is called; the method dereferences both
+			/// State and Scope must be assigned before this is called; the method dereferences both
 			/// with no null check.
 			/// </summary>
-			internal void dwe()
+			internal void Build()
 			{
-				c60.Name = ("SelectedUnfocused");
-				Windows.UI.Xaml.VisualState d = c60;
+				State.Name = ("SelectedUnfocused");
+				Windows.UI.Xaml.VisualState d = State;
 				Windows.UI.Xaml.Media.Animation.Storyboard e = new Windows.UI.Xaml.Media.Animation.Storyboard();
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection h = e.Children;
 				Windows.UI.Xaml.Media.Animation.DoubleAnimation i = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
 				((global::Windows.UI.Xaml.Media.Animation.Timeline)i).Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 				i.To = ((global::System.Nullable<double>)(((double)1.0)));
 				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 l;
-				// These handlers are cached in their own fields on dwd (applyHandler23 to applyHandler29), separate from
+				// These handlers are cached in their own fields on Scope (applyHandler23 to applyHandler29), separate from
 				// the ones used for "Selected", even though they bind the same targets.
-				l = dwd.applyHandler23;
+				l = Scope.applyHandler23;
 				if(l == null)
 				{
-					dwd.applyHandler23 = (l = (c61)=>
+					Scope.applyHandler23 = (l = (c61)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c61, ("MultiSelectCheck"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c61, dwd.owner._MultiSelectCheckSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c61, Scope.owner._MultiSelectCheckSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c61, ("Opacity"));
 					}
 					);
@@ -185,13 +185,13 @@ namespace Jalsarex.Droid.__Resources
 				Windows.UI.Xaml.Media.Animation.DoubleAnimation x = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
 				((global::Windows.UI.Xaml.Media.Animation.Timeline)x).Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 				x.To = ((global::System.Nullable<double>)(((double)1.0)));
-				var dh = dwd.applyHandler24;
+				var dh = Scope.applyHandler24;
 				if(dh == null)
 				{
-					dwd.applyHandler24 = (dh = (c62)=>
+					Scope.applyHandler24 = (dh = (c62)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c62, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c62, dwd.owner._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard. SetTarget(c62, Scope.owner._BorderRectangleSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c62, ("Opacity"));
 					}
 					);
@@ -200,13 +200,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @do = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames dp = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)dp.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				var @in = dwd.applyHandler25;
+				var @in = Scope.applyHandler25;
 				if(@in == null)
 				{
-					dwd.applyHandler25 = (@in = (c64)=>
+					Scope.applyHandler25 = (@in = (c64)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c64, ("BorderRectangle"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c64, dwd.owner._BorderRectangleSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c64, Scope.owner._BorderRectangleSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c64, ("Stroke"));
 					}
 					);
@@ -215,13 +215,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @is = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames km = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)km.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = dwd.applyHandler26;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @and = Scope.applyHandler26;
 				if(@and == null)
 				{
-					dwd.applyHandler26 = (@and = (c66)=>
+					Scope.applyHandler26 = (@and = (c66)=>
 					{
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c66, ("ContentPresenter"));
-						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c66, dwd.owner._ContentPresenterSubject);
+						Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c66, Scope.owner._ContentPresenterSubject);
 						Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c66, ("Foreground"));
 					}
 					);
@@ -230,13 +230,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection col = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames cut = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)cut.KeyFrames).Add(((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (global::Windows.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L), Value = (object)"Transparent"}));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = dwd.applyHandler27;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fju = Scope.applyHandler27;
 				if(fju == null)
 				{
-					dwd.applyHandler27 = (fju = (c68)=>
+					Scope.applyHandler27 = (fju = (c68)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c68, ("FocusVisualBlack"));
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c68, dwd.owner._FocusVisualBlackSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c68, Scope.owner._FocusVisualBlackSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c68, ("Stroke"));
 					}
 					);
@@ -245,13 +245,13 @@ namespace Jalsarex.Droid.__Resources
 				global::Windows.UI.Xaml.Media.Animation.TimelineCollection @fjv = e.Children;
 				Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fjw = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)fjw.KeyFrames).Add((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame(){KeyTime = (Windows.UI.Xaml.Media.Animation.KeyTime)System.TimeSpan.FromTicks(0L)}, new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler14(dq => global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(dq, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ("SelectedHighlighterBrush"), isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_))));
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = dwd.applyHandler28;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 fkc = Scope.applyHandler28;
 				if(fkc == null)
 				{
-					dwd.applyHandler28 = (fkc = (c70)=>
+					Scope.applyHandler28 = (fkc = (c70)=>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c70, (global::System.String) "MultiSelectSquare");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c70, dwd.owner._MultiSelectSquareSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c70, Scope.owner._MultiSelectSquareSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c70, (global::System.String) "Background");
 					}
 					);
@@ -261,13 +261,13 @@ namespace Jalsarex.Droid.__Resources
 				// The pointer-up animation also plays when this state is entered, so the content
 				// returns from any pressed transform the same way as in "Selected".
 				Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation fke = new Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = dwd.applyHandler29;
+				Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12 fkh = Scope.applyHandler29;
 				if(fkh == null)
 				{
-					fkh = dwd.applyHandler29 = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c71) =>
+					fkh = Scope.applyHandler29 = (global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation c71) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c71, (global::System.String) "ContentPresenter");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c71, dwd.owner._ContentPresenterSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c71, Scope.owner._ContentPresenterSubject);
 					}
 					;
 				}
@@ -279,11 +279,11 @@ namespace Jalsarex.Droid.__Resources
 		private sealed partial class PointerOverSelectedStateBuilder
 		{
 			/// <summary>
-			/// c72 and dwf hold the VisualState and the owner whose subjects and handler cache are
+			/// State and Scope hold the VisualState and the owner whose subjects and handler cache are
 			/// used when a state is built.
 			/// </summary>
-			public Windows.UI.Xaml.VisualState c72;
-			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwf;
+			public Windows.UI.Xaml.VisualState State;
+			public  _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
 		}
 	}
 }

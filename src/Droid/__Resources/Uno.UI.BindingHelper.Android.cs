@@ -695,9 +695,9 @@ namespace Jalsarex.Droid.__Resources {
             /// Holds one visual state and a reference to a TemplateElementSetup instance. No other members are
             /// declared here.
             /// </summary>
-            public global::Windows.UI.Xaml.VisualState c28;
+            public global::Windows.UI.Xaml.VisualState State;
 
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dvv;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
         }
     }
 }

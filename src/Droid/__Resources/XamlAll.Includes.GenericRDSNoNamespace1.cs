@@ -20,26 +20,26 @@ namespace Jalsarex.Droid.__Resources {
             
             /// <summary>
             /// Names the state Disabled and gives it a storyboard that sets ContentBorder opacity
-            /// from the theme; the VisualState in c98 must already exist before this runs.
+            /// from the theme; the VisualState in State must already exist before this runs.
             /// </summary>
-            internal void dwk() {
-                c98.Name = "Disabled";
-                Windows.UI.Xaml.VisualState b = c98;
+            internal void Build() {
+                State.Name = "Disabled";
+                Windows.UI.Xaml.VisualState b = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 Windows.UI.Xaml.Media.Animation.DoubleAnimation e = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
                 ((Windows.UI.Xaml.Media.Animation.Timeline)(e)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwj.applyHandler49;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = Scope.applyHandler49;
                 if ((o == null)) {
                     // The handler is built once and cached on the shared TemplateElementSetup instance, so every
                     // item that uses this template reuses the same delegate instead of allocating
                     // a new lambda each time.
-                    o = dwj.applyHandler49 = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c99) => {
+                    o = Scope.applyHandler49 = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c99) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), "ContentBorder");
                         // The target is set both by name and by the subject object, so the
                         // animation can find ContentBorder whether or not the name lookup succeeds
                         // inside the template.
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), dwj.owner._ContentBorderSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), Scope.owner._ContentBorderSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c99)), "Opacity");
                         // The To value comes from the theme resource instead of a constant, so
                         // changing ListViewItemDisabledThemeOpacity in the dictionary changes how
@@ -55,24 +55,24 @@ namespace Jalsarex.Droid.__Resources {
         
         /// <summary>
         /// Builds the Focused visual state; the template instance supplies the named parts through
-        /// the shared TemplateElementSetup object in dwl.
+        /// the shared TemplateElementSetup object in Scope.
         /// </summary>
         private sealed class FocusedStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c102;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwl;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public FocusedStateBuilder() {
             }
             
             /// <summary>
-            /// c102 and dwl must be set before this is called, since both are dereferenced without
+            /// State and Scope must be set before this is called, since both are dereferenced without
             /// a null check.
             /// </summary>
-            internal void dwm() {
-                c102.Name = "Focused";
-                Windows.UI.Xaml.VisualState b = c102;
+            internal void Build() {
+                State.Name = "Focused";
+                Windows.UI.Xaml.VisualState b = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 Windows.UI.Xaml.Media.Animation.DoubleAnimation e = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -80,14 +80,14 @@ namespace Jalsarex.Droid.__Resources {
                 // Opacity 1 makes the white focus outline fully visible; it is paired with the
                 // black outline below so the focus ring shows against both light and dark content.
                 e.To = 1D;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = dwl.applyHandler53;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 o = Scope.applyHandler53;
                 Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 a;
                 if ((o == null)) {
                     // The new delegate is stored in the cache and in a before it is assigned to o,
-                    // so later items reuse it through dwl.applyHandler53.
-                    dwl.applyHandler53 = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c103) => {
+                    // so later items reuse it through Scope.applyHandler53.
+                    Scope.applyHandler53 = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c103) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "FocusVisualWhite");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), dwl.owner._FocusVisualWhiteSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), Scope.owner._FocusVisualWhiteSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c103)), "Opacity");
                     }
                     );
@@ -100,13 +100,13 @@ namespace Jalsarex.Droid.__Resources {
                 // The black outline gets the same instant full opacity, so both focus outlines
                 // always appear together.
                 s.To = 1D;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 @as = dwl.applyHandler54;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 @as = Scope.applyHandler54;
                 if ((@as == null)) {
                     // The variable a is reused here for the second handler, so after this block it
                     // holds the FocusVisualBlack handler, not the white one.
-                    dwl.applyHandler54 = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c104) => {
+                    Scope.applyHandler54 = a = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c104) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "FocusVisualBlack");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), dwl.owner._FocusVisualBlackSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), Scope.owner._FocusVisualBlackSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c104)), "Opacity");
                     }
                     );
@@ -123,20 +123,20 @@ namespace Jalsarex.Droid.__Resources {
         /// </summary>
         private sealed class MultiSelectDisabledStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c106;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwn;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public MultiSelectDisabledStateBuilder() {
             }
             
             /// <summary>
-            /// c106 and dwn must be set first; the storyboard is attached to the state only after
+            /// State and Scope must be set first; the storyboard is attached to the state only after
             /// all its children are added.
             /// </summary>
-            internal void dwo() {
-                c106.Name = "MultiSelectDisabled";
-                Windows.UI.Xaml.VisualState c = c106;
+            internal void Build() {
+                State.Name = "MultiSelectDisabled";
+                Windows.UI.Xaml.VisualState c = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard d = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
                 Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames h = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -154,11 +154,11 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(3330000L), 
                     Value = "Collapsed",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @as = dwn.applyHandler57;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 @as = Scope.applyHandler57;
                 if ((@as == null)) {
-                    @as = dwn.applyHandler57 = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c109) => {
+                    @as = Scope.applyHandler57 = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c109) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "MultiSelectSquare");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), dwn.owner._MultiSelectSquareSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), Scope.owner._MultiSelectSquareSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c109)), "Visibility");
                     }
                     );
@@ -169,12 +169,12 @@ namespace Jalsarex.Droid.__Resources {
                 // Theme animations target by name only, so the handler below gives them the
                 // template's name scope; without it MultiSelectSquare could not be resolved.
                 dh.TargetName = "MultiSelectSquare";
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 dw = dwn.applyHandler58;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 dw = Scope.applyHandler58;
                 if ((dw == null)) {
-                    dw = dwn.applyHandler58 = ((Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c110) => {
+                    dw = Scope.applyHandler58 = ((Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c110) => {
                         // The name scope comes from the shared TemplateElementSetup object, so the lookup runs in
                         // the template instance's scope.
-                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c110)), dwn.nameScope);
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c110)), Scope.nameScope);
                     }
                     );
                 }
@@ -188,16 +188,16 @@ namespace Jalsarex.Droid.__Resources {
         /// </summary>
         private sealed class MultiSelectEnabledStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c111;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwp;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public MultiSelectEnabledStateBuilder() {
             }
             
-            internal void dwq() {
-                c111.Name = "MultiSelectEnabled";
-                Windows.UI.Xaml.VisualState c = c111;
+            internal void Build() {
+                State.Name = "MultiSelectEnabled";
+                Windows.UI.Xaml.VisualState c = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard d = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
                 Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames h = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -207,11 +207,11 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(0L), 
                     Value = "Visible",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 w = dwp.applyHandler60;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 w = Scope.applyHandler60;
                 if ((w == null)) {
-                    w = dwp.applyHandler60 = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c113) => {
+                    w = Scope.applyHandler60 = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c113) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "MultiSelectSquare");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), dwp.owner._MultiSelectSquareSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), Scope.owner._MultiSelectSquareSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c113)), "Visibility");
                     }
                     );
@@ -222,10 +222,10 @@ namespace Jalsarex.Droid.__Resources {
                 // frame a collapsed square would fade in without ever showing.
                 Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation @as = new Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation();
                 @as.TargetName = "MultiSelectSquare";
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 @do = dwp.applyHandler61;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 @do = Scope.applyHandler61;
                 if ((@do == null)) {
-                    @do = dwp.applyHandler61 = ((Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c114) => {
-                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c114)), dwp.nameScope);
+                    @do = Scope.applyHandler61 = ((Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c114) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c114)), Scope.nameScope);
                     }
                     );
                 }
@@ -240,20 +240,20 @@ namespace Jalsarex.Droid.__Resources {
         /// </summary>
         private sealed class DataPlaceholderStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c117;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwr;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public DataPlaceholderStateBuilder() {
             }
             
             /// <summary>
-            /// c117 and dwr must be set first; both placeholder parts are added before the
+            /// State and Scope must be set first; both placeholder parts are added before the
             /// storyboard is attached.
             /// </summary>
-            internal void dws() {
-                c117.Name = "DataPlaceholder";
-                Windows.UI.Xaml.VisualState b = c117;
+            internal void Build() {
+                State.Name = "DataPlaceholder";
+                Windows.UI.Xaml.VisualState b = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames e = new Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -263,12 +263,12 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(0L), 
                     Value = "Visible",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 s = dwr.applyHandler65;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 s = Scope.applyHandler65;
                 Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 a;
                 if ((s == null)) {
-                    dwr.applyHandler65 = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) => {
+                    Scope.applyHandler65 = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c119) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "PlaceholderTextBlock");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), dwr.owner._PlaceholderTextBlockSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), Scope.owner._PlaceholderTextBlockSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c119)), "Visibility");
                     }
                     );
@@ -283,13 +283,13 @@ namespace Jalsarex.Droid.__Resources {
                     KeyTime = System.TimeSpan.FromTicks(0L), 
                     Value = "Visible",
                 });
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 dp = dwr.applyHandler66;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler15 dp = Scope.applyHandler66;
                 if ((dp == null)) {
                     // The shared variable a is overwritten here; s has already been taken from it
                     // above, so the earlier handler is not lost.
-                    dwr.applyHandler66 = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c121) => {
+                    Scope.applyHandler66 = a = ((Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c121) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "PlaceholderRect");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), dwr.owner._PlaceholderRectSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), Scope.owner._PlaceholderRectSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c121)), "Visibility");
                     }
                     );
@@ -306,16 +306,16 @@ namespace Jalsarex.Droid.__Resources {
         /// </summary>
         private sealed class BottomReorderHintStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c125;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwt;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public BottomReorderHintStateBuilder() {
             }
             
-            internal void dwu() {
-                c125.Name = "BottomReorderHint";
-                Windows.UI.Xaml.VisualState b = c125;
+            internal void Build() {
+                State.Name = "BottomReorderHint";
+                Windows.UI.Xaml.VisualState b = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 // A drag-over theme animation moves ContentBorder to hint where a dragged item
@@ -325,10 +325,10 @@ namespace Jalsarex.Droid.__Resources {
                 // Only Direction differs between the four reorder-hint states; target, offset
                 // resource and cache pattern are the same in each.
                 e.Direction = AnimationDirection.Bottom;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwt.applyHandler70;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = Scope.applyHandler70;
                 if ((o == null)) {
-                    o = dwt.applyHandler70 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c126) => {
-                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c126)), dwt.nameScope);
+                    o = Scope.applyHandler70 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c126) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c126)), Scope.nameScope);
                         // The offset is resolved from GridViewItemReorderHintThemeOffset, so all
                         // four reorder hints move the same distance and change together when that
                         // resource changes.
@@ -343,25 +343,25 @@ namespace Jalsarex.Droid.__Resources {
         
         private sealed class TopReorderHintStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c127;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwv;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public TopReorderHintStateBuilder() {
             }
             
-            internal void dww() {
-                c127.Name = "TopReorderHint";
-                Windows.UI.Xaml.VisualState b = c127;
+            internal void Build() {
+                State.Name = "TopReorderHint";
+                Windows.UI.Xaml.VisualState b = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                 e.TargetName = "ContentBorder";
                 e.Direction = AnimationDirection.Top;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwv.applyHandler72;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = Scope.applyHandler72;
                 if ((o == null)) {
-                    o = dwv.applyHandler72 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c128) => {
-                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c128)), dwv.nameScope);
+                    o = Scope.applyHandler72 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c128) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c128)), Scope.nameScope);
                         // Same offset resource as the bottom hint; only the direction is Top.
                         Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c128)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                     }
@@ -374,25 +374,25 @@ namespace Jalsarex.Droid.__Resources {
         
         private sealed class RightReorderHintStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c129;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwx;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public RightReorderHintStateBuilder() {
             }
             
-            internal void dwy() {
-                c129.Name = "RightReorderHint";
-                Windows.UI.Xaml.VisualState b = c129;
+            internal void Build() {
+                State.Name = "RightReorderHint";
+                Windows.UI.Xaml.VisualState b = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                 e.TargetName = "ContentBorder";
                 e.Direction = AnimationDirection.Right;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwx.applyHandler74;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = Scope.applyHandler74;
                 if ((o == null)) {
-                    o = dwx.applyHandler74 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c130) => {
-                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c130)), dwx.nameScope);
+                    o = Scope.applyHandler74 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c130) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c130)), Scope.nameScope);
                         // Same offset resource as the other hints; only the direction is Right.
                         Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c130)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                     }
@@ -405,25 +405,25 @@ namespace Jalsarex.Droid.__Resources {
         
         private sealed class LeftReorderHintStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c131;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dwz;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public LeftReorderHintStateBuilder() {
             }
             
-            internal void dxa() {
-                c131.Name = "LeftReorderHint";
-                Windows.UI.Xaml.VisualState b = c131;
+            internal void Build() {
+                State.Name = "LeftReorderHint";
+                Windows.UI.Xaml.VisualState b = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard c = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection d = c.Children;
                 Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation e = new Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation();
                 e.TargetName = "ContentBorder";
                 e.Direction = AnimationDirection.Left;
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = dwz.applyHandler76;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler21 o = Scope.applyHandler76;
                 if ((o == null)) {
-                    o = dwz.applyHandler76 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c132) => {
-                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c132)), dwz.nameScope);
+                    o = Scope.applyHandler76 = ((Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation c132) => {
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c132)), Scope.nameScope);
                         // Same offset resource as the other hints; only the direction is Left.
                         Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(((Windows.UI.Xaml.DependencyObject)(c132)), Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "GridViewItemReorderHintThemeOffset", false, Jalsarex.Droid.GlobalStaticResources.ResourceDictionarySingleton__27.Instance.__ParseContext_);
                     }
@@ -440,25 +440,25 @@ namespace Jalsarex.Droid.__Resources {
         /// </summary>
         private sealed class DraggingStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c136;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxb;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public DraggingStateBuilder() {
             }
             
-            internal void dxc() {
-                c136.Name = "Dragging";
-                Windows.UI.Xaml.VisualState c = c136;
+            internal void Build() {
+                State.Name = "Dragging";
+                Windows.UI.Xaml.VisualState c = State;
                 Windows.UI.Xaml.Media.Animation.Storyboard d = new Windows.UI.Xaml.Media.Animation.Storyboard();
                 Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
                 Windows.UI.Xaml.Media.Animation.DoubleAnimation h = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
                 ((Windows.UI.Xaml.Media.Animation.Timeline)(h)).Duration = new Windows.UI.Xaml.Duration(System.TimeSpan.FromTicks(0L));
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 p = dxb.applyHandler80;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 p = Scope.applyHandler80;
                 if ((p == null)) {
-                    p = dxb.applyHandler80 = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c137) => {
+                    p = Scope.applyHandler80 = ((Windows.UI.Xaml.Media.Animation.DoubleAnimation c137) => {
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "ContentBorder");
-                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), dxb.owner._ContentBorderSubject);
+                        Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), Scope.owner._ContentBorderSubject);
                         Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(((Windows.UI.Xaml.Media.Animation.Timeline)(c137)), "Opacity");
                         // The drag opacity is read from ListViewItemDragThemeOpacity, so the faded
                         // look of a dragged item is set in the theme, not here.
@@ -472,12 +472,12 @@ namespace Jalsarex.Droid.__Resources {
                 // ContentBorder, so both effects apply while dragging.
                 Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation w = new Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation();
                 w.TargetName = "ContentBorder";
-                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 by = dxb.applyHandler81;
+                Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 by = Scope.applyHandler81;
                 if ((by == null)) {
-                    by = dxb.applyHandler81 = ((Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c138) => {
+                    by = Scope.applyHandler81 = ((Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c138) => {
                         // The drag animation targets ContentBorder by name, so it needs the
                         // template's name scope to resolve it.
-                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c138)), dxb.nameScope);
+                        Windows.UI.Xaml.NameScope.SetNameScope(((Windows.UI.Xaml.DependencyObject)(c138)), Scope.nameScope);
                     }
                     );
                 }
@@ -488,9 +488,9 @@ namespace Jalsarex.Droid.__Resources {
         
         private sealed partial class DraggingTargetStateBuilder {
             
-            public Windows.UI.Xaml.VisualState c139;
+            public Windows.UI.Xaml.VisualState State;
             
-            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxd;
+            public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
             
             public DraggingTargetStateBuilder() {
             }

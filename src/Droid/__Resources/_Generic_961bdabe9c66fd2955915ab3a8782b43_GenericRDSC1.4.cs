@@ -19,13 +19,13 @@ namespace Jalsarex.Droid.__Resources
 			{
 				// The state name must match the name used when the control switches visual states.
 				// Renaming it here breaks the switch into this state.
-				c28.Name = (@"Normal");
+				State.Name = (@"Normal");
 				{
 					// Normal sets no properties. It only plays the pointer-up animation on the
 					// content presenter, so leaving hover or press undoes the press effect. The
 					// border, foreground and focus values set by the other states are expected to
 					// fall back to their base values when this state is entered.
-					c28.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard { Children = {Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation(), new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation instance) => {global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((global::Windows.UI.Xaml.Media.Animation.Timeline)(instance)), @"ContentPresenter");global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((global::Windows.UI.Xaml.Media.Animation.Timeline)(instance)), dvv.Owner._ContentPresenterSubject);})),}};
+					State.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard { Children = {Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation(), new Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler12((global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation instance) => {global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(((global::Windows.UI.Xaml.Media.Animation.Timeline)(instance)), @"ContentPresenter");global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(((global::Windows.UI.Xaml.Media.Animation.Timeline)(instance)), Scope.Owner._ContentPresenterSubject);})),}};
 				}
 			}
 		}

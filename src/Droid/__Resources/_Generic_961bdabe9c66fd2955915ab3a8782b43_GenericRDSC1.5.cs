@@ -4,29 +4,29 @@ namespace Jalsarex.Droid.__Resources
 	{
 		private sealed partial class DraggingTargetStateBuilder
 		{
-			internal void dxe()
+			internal void Build()
 			{
 				// The state name has to match the string the item control passes when it switches
 				// visual states. If it is renamed, the switch finds no state and no animation
 				// runs.
-				c139.Name = "DraggingTarget";
-				Windows.UI.Xaml.VisualState c39 = c139;
+				State.Name = "DraggingTarget";
+				Windows.UI.Xaml.VisualState c39 = State;
 				Windows.UI.Xaml.Media.Animation.Storyboard d39 = new Windows.UI.Xaml.Media.Animation.Storyboard();
 				Windows.UI.Xaml.Media.Animation.TimelineCollection e39 = d39.Children;
 				Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation f39 = new Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation();
 				f39.TargetName = "ContentBorder";
-				// The apply handler is built once and cached on dxd. Later calls reuse the same
+				// The apply handler is built once and cached on Scope. Later calls reuse the same
 				// delegate instead of allocating a new one each time.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler23 g39 = dxd.applyHandler83;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler23 g39 = Scope.applyHandler83;
 				if (g39 == null)
 				{
-					g39 = dxd.applyHandler83 = delegate (global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation c140)
+					g39 = Scope.applyHandler83 = delegate (global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation c140)
 					{
 						// Theme animations find their target by TargetName, so each one needs the
 						// owner's name scope to resolve "ContentBorder". The lambda reads
-						// dxd.nameScope when it runs, not when it is created, so it always uses
+						// Scope.nameScope when it runs, not when it is created, so it always uses
 						// the current scope.
-						global::Windows.UI.Xaml.NameScope.SetNameScope(c140, (Windows.UI.Xaml.Markup.INameScope)dxd.nameScope);
+						global::Windows.UI.Xaml.NameScope.SetNameScope(c140, (Windows.UI.Xaml.Markup.INameScope)Scope.nameScope);
 					};
 				}
 				// The handler runs on the new animation before it is added, so the name scope is
@@ -41,12 +41,12 @@ namespace Jalsarex.Droid.__Resources
 		/// </summary>
 		private sealed class MultipleDraggingPrimaryStateBuilder
 		{
-			public Windows.UI.Xaml.VisualState c141;
-			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxf;
-			internal void dxg()
+			public Windows.UI.Xaml.VisualState State;
+			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
+			internal void Build()
 			{
-				c141.Name = "MultipleDraggingPrimary";
-				Windows.UI.Xaml.VisualState d40 = c141;
+				State.Name = "MultipleDraggingPrimary";
+				Windows.UI.Xaml.VisualState d40 = State;
 				Windows.UI.Xaml.Media.Animation.Storyboard e40 = new Windows.UI.Xaml.Media.Animation.Storyboard();
 				Windows.UI.Xaml.Media.Animation.TimelineCollection f40 = e40.Children;
 				Windows.UI.Xaml.Media.Animation.DoubleAnimation g40 = new Windows.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -54,18 +54,18 @@ namespace Jalsarex.Droid.__Resources
 				// An opacity of 1 makes the overlay background fully opaque.
 				g40.To = new global::System.Nullable<double>(1d);
 				// The same caching pattern as the other handlers. The delegate is stored in
-				// dxf.applyHandler85 the first time and reused on every later call.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 h40 = dxf.applyHandler85;
+				// Scope.applyHandler85 the first time and reused on every later call.
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 h40 = Scope.applyHandler85;
 				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 i39;
 				if (h40 == null)
 				{
-					dxf.applyHandler85 = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c142)
+					Scope.applyHandler85 = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c142)
 					{
 						// The target is set both by name and by direct object reference, and the
 						// property path is set as well. If any of the three is missing, the
 						// animation has nothing to drive.
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c142, "MultiArrangeOverlayBackground");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, dxf.owner._MultiArrangeOverlayBackgroundSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, Scope.owner._MultiArrangeOverlayBackgroundSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c142, "Opacity");
 					};
 					h40 = i39;
@@ -76,13 +76,13 @@ namespace Jalsarex.Droid.__Resources
 				((Windows.UI.Xaml.Media.Animation.Timeline)x38).Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
 				// i39 is reused here only as a temporary for the new delegate. dh39 is the value
 				// actually passed on, so the earlier use of i39 has no effect on this handler.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh39 = dxf.applyHandler86;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler13 dh39 = Scope.applyHandler86;
 				if (dh39 == null)
 				{
-					dxf.applyHandler86 = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c143)
+					Scope.applyHandler86 = i39 = delegate (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c143)
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c143, "ContentBorder");
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c143, dxf.owner._ContentBorderSubject);
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c143, Scope.owner._ContentBorderSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c143, "Opacity");
 						// The To value is not a literal. It is resolved from the
 						// "ListViewItemDragThemeOpacity" resource through the shared resource
@@ -99,24 +99,24 @@ namespace Jalsarex.Droid.__Resources
 				// This fades in the same overlay that the first animation snaps to opacity 1, so
 				// both animations act on MultiArrangeOverlayBackground.
 				dj39.TargetName = "MultiArrangeOverlayBackground";
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 dk39 = dxf.applyHandler87;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler19 dk39 = Scope.applyHandler87;
 				if (dk39 == null)
 				{
-					dk39 = dxf.applyHandler87 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c144)
+					dk39 = Scope.applyHandler87 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation c144)
 					{
-						global::Windows.UI.Xaml.NameScope.SetNameScope(c144, (Windows.UI.Xaml.Markup.INameScope)dxf.nameScope);
+						global::Windows.UI.Xaml.NameScope.SetNameScope(c144, (Windows.UI.Xaml.Markup.INameScope)Scope.nameScope);
 					};
 				}
 				di39.Add(global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(dj39, dk39));
 				Windows.UI.Xaml.Media.Animation.TimelineCollection del39 = e40.Children;
 				Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation dm39 = new Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation();
 				dm39.TargetName = "ContentBorder";
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 dn39 = dxf.applyHandler88;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler22 dn39 = Scope.applyHandler88;
 				if (dn39 == null)
 				{
-					dn39 = dxf.applyHandler88 = delegate (global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c145)
+					dn39 = Scope.applyHandler88 = delegate (global::Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation c145)
 					{
-						global::Windows.UI.Xaml.NameScope.SetNameScope(c145, (Windows.UI.Xaml.Markup.INameScope)dxf.nameScope);
+						global::Windows.UI.Xaml.NameScope.SetNameScope(c145, (Windows.UI.Xaml.Markup.INameScope)Scope.nameScope);
 					};
 				}
 				del39.Add(global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(dm39, dn39));
@@ -131,24 +131,24 @@ namespace Jalsarex.Droid.__Resources
 		/// </summary>
 		private sealed class MultipleDraggingSecondaryStateBuilder
 		{
-			public Windows.UI.Xaml.VisualState c146;
-			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxh;
-			internal void dxi()
+			public Windows.UI.Xaml.VisualState State;
+			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
+			internal void Build()
 			{
-				c146.Name = "MultipleDraggingSecondary";
-				Windows.UI.Xaml.VisualState c41 = c146;
+				State.Name = "MultipleDraggingSecondary";
+				Windows.UI.Xaml.VisualState c41 = State;
 				Windows.UI.Xaml.Media.Animation.Storyboard d41 = new Windows.UI.Xaml.Media.Animation.Storyboard();
 				Windows.UI.Xaml.Media.Animation.TimelineCollection e41 = d41.Children;
 				// FadeOutThemeAnimation hides ContentBorder by fading its opacity. The element
 				// keeps its layout slot.
 				Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation f41 = new Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 				f41.TargetName = "ContentBorder";
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g41 = dxh.applyHandler90;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g41 = Scope.applyHandler90;
 				if (g41 == null)
 				{
-					g41 = dxh.applyHandler90 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c147)
+					g41 = Scope.applyHandler90 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c147)
 					{
-						global::Windows.UI.Xaml.NameScope.SetNameScope(c147, (Windows.UI.Xaml.Markup.INameScope)dxh.nameScope);
+						global::Windows.UI.Xaml.NameScope.SetNameScope(c147, (Windows.UI.Xaml.Markup.INameScope)Scope.nameScope);
 					};
 				}
 				e41.Add(global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(f41, g41));
@@ -161,24 +161,24 @@ namespace Jalsarex.Droid.__Resources
 		/// </summary>
 		private sealed class DraggedPlaceholderStateBuilder
 		{
-			public Windows.UI.Xaml.VisualState c148;
-			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup dxj;
-			internal void dxk()
+			public Windows.UI.Xaml.VisualState State;
+			public _Generic_961bdabe9c66fd2955915ab3a8782b43_GenericRDSC1.TemplateElementSetup Scope;
+			internal void Build()
 			{
-				c148.Name = "DraggedPlaceholder";
-				Windows.UI.Xaml.VisualState c42 = c148;
+				State.Name = "DraggedPlaceholder";
+				Windows.UI.Xaml.VisualState c42 = State;
 				Windows.UI.Xaml.Media.Animation.Storyboard d42 = new Windows.UI.Xaml.Media.Animation.Storyboard();
 				Windows.UI.Xaml.Media.Animation.TimelineCollection e42 = d42.Children;
 				Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation f42 = new Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 				f42.TargetName = "ContentBorder";
 				// This uses its own cache slot, applyHandler92, separate from applyHandler90 in MultipleDraggingSecondaryStateBuilder, even though the
 				// handler does the same thing.
-				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g42 = dxj.applyHandler92;
+				global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.XamlApplyHandler18 g42 = Scope.applyHandler92;
 				if (g42 == null)
 				{
-					g42 = dxj.applyHandler92 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c149)
+					g42 = Scope.applyHandler92 = delegate (global::Windows.UI.Xaml.Media.Animation.FadeOutThemeAnimation c149)
 					{
-						global::Windows.UI.Xaml.NameScope.SetNameScope(c149, (Windows.UI.Xaml.Markup.INameScope)dxj.nameScope);
+						global::Windows.UI.Xaml.NameScope.SetNameScope(c149, (Windows.UI.Xaml.Markup.INameScope)Scope.nameScope);
 					};
 				}
 				e42.Add(global::Jalsarex.Droid.Generic_961bdabe9c66fd2955915ab3a8782b43XamlApplyExtensions.Generic_961bdabe9c66fd2955915ab3a8782b43_XamlApply(f42, g42));
