@@ -152,18 +152,7 @@ namespace Jalsarex.Services
 
 				if (folder != null)
 				{
-					// Folders are stored in the future access list with their path as metadata. An
-					// existing token is reused so picking the same folder again replaces its entry
-					// instead of adding a duplicate.
-					if (StorageApplicationPermissions.FutureAccessList.Entries.Any(x => x.Metadata == folder.Path))
-					{
-						var token = StorageApplicationPermissions.FutureAccessList.Entries.FirstOrDefault(x => x.Metadata == folder.Path);
-						StorageApplicationPermissions.FutureAccessList.AddOrReplace(token.Token, folder, folder.Path);
-					}
-					else
-					{
-						StorageApplicationPermissions.FutureAccessList.Add(folder, folder.Path);
-					}
+					AddToFutureAccessList(folder);
 
 					return new UwpFolder(folder);
 				}
@@ -215,16 +204,26 @@ namespace Jalsarex.Services
 			// back with the same culture to sort the list. A culture-specific format could fail to
 			// parse there.
 			StorageApplicationPermissions.MostRecentlyUsedList.Add(storageFile, DateTime.Now.ToString(CultureInfo.InvariantCulture));
-			var existingEntry = StorageApplicationPermissions.FutureAccessList.Entries.FirstOrDefault(x => x.Metadata == storageFile.Path);
-			if (!string.IsNullOrEmpty(existingEntry.Token))
+			AddToFutureAccessList(storageFile);
+			OnMruChanged();
+		}
+
+		/// <summary>
+		/// Folders and files are stored in the future access list with their path as metadata. An
+		/// existing token is reused, so the same item again replaces its entry instead of adding a
+		/// duplicate.
+		/// </summary>
+		private static void AddToFutureAccessList(IStorageItem item)
+		{
+			if (StorageApplicationPermissions.FutureAccessList.Entries.Any(x => x.Metadata == item.Path))
 			{
-				StorageApplicationPermissions.FutureAccessList.AddOrReplace(existingEntry.Token, storageFile, storageFile.Path);
+				var token = StorageApplicationPermissions.FutureAccessList.Entries.FirstOrDefault(x => x.Metadata == item.Path);
+				StorageApplicationPermissions.FutureAccessList.AddOrReplace(token.Token, item, item.Path);
 			}
 			else
 			{
-				StorageApplicationPermissions.FutureAccessList.Add(storageFile, storageFile.Path);
+				StorageApplicationPermissions.FutureAccessList.Add(item, item.Path);
 			}
-			OnMruChanged();
 		}
 
 		public async Task<List<IFileContentSource>> GetMruFilesAsync()
